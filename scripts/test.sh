@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 ROOT=$PWD
-dotnet build WM_Group_Orders.slnx -c Debug -nologo -v q
+dotnet build WM_Group_Orders.slnx -c Debug -nologo -v q -clp:ErrorsOnly
 source scripts/services.sh
 start_services
 

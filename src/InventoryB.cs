@@ -14,11 +14,9 @@ namespace WM_Group_Orders
 		/// setter raises both, in a fixed order, only when the stored value really differs. A
 		/// listener attached after a value was set never sees that earlier change.
 		/// </summary>
-		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("CSLinqToSQLGenerator", "19.0.0.0")]
         public event global::System.ComponentModel.PropertyChangingEventHandler PropertyChanging;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("CSLinqToSQLGenerator", "19.0.0.0")]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 		

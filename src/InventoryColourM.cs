@@ -6,11 +6,6 @@ using System.Data.Linq.Mapping;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using MySqlConnector;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid;
-using DevExpress.Spreadsheet;
-using DevExpress.XtraEditors;
 
 namespace WM_Group_Orders
 {

@@ -1,6 +1,4 @@
-using DevExpress.LookAndFeel;
 using DevExpress.UserSkins;
-using DevExpress.XtraSplashScreen;
 using System;
 using System.Windows.Forms;
 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 
 namespace WM_Group_Orders
 {

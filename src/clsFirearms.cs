@@ -100,9 +100,8 @@ namespace WM_Group_Orders
                 BFirearm.RecAddress = BranchFA.RecAddress == null ? "NA" : BranchFA.RecAddress;
                 BFirearm.RecIDNo = BranchFA.RecIDNo == null ? "NA" : BranchFA.RecIDNo;
                 BFirearm.FAAction = BranchFA.FAAction == null ? "NA" : BranchFA.FAAction;
-                // Both branches of this conditional give the same value, so the calibre code is
-                // copied unchanged.
-                BFirearm.FACalibreCode = BranchFA.FACalibreCode == "" ? BranchFA.FACalibreCode : BranchFA.FACalibreCode;
+                // The calibre code is copied unchanged.
+                BFirearm.FACalibreCode = BranchFA.FACalibreCode;
                 BFirearm.FrameSerialNumber = BranchFA.FrameSerialNumber == null ? "NA" : BranchFA.FrameSerialNumber;
                 BFirearm.FrameMake = BranchFA.FrameMake == null ? "NA" : BranchFA.FrameMake;
                 BFirearm.FrameMakeFrame = BranchFA.FrameMakeFrame == null ? "NA" : BranchFA.FrameMakeFrame;
@@ -154,7 +153,7 @@ namespace WM_Group_Orders
                 BFirearm.RecAddress = BranchFA.RecAddress == null ? "NA" : BranchFA.RecAddress;
                 BFirearm.RecIDNo = BranchFA.RecIDNo == null ? "NA" : BranchFA.RecIDNo;
                 BFirearm.FAAction = BranchFA.FAAction == null ? "NA" : BranchFA.FAAction;
-                BFirearm.FACalibreCode = BranchFA.FACalibreCode == "" ? BranchFA.FACalibreCode : BranchFA.FACalibreCode;
+                BFirearm.FACalibreCode = BranchFA.FACalibreCode;
                 BFirearm.FrameSerialNumber = BranchFA.FrameSerialNumber == null ? "NA" : BranchFA.FrameSerialNumber;
                 BFirearm.FrameMake = BranchFA.FrameMake == null ? "NA" : BranchFA.FrameMake;
                 BFirearm.FrameMakeFrame = BranchFA.FrameMakeFrame == null ? "NA" : BranchFA.FrameMakeFrame;

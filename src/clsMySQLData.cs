@@ -6,8 +6,6 @@ using System.Threading.Tasks;
 using MySqlConnector;
 using System.Linq;
 using System.Drawing;
-using DevExpress.Charts.Native;
-using DevExpress.Utils.Extensions;
 using System.Data.OleDb;
 using WM_Group_Orders.Properties;
 using System.Threading;
@@ -20,8 +18,7 @@ namespace WM_Group_Orders
         {
             List<ImportFromOcto> list = new List<ImportFromOcto>();
 
-            using (MySqlConnection connection = new MySqlConnection(
-                "Server=db.example;User ID=YOUR_USER;Password=YOUR_PASSWORD;Database=db_store"))
+            using (MySqlConnection connection = new MySqlConnection(Settings.Default.DBStoreConnectionString))
             {
                 // The connection is opened synchronously before the try block, so a connection
                 // failure is not caught here and goes to the caller.
@@ -83,8 +80,7 @@ namespace WM_Group_Orders
         {
             ProductAssetData list = new ProductAssetData();
 
-            using (MySqlConnection connection = new MySqlConnection(
-                "Server=db.example;User ID=YOUR_USER;Password=YOUR_PASSWORD;Database=db_store"))
+            using (MySqlConnection connection = new MySqlConnection(Settings.Default.DBStoreConnectionString))
             {
                 // The open happens outside the try block, so a connection failure reaches the
                 // caller instead of giving back an empty result.

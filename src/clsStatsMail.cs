@@ -1,4 +1,3 @@
-using DevExpress.Spreadsheet;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -10,7 +9,6 @@ using System.Security.Policy;
 using System.Data;
 using System.Security.Principal;
 using WM_Group_Orders.Classes.clsCharts;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Net.Security;
 
 namespace WM_Group_Orders

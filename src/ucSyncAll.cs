@@ -65,7 +65,7 @@ namespace WM_Group_Orders
         /// <summary>
         /// Not read anywhere in this file.
         /// </summary>
-        public SyncInventory.InvSyncOption SyncOp = SyncInventory.InvSyncOption.BTB_All;
+        public SyncInventory.InvSyncOption SyncOp = SyncInventory.InvSyncOption.All;
 
         private BranchConnection BC = new BranchConnection();
         private bool IsMasterBranch = false;

@@ -1,10 +1,4 @@
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraReports.Design;
 using MySqlConnector;
 using System;
 using System.Collections.Generic;

@@ -60,7 +60,7 @@ namespace WM_Group_Orders.Classes
             WMGMainDataContext wmg = new WMGMainDataContext();
 
             // Throws if FromSupplierCombined is empty, before anything is written.
-            int SupplierID = FromSupplierCombined[0].SupplierNumber;
+            string SupplierID = FromSupplierCombined[0].SupplierNumber;
 
             BranchSupplier BS = new BranchSupplier();
             // BS is null when the supplier has no BranchSupplier row, and the header setup below
@@ -397,7 +397,7 @@ namespace WM_Group_Orders.Classes
             #region Local Work
             //Lets insert ProcessedOrderHeader
             WMGMainDataContext wmg = new WMGMainDataContext();
-            int SupplierID = FromSupplierCombined[0].SupplierNumber;
+            string SupplierID = FromSupplierCombined[0].SupplierNumber;
             BranchSupplier BSS = new BranchSupplier();
             // If no BranchSupplier row matches, BSS is null and the Any query below throws.
             BSS = wmg.BranchSuppliers.Where(x => x.SupplierNumber == FromSupplierCombined[0].SupplierNumber).FirstOrDefault();

@@ -1,8 +1,3 @@
-using DevExpress.ClipboardSource.SpreadsheetML;
-using DevExpress.Utils.IoC;
-using DevExpress.XtraPrinting;
-using ExtensionsClass;
-using ExtensionsClass.Qs;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -86,9 +81,7 @@ namespace WM_Group_Orders.Classes
 
 						foreach (var bItem in branchItems)
 						{
-                            // SellingQtyTotal adds months YM1 through YM11 only; SellingQtyYM12 is
-                            // copied but left out of the sum. Example: eleven months of 10 and
-                            // YM12 of 10 give a total of 110, not 120.
+                            // SellingQtyTotal adds all twelve months, YM1 through YM12.
                             var data = new InvROQ
                             {
                                 BranchID = branchID,
@@ -137,7 +130,7 @@ namespace WM_Group_Orders.Classes
                                 SellingQtyYM10 = bItem.SellingQtyYM10,
                                 SellingQtyYM11 = bItem.SellingQtyYM11,
                                 SellingQtyYM12 = bItem.SellingQtyYM12,
-								SellingQtyTotal = bItem.SellingQtyYM1 +  bItem.SellingQtyYM2  +  bItem.SellingQtyYM3  +  bItem.SellingQtyYM4  +  bItem.SellingQtyYM5  +  bItem.SellingQtyYM6 +  bItem.SellingQtyYM7 +  bItem.SellingQtyYM8 +  bItem.SellingQtyYM9 +  bItem.SellingQtyYM10 +  bItem.SellingQtyYM11,
+								SellingQtyTotal = bItem.SellingQtyYM1 +  bItem.SellingQtyYM2  +  bItem.SellingQtyYM3  +  bItem.SellingQtyYM4  +  bItem.SellingQtyYM5  +  bItem.SellingQtyYM6 +  bItem.SellingQtyYM7 +  bItem.SellingQtyYM8 +  bItem.SellingQtyYM9 +  bItem.SellingQtyYM10 +  bItem.SellingQtyYM11 +  bItem.SellingQtyYM12,
 
 								// Inventory classification
 								InvGroup = item.InvGroup,

@@ -4,9 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using DevExpress.XtraCharts;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using Newtonsoft.Json.Serialization;
 
 namespace WM_Group_Orders.Classes

@@ -1,4 +1,3 @@
-using DevExpress.XtraReports.Expressions;
 using System;
 using System.Data;
 using System.Collections.Generic;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.XtraCharts;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Columns;
 using System.Data;
 using System.Data.Linq;
 using System.Linq.Expressions;

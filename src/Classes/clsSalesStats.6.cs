@@ -1,5 +1,3 @@
-using DevExpress.XtraSpreadsheet.Localization;
-using DevExpress.XtraSpreadsheet.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,9 +5,7 @@ using System.Linq;
 using MySqlConnector;
 using System.Windows;
 
-using DevExpress.XtraReports.UI;
 using System.Data;
-using DevExpress.XtraGrid.Views.Grid;
 
 namespace WM_Group_Orders.Classes
 {

@@ -1,12 +1,9 @@
-using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using WM_Group_Orders.Classes.Branches;
-using WM_Group_Orders.Classes.General;
 
 namespace WM_Group_Orders.Classes
 {

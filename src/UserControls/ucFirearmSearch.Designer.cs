@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList.Blending;
 
 namespace WM_Group_Orders.UserControls
 {

@@ -1,8 +1,5 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ButtonPanel;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Modifiers;
 using DevExpress.XtraGrid.Views.Base;
 using System;
 using System.Collections.Generic;
@@ -12,7 +9,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using WM_Group_Orders.Classes;
-using WM_Group_Orders.InventoryDataSetTableAdapters;
 
 namespace WM_Group_Orders.UserControls
 {

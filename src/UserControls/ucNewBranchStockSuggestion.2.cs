@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraSplashScreen;
 using Newtonsoft.Json;
 using System;
 using System.Collections;

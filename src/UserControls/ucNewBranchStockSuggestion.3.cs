@@ -2,17 +2,13 @@ using System;
 using System.Windows.Forms;
 using WM_Group_Orders.Classes;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList;
 using DevExpress.XtraReports.UI;
 using System.Linq;
 using System.Threading;
 using System.ComponentModel;
-using DevExpress.XtraTreeList.Menu;
-using DevExpress.XtraTreeList.StyleFormatConditions;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraCharts;
 
 namespace WM_Group_Orders.UserControls
 {

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using WM_Group_Orders.Classes;
-using WM_Group_Orders.Models;
-using DevExpress.Spreadsheet;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;

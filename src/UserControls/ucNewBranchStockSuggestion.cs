@@ -10,9 +10,7 @@ using System.Diagnostics;
 using DevExpress.XtraEditors.Repository;
 using static WM_Group_Orders.Classes.clsSuggestedOrders;
 using System.Windows.Forms;
-using WM_Group_Orders.Forms;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraCharts;
 
 namespace WM_Group_Orders.UserControls
 {

@@ -11,10 +11,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.OleDb;
-using DevExpress.DXperience.Demos.BarAndDockingDemo;
-using Jasper.Util;
 using WM_Group_Orders.Classes;
-using WM_Group_Purchase_Orders.Classes;
 
 namespace WM_Group_Orders.UserControls
 {
@@ -76,8 +73,8 @@ namespace WM_Group_Orders.UserControls
         {
             // The default range is the first day of this month a year back through the last day of
             // the previous month. A run in mid-June gives 1 June last year to 31 May.
-            deFrom.DateTime = WM_Group_Orders.Classes.clsGeneral.GetFirstDayOfMonth(DateTime.Now).AddYears(-1);
-            deTo.DateTime = WM_Group_Orders.Classes.clsGeneral.GetTheLastDayOfMonth(DateTime.Now).AddMonths(-1);
+            deFrom.DateTime = clsGeneral.GetFirstDayOfMonth(DateTime.Now).AddYears(-1);
+            deTo.DateTime = clsGeneral.GetTheLastDayOfMonth(DateTime.Now).AddMonths(-1);
 
             this.DateFrom = Convert.ToDateTime(deFrom.EditValue.ToString()).Date;
             this.DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
 using WM_Group_Orders.Classes;
 using WM_Group_Orders.Reports;

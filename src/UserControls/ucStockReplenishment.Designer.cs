@@ -150,11 +150,11 @@ namespace WM_Group_Orders.UserControls
             // 
             // bsBranchSupplier
             // 
-            this.bsBranchSupplier.DataSource = typeof(DataBusiness.WMStockManagerDBDataContext.BranchSupplier);
+            this.bsBranchSupplier.DataSource = typeof(BranchSupplier);
             // 
             // bsBranch
             // 
-            this.bsBranch.DataSource = typeof(DataBusiness.WMStockManagerDBDataContext.BranchConnection);
+            this.bsBranch.DataSource = typeof(BranchConnection);
             // 
             // chkAllSuppliers
             // 

@@ -4,20 +4,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DataBusiness.WMStockManagerDBDataContext;
 using DevExpress.XtraGrid;
 using MySqlConnector;
-using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraSpreadsheet.Menu;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.Spreadsheet;
-using WM_Group_Orders.CommonClasses;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
-using DevExpress.XtraEditors.Mask;
 using WM_Group_Orders.Classes;
-using WM_Group_Orders.Classes.DataBusiness;
 
 namespace WM_Group_Orders.UserControls
 {

@@ -15,14 +15,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraGrid.Views.Card;
 using WM_Group_Orders.Reports;
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraEditors.TableLayout;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.Spreadsheet;
-using DevExpress.Spreadsheet.Formulas;
-using DevExpress.Skins.Info;
 using Newtonsoft.Json;
 
 namespace WM_Group_Orders.UserControls

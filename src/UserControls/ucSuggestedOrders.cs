@@ -14,9 +14,6 @@ namespace WM_Group_Orders.UserControls
     using System.Linq;
     using System.Windows.Forms;
     using WM_Group_Orders.Classes;
-    using WM_Group_Orders.Classes.Orders;
-    using WM_Group_Orders.Classes.StockTransfers;
-    using WM_Group_Orders.GlobalClasses;
     using WM_Group_Orders.Reports;
 
     public partial class ucSuggestedOrders : XtraUserControl

@@ -1,10 +1,6 @@
-using DevExpress.DataAccess.Native.Excel;
-using DevExpress.Data.Linq.Helpers;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraReports.Native.Data;
 using MySqlConnector;
 using Newtonsoft.Json;
 using System;
@@ -21,8 +17,7 @@ using System.Windows.Forms;
 using WM_Group_Orders;
 using WM_Group_Orders.Classes;
 using static WM_Group_Orders.Classes.clsSuggestedOrders;
-using static WM_Group_Orders.Classes.Sync;
-using static WM_Group_Orders.UserControls.ucSuggestedOrdersH2H;
+using static WM_Group_Orders.Sync;
 
 namespace WM_Group_Orders.UserControls
 {
