@@ -4,7 +4,7 @@
 WORK=${WORK:-$PWD/.work}
 PG_PORT=${PG_PORT:-54320}
 SQL_PORT=${SQL_PORT:-14330}
-PG_DIR=${PG_DIR:-/tmp/wmg-pg-$PG_PORT}
+PG_DIR=${PG_DIR:-/tmp/wmg-pg-$(printf %s "$PWD" | md5sum | cut -c1-8)}
 PG_BIN=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)
 SQLSERVER="dotnet $PWD/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --pg Host=127.0.0.1;Port=$PG_PORT;Username=postgres"
 mkdir -p "$WORK"
@@ -26,7 +26,7 @@ start_postgres() {
   fi
   if ! runuser -u postgres -- "$PG_BIN/pg_ctl" -D "$PG_DIR" status >/dev/null 2>&1; then
     runuser -u postgres -- "$PG_BIN/pg_ctl" -D "$PG_DIR" -w -l "$PG_DIR/log" \
-      -o "-p $PG_PORT -k /tmp -c listen_addresses=127.0.0.1" start >/dev/null
+      -o "-p $PG_PORT -k $PG_DIR -c listen_addresses=127.0.0.1" start >/dev/null
   fi
 }
 
