@@ -12,7 +12,7 @@ TESTS=tests/WM_Group_Orders.Tests/bin/Debug/net48
 RUNNER=$(ls "$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 RESULTS=$ROOT/.work/test-results.xml
 set +e
-(cd "$TESTS" && MONO_IOMAP=all mono "$RUNNER" WM_Group_Orders.Tests.dll -noappdomain -parallel none -xml "$RESULTS")
+(cd "$TESTS" && MONO_IOMAP=all mono "$RUNNER" WM_Group_Orders.Tests.dll -noappdomain -parallel none -xml "$RESULTS" "$@")
 set -e
 python3 - "$RESULTS" <<'PY'
 import sys, xml.etree.ElementTree as ET
