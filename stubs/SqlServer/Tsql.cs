@@ -18,8 +18,9 @@ static class Tsql
     static readonly HashSet<string> TypeNames = new(StringComparer.OrdinalIgnoreCase)
     { "int", "bigint", "smallint", "tinyint", "bit", "decimal", "numeric", "money", "smallmoney", "float", "real", "nvarchar", "varchar", "nchar", "char",
       "ntext", "text", "datetime", "datetime2", "smalldatetime", "date", "time", "uniqueidentifier", "varbinary", "binary", "image", "sysname" };
+    // Fixed-length strings are kept unpadded: SQL Server ignores trailing spaces in =, PostgreSQL's char does not against text.
     static readonly Dictionary<string, string> TypeRename = new(StringComparer.OrdinalIgnoreCase)
-    { ["nvarchar"] = "varchar", ["nchar"] = "char", ["varbinary"] = "bytea", ["binary"] = "bytea", ["datetime2"] = "timestamp", ["sysname"] = "varchar(128)", ["bit"] = "tbit" };
+    { ["nvarchar"] = "varchar", ["nchar"] = "varchar", ["char"] = "varchar", ["varbinary"] = "bytea", ["binary"] = "bytea", ["datetime2"] = "timestamp", ["sysname"] = "varchar(128)", ["bit"] = "tbit" };
     // Words PostgreSQL reserves that T-SQL lets stand as plain names.
     static readonly HashSet<string> PgReserved = new(StringComparer.OrdinalIgnoreCase)
     { "limit", "offset", "only", "window", "both", "leading", "trailing", "placing", "returning", "verbose", "analyse", "analyze", "array", "symmetric", "asymmetric", "do", "lateral" };

@@ -64,7 +64,7 @@ namespace DevExpress.Utils
 namespace DevExpress.Utils.Svg
 {
     /// <summary>An SVG image as stored in resources; the stand-in only carries it.</summary>
-    [Serializable]
+    [Serializable, System.ComponentModel.TypeConverter(typeof(SvgImageConverter))]
     public class SvgImage
     {
         public SvgImage() { }
@@ -73,5 +73,15 @@ namespace DevExpress.Utils.Svg
             using (var ms = new System.IO.MemoryStream()) { stream.CopyTo(ms); Data = ms.ToArray(); }
         }
         public byte[] Data { get; set; }
+    }
+
+    /// <summary>Reads an SvgImage from the bytes a .resx entry holds.</summary>
+    public class SvgImageConverter : System.ComponentModel.TypeConverter
+    {
+        public override bool CanConvertFrom(System.ComponentModel.ITypeDescriptorContext context, Type sourceType)
+            => sourceType == typeof(byte[]) || base.CanConvertFrom(context, sourceType);
+
+        public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, CultureInfo culture, object value)
+            => value is byte[] bytes ? new SvgImage(new System.IO.MemoryStream(bytes)) : base.ConvertFrom(context, culture, value);
     }
 }

@@ -1,0 +1,53 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using WM_Group_Orders.UserControls;
+using Xunit;
+
+namespace WM_Group_Orders.Tests
+{
+    public class GiftCardTests
+    {
+        static void Synchronize(ucSyncGiftCards control)
+        {
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnSync"));
+            var worker = Ui.Field<System.ComponentModel.BackgroundWorker>(control, "bgwSyncCards");
+            Ui.WaitUntil(() => !worker.IsBusy && Ui.Field<SimpleButton>(control, "btnSync").Enabled);
+        }
+
+        [Fact]
+        public void J13_GiftCardsOfTheChosenBranchAreCopiedToTheCentralDatabaseOnce()
+        {
+            Db.Clear("GCAccounts", "GCTransactions");
+            var branch = Db.AddBranch("J13");
+            var when = new DateTime(2024, 5, 6, 10, 30, 0);
+            using (var bdb = new BranchDataContext(branch.ConnectionString))
+            {
+                bdb.GCAccountBs.InsertOnSubmit(new GCAccountB
+                {
+                    AccountNumber = "GC1", Barcode = "999001", LoadValue = 500, DeductValue = 120, Balance = 380, CreateDate = when,
+                    LastTransactionDate = when, LastTransType = "Deduct", IssueBranch = "J13", LastBranchActivity = "J13"
+                });
+                bdb.GCTransactionBs.InsertOnSubmit(new GCTransactionB { AccountNumber = "GC1", TransTypeDesc = "Load", Amount = 500, DateProcessed = when.AddDays(-1), TransactionDate = when.AddDays(-1), CustomerName = "A Buyer", TransactionBranch = "J13" });
+                bdb.GCTransactionBs.InsertOnSubmit(new GCTransactionB { AccountNumber = "GC1", TransTypeDesc = "Deduct", Amount = 120, DateProcessed = when, TransactionDate = when, CustomerName = "A Buyer", TransactionBranch = "J13" });
+                bdb.SubmitChanges();
+            }
+
+            var control = Ui.Show(new ucSyncGiftCards());
+            Ui.Pick(Ui.Field<LookUpEdit>(control, "leBranch"), branch.ID);
+            Ui.Answer(DialogResult.Yes);
+            Synchronize(control);
+            Synchronize(control);
+            control.FindForm().Close();
+
+            using (var db = new WMGMainDataContext())
+            {
+                var account = db.GCAccounts.Single(x => x.AccountNumber == "GC1");
+                Assert.Equal(380m, account.Balance);
+                Assert.Equal(new[] { 120m, 500m }, db.GCTransactions.Where(x => x.AccountNumber == "GC1").Select(x => x.Amount).OrderBy(x => x).ToArray());
+                Assert.All(db.GCTransactions, x => Assert.Equal(branch.ID, x.BranchID));
+            }
+        }
+    }
+}
