@@ -24,7 +24,9 @@ start_postgres() {
     mkdir -p "$PG_DIR" && chown postgres "$PG_DIR"
     runuser -u postgres -- "$PG_BIN/initdb" -D "$PG_DIR" -U postgres --auth=trust -E UTF8 >"$WORK/initdb.log"
   fi
-  if ! runuser -u postgres -- "$PG_BIN/pg_ctl" -D "$PG_DIR" status >/dev/null 2>&1; then
+  if ! (exec 3<>/dev/tcp/127.0.0.1/$PG_PORT) 2>/dev/null; then
+    # A server left running where this address can't reach it (another network namespace) is restarted.
+    runuser -u postgres -- "$PG_BIN/pg_ctl" -D "$PG_DIR" -w stop -m fast >/dev/null 2>&1 || true
     runuser -u postgres -- "$PG_BIN/pg_ctl" -D "$PG_DIR" -w -l "$PG_DIR/log" \
       -o "-p $PG_PORT -k $PG_DIR -c listen_addresses=127.0.0.1" start >/dev/null
   fi
