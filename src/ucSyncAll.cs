@@ -139,6 +139,12 @@ namespace WM_Group_Orders
         public bool OHOnly = false;
 
         /// <summary>
+        /// Set by ucSyncMasters: the stock and catalogue refresh of its one branch. InvoicesOnly
+        /// still wins over it.
+        /// </summary>
+        protected bool StockOnly = false;
+
+        /// <summary>
         /// When set, every branch except SingleBranchID is skipped in ValidateBranch, but the loop
         /// still visits them all.
         /// </summary>
@@ -451,6 +457,18 @@ namespace WM_Group_Orders
                     this.SyncCustomerCredits(branch);
                     
                 }
+                else if (StockOnly == true)
+                {
+                    // A ucSyncMasters row: the master branch brings the catalogue and its stock,
+                    // any other branch only its stock levels of items the central DB already has.
+                    if (branch.Master == true)
+                    {
+                        this.ImportInventory(branch, false);
+                        this.SyncInventoryBranch(branch);
+                    }
+                    else
+                        this.ImportInventoryOHOnly(branch);
+                }
                 else
                 {
                     // Full mode. Inventory must load before SyncInventoryBranch, which walks the
@@ -477,7 +495,7 @@ namespace WM_Group_Orders
                 
                 // Only a full run advances the sync dates. A partial run leaves them alone, so the
                 // next full run still covers everything changed since the last full run.
-                if (OHOnly == false && SuppliersOnly == false && AllCust == false && AllStock == false && InvoicesOnly == false)
+                if (OHOnly == false && SuppliersOnly == false && AllCust == false && AllStock == false && InvoicesOnly == false && StockOnly == false)
                 {
 
                     lblError.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate ()

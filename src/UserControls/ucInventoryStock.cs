@@ -60,9 +60,13 @@ namespace WM_Group_Orders.UserControls
             // 300000 ms. A value of 0 or less makes Interval throw.
             tmrAutoSync.Interval = Conf.SyncInvInterval * 60000;
 
+            // The time-of-day window belongs to the same schedule as the auto sync, so its check
+            // starts with it, and runs once at once so the first automatic run already keeps to it.
             if (Conf.SyncInvEnabled)
             {
                 tmrAutoSync.Enabled = true;
+                tmrCheckTimeOfDay_Tick(null, null);
+                tmrCheckTimeOfDay.Enabled = true;
             }
         }
 
@@ -279,8 +283,8 @@ namespace WM_Group_Orders.UserControls
 
         /// <summary>
         /// The window is inclusive at both ends and does not wrap past midnight, so a start later
-        /// than the end never allows a sync. This is checked only every 15 minutes, and AllowSync
-        /// starts as true.
+        /// than the end never allows a sync. It is checked when the auto sync starts and then every
+        /// 15 minutes.
         /// </summary>
         private void tmrCheckTimeOfDay_Tick(object sender, EventArgs e)
         {

@@ -56,9 +56,13 @@ namespace WM_Group_Orders.UserControls
             // SyncInvInterval is in minutes, and timer intervals are in milliseconds. For example,
             // 5 minutes gives 300000 ms.
             tmrAutoSync.Interval = (Conf.SyncInvInterval * 60000);
+            // The time-of-day window belongs to the same schedule as the auto sync, so its check
+            // starts with it, and runs once at once so the first automatic run already keeps to it.
             if(Conf.SyncInvEnabled == true)
             {
                 tmrAutoSync.Enabled = true;
+                tmrCheckTimeOfDay_Tick(null, null);
+                tmrCheckTimeOfDay.Enabled = true;
             }
         }
          
