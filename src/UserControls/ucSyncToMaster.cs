@@ -262,32 +262,16 @@ namespace WM_Group_Orders.UserControls
                                             }
                                         }
 
-                                        // In check-only mode nothing is deleted, but each
-                                        // qualifying lot-size item is still logged as CAN DELETE.
-                                        // It is logged once here and again below, so it shows
-                                        // twice in the grid.
-                                        if (CleanupCheckOnly)
+                                        // The item itself is logged once, in the block below.
+                                        if (CleanupCheckOnly == false)
                                         {
-                                            this.Invoke((MethodInvoker)delegate ()
-                                            {
-                                                // NA fills the new-value columns because cleanup
-                                                // changes no categories.
-                                                this.AddLog("CAN DELETE", item.PartNumber, item.Description, (bool)item.LotSize, item.InventoryGroup, item.InventoryType, item.InventoryCategory, item.InventoryGroupAlt3, "NA","NA","NA","NA", item.LastActionDate, (double)item.OnHandQty);
-                                            });
-                                        }
-                                        else
-                                        {
-                                            this.Invoke((MethodInvoker)delegate ()
-                                            {
-                                                this.AddLog("DELETED", item.PartNumber, item.Description, (bool)item.LotSize, item.InventoryGroup, item.InventoryType, item.InventoryCategory, item.InventoryGroupAlt3, "NA", "NA", "NA", "NA", item.LastActionDate, (double)item.OnHandQty);
-                                            });
-
                                             DeleteFromInventoryAlias(BranchToConnectionString, item.PartNumber);
                                         }
                                     }
 
-                                    // Every qualifying item, lot-size or not, reaches this block.
-                                    // Lot-size items have had their aliases handled above.
+                                    // Every qualifying item, lot-size or not, reaches this block
+                                    // and is logged here once. Lot-size items have had their
+                                    // aliases handled above.
                                     if (CleanupCheckOnly)
                                     {
                                         this.Invoke((MethodInvoker)delegate ()
