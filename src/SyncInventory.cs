@@ -564,7 +564,7 @@ namespace WM_Group_Orders
             var dc = new WMGMainDataContext();
             // Max over an empty set gives null here because InvoiceDate is selected as nullable,
             // so a branch with no stored sales falls through to the branches below.
-            DateTime? lastClosedDate = dc.BranchSales.Where(x => x.BranchID == branchID).Select(x => x.InvoiceDate).Max();
+            DateTime? lastClosedDate = dc.BranchSales.Where(x => x.BranchID == branchID).Select(x => (DateTime?)x.InvoiceDate).Max();
             DateTime endDate = DateTime.Now;
 
             // For a normal run the stored sales decide the start. InvoiceOnly ignores them and
