@@ -113,11 +113,16 @@ namespace WM_Group_Orders.Tests
             return control;
         }
 
-        /// <summary>Presses Process with the given options ticked, as the user does, and waits for the run to finish.</summary>
-        static void Process(ucSyncAllBranches control, params string[] options)
+        static void Tick(ucSyncAllBranches control, params string[] options)
         {
             foreach (string o in new[] { "chkInvoicesOnly", "chkSingleBranch", "chkAllCust", "chkSuppliersOnly", "chkAllStock", "chkOnHandOnly" })
                 Ui.Field<CheckEdit>(control, o).Checked = options.Contains(o);
+        }
+
+        /// <summary>Presses Process with the given options ticked, as the user does, and waits for the run to finish.</summary>
+        static void Process(ucSyncAllBranches control, params string[] options)
+        {
+            Tick(control, options);
             var run = (ucSyncAll)Ui.Field<XtraScrollableControl>(control, "scSync").Controls[0];
             Ui.Answer(DialogResult.Yes);
             Ui.Click(Ui.Field<SimpleButton>(control, "btnProcessMaster"));
@@ -161,6 +166,100 @@ namespace WM_Group_Orders.Tests
                 Assert.Equal("", string.Join(", ", counts.Where(x => x.Value != 1).Select(x => x.Key + "=" + x.Value)));
                 Assert.True(db.BranchConnections.Single(x => x.ID == id).LastStockActionDate > DateTime.Now.AddHours(-1));
             }
+        }
+
+        /// <summary>
+        /// Presses Process with Invoices Only ticked: answers the question and picks the dates in frmSelectDates, as the
+        /// user does (the harness's own answerer would cancel the dialog, so it is stood down first).
+        /// </summary>
+        static void ProcessInvoicesBetween(ucSyncAllBranches control, DateTime from, DateTime to)
+        {
+            typeof(Ui).GetField("answer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            var answerer = new Timer { Interval = 50 };
+            answerer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                {
+                    if (form is frmSelectDates dates)
+                    {
+                        Ui.Field<DateEdit>(dates, "deFrom").DateTime = from;
+                        Ui.Field<DateEdit>(dates, "deTo").DateTime = to;
+                        Ui.Field<SimpleButton>(dates, "btnOK").PerformClick();
+                    }
+                    else
+                    {
+                        form.DialogResult = DialogResult.Yes;
+                        form.Close();
+                    }
+                }
+            };
+            answerer.Start();
+            Tick(control, "chkInvoicesOnly");
+            var run = (ucSyncAll)Ui.Field<XtraScrollableControl>(control, "scSync").Controls[0];
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnProcessMaster"));
+            Ui.WaitUntil(() => run.SyncCompleted && Ui.Field<SimpleButton>(control, "btnProcessMaster").Enabled, 120);
+            answerer.Stop();
+        }
+
+        [Fact]
+        public void J11_EachPartialPullBringsOnlyItsOwnRecords()
+        {
+            OnlyNewBranchesSyncBack();
+            // As if fully pulled a moment ago: an incremental pull would find nothing old.
+            var a = Db.AddBranch("J11A", set: b => { b.SyncBackAllowed = true; b.LastStockActionDate = DateTime.Now; });
+            var b2 = Db.AddBranch("J11B", set: b => { b.SyncBackAllowed = true; b.LastStockActionDate = DateTime.Now; });
+            string c = a.ConnectionString;
+            Insert(c, "Inventory", new { PartNumber = "J11-OLD", Description = "OLD ITEM", OnHandQty = 4.0, LotSize = false, Deleted = false, LastActionDate = new DateTime(2001, 1, 1) });
+            Insert(c, "Supplier", new { SupplierNumber = "J11S", SupplierName = "SUPPLIER J11", Deleted = false });
+            Insert(c, "Customer", new { CustomerNumber = "J11C", CustomerName = "CUSTOMER J11" });
+            foreach (var (number, closed) in new[] { ("J11IN", new DateTime(2024, 3, 10)), ("J11OUT", new DateTime(2024, 5, 10)) })
+            {
+                Insert(c, "InvoiceHeader", new { InvoiceNumber = number, TransactionClosed = true, Cancelled = false, ClosedDate = closed });
+                Insert(c, "InvoiceLine", new Dictionary<string, object> { ["InvoiceNumber"] = number, ["PartNumber"] = "J11-OLD", ["Quantity"] = 1.0, ["Discounted Total"] = 10.0 });
+            }
+
+            var control = OpenSyncAll();
+            using (var db = new WMGMainDataContext())
+            {
+                int Count(string table) => db.ExecuteQuery<int>("SELECT COUNT(*) FROM " + table + " WHERE BranchID = {0}", a.ID).Single();
+
+                Process(control, "chkSuppliersOnly");
+                Assert.Equal(new[] { "J11S" }, db.BranchSuppliers.Where(x => x.BranchID == a.ID).Select(x => x.SupplierNumber).ToArray());
+                Assert.Equal(0, Count("BranchClients") + Count("BranchInventory") + Count("BranchSales"));
+
+                Process(control, "chkAllCust");
+                Assert.Equal(1, Count("BranchClients"));
+                Assert.Equal(0, Count("BranchInventory") + Count("BranchSales"));
+
+                Process(control, "chkOnHandOnly");   // only items already held centrally: none yet
+                Assert.Equal(0, Count("BranchInventory"));
+
+                Process(control, "chkAllStock");     // every item, however old
+                Assert.Equal(4.0, db.BranchInventories.Single(x => x.BranchID == a.ID && x.ItemCode == "J11-OLD").OnHandQty);
+                Assert.Equal(0, Count("BranchSales"));
+
+                using (var conn = new SqlConnection(c))
+                using (var cmd = new SqlCommand("UPDATE Inventory SET OnHandQty = 9 WHERE PartNumber = 'J11-OLD'", conn)) { conn.Open(); cmd.ExecuteNonQuery(); }
+                Process(control, "chkOnHandOnly");
+                db.Refresh(System.Data.Linq.RefreshMode.OverwriteCurrentValues, db.BranchInventories.Where(x => x.BranchID == a.ID).ToList());
+                Assert.Equal(9.0, db.BranchInventories.Single(x => x.BranchID == a.ID && x.ItemCode == "J11-OLD").OnHandQty);
+
+                ProcessInvoicesBetween(control, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+                Assert.Equal(new[] { "J11IN" }, db.BranchSales.Where(x => x.BranchID == a.ID).Select(x => x.InvoiceNumber).ToArray());
+
+                // Selected branch only: the focused branch in the connections list is pulled, the other is not.
+                Insert(b2.ConnectionString, "Supplier", new { SupplierNumber = "J11BS", SupplierName = "SUPPLIER J11B", Deleted = false });
+                var connections = Ui.Field<ctrlCurrentConnections>(control, "CurrConn");
+                connections.gvBranches.FocusedRowHandle = Enumerable.Range(0, connections.gvBranches.RowCount).First(h => Listed(connections, a.ID) == connections.gvBranches.GetRow(h));
+                Process(control, "chkSingleBranch", "chkSuppliersOnly");
+                Assert.False(db.BranchSuppliers.Any(x => x.BranchID == b2.ID));
+                Process(control, "chkSuppliersOnly");
+                Assert.True(db.BranchSuppliers.Any(x => x.BranchID == b2.ID));
+
+                // A partial pull leaves the sync date alone.
+                Assert.Equal(a.LastStockActionDate, db.BranchConnections.Single(x => x.ID == a.ID).LastStockActionDate, TimeSpan.FromSeconds(1));
+            }
+            control.FindForm().Close();
         }
 
         static clsBranches.BranchList Listed(ctrlCurrentConnections c, int id) =>
