@@ -262,6 +262,124 @@ namespace WM_Group_Orders.Tests
             control.FindForm().Close();
         }
 
+        /// <summary>Only the master a test makes from here on is the group's master branch.</summary>
+        static void NoMasterYet()
+        {
+            using (var db = new WMGMainDataContext()) db.ExecuteCommand("UPDATE BranchConnections SET IsMaster = 0");
+        }
+
+        [Fact]
+        public void J08_TheMasterCatalogueRunRefreshesTheBranchStockLevelsCentrally()
+        {
+            OnlyNewBranchesSyncBack();
+            NoMasterYet();
+            var master = Db.AddBranch("J08M", isMaster: true, set: b => b.SyncBackAllowed = true);
+            Insert(master.ConnectionString, "Inventory", new { PartNumber = "J08-A", Description = "ITEM A", OnHandQty = 5.0, OnOrderQty = 1.0, LotSize = false, Deleted = false, LastActionDate = Recent });
+            Config();
+            var control = Ui.Show(new ucInventoryStock());
+            var rows = Ui.Field<XtraScrollableControl>(control, "scSync");
+            Ui.WaitUntil(() => rows.Controls.Cast<UserControls.CatalogueUC.ucSyncMasters>().Any(r => r.BranchID == master.ID));
+
+            double OnHand()
+            {
+                using (var db = new WMGMainDataContext())
+                    return db.BranchInventories.Where(x => x.BranchID == master.ID && x.ItemCode == "J08-A").Select(x => x.OnHandQty).SingleOrDefault();
+            }
+            void Run()
+            {
+                Ui.Answer(DialogResult.Yes);
+                Ui.Click(Ui.Field<SimpleButton>(control, "btnProcessMaster"));
+                Ui.WaitUntil(() => Ui.Field<SimpleButton>(control, "btnProcessMaster").Enabled, 120);
+            }
+
+            Run();
+            Assert.Equal(5.0, OnHand());
+            using (var conn = new SqlConnection(master.ConnectionString))
+            using (var cmd = new SqlCommand("UPDATE Inventory SET OnHandQty = 8, LastActionDate = @now WHERE PartNumber = 'J08-A'", conn))
+            {
+                cmd.Parameters.AddWithValue("@now", DateTime.Now);
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+            Run();
+            Assert.Equal(8.0, OnHand());
+            control.FindForm().Close();
+        }
+
+        [Fact]
+        public void J47_ABranchConnectionIsAddedEditedAndRemoved()
+        {
+            var control = Ui.Show(new ctrlBranchConnections());
+            Ui.Answer(DialogResult.Yes);
+            var grid = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(control, "gvBranches");
+            BranchConnection Focused() => (BranchConnection)grid.GetRow(grid.FocusedRowHandle);
+            BranchConnection Stored(int id) { using (var db = new WMGMainDataContext()) return db.BranchConnections.SingleOrDefault(x => x.ID == id); }
+
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnAdd"));
+            var row = Focused();
+            row.BranchName = "J47 BRANCH";
+            row.BranchCode = "J47";
+            row.ConnectionString = row.ConnectionStringLocal = Db.Server + "Initial Catalog=J47";
+            row.SyncDescription = true;
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnSave"));
+            Assert.True(row.ID > 0);
+            Assert.Equal("J47", Stored(row.ID).BranchCode);
+            Assert.True(Stored(row.ID).SyncDescription);
+
+            row.BranchCode = "J47X";
+            row.SyncDescription = false;
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnSave"));
+            Assert.Equal("J47X", Stored(row.ID).BranchCode);
+            Assert.False(Stored(row.ID).SyncDescription);
+
+            Assert.Same(row, Focused());
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnDelete"));
+            Assert.Null(Stored(row.ID));
+            Assert.DoesNotContain(row, Enumerable.Range(0, grid.RowCount).Select(h => grid.GetRow(h)));
+            control.FindForm().Close();
+        }
+
+        [Fact]
+        public void J48_TheSyncOptionsAreSavedAndReadBack()
+        {
+            Config();
+            var control = Ui.Show(new ctrlSyncOptions());
+            Ui.Answer(DialogResult.OK);
+            Ui.Field<CheckEdit>(control, "chkSyncBranchEnabled").Checked = true;
+            Ui.Field<TextEdit>(control, "txtSyncBranchStartTime").Text = "07:30";
+            Ui.Field<TextEdit>(control, "txtSyncBranchEndTime").Text = "18:00";
+            Ui.Field<SpinEdit>(control, "seSyncBranchInterval").Value = 20;
+            Ui.Field<CheckEdit>(control, "chkSyncInvEnabled").Checked = true;
+            Ui.Field<TextEdit>(control, "txtSyncInvStartTime").Text = "06:00";
+            Ui.Field<TextEdit>(control, "txtSyncInvEndTime").Text = "22:15";
+            Ui.Field<SpinEdit>(control, "seSyncInvInterval").Value = 45;
+            Ui.Field<CheckEdit>(control, "chkSyncGCEnabled").Checked = true;
+            Ui.Field<CheckEdit>(control, "chkSyncLoyaltyEnabled").Checked = true;
+            Ui.Field<CheckEdit>(control, "chkSendMailByTime").Checked = true;
+            Ui.Field<TextEdit>(control, "txtMailTime").Text = "08:05";
+            Ui.Field<CheckEdit>(control, "chkSendMailToBranches").Checked = true;
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnSave"));
+            control.FindForm().Close();
+
+            var again = Ui.Show(new ctrlSyncOptions());
+            Assert.True(Ui.Field<CheckEdit>(again, "chkSyncBranchEnabled").Checked);
+            Assert.Equal("07:30", Ui.Field<TextEdit>(again, "txtSyncBranchStartTime").Text);
+            Assert.Equal("18:00", Ui.Field<TextEdit>(again, "txtSyncBranchEndTime").Text);
+            Assert.Equal(20, Ui.Field<SpinEdit>(again, "seSyncBranchInterval").Value);
+            Assert.Equal("22:15", Ui.Field<TextEdit>(again, "txtSyncInvEndTime").Text);
+            Assert.Equal(45, Ui.Field<SpinEdit>(again, "seSyncInvInterval").Value);
+            Assert.Equal("08:05", Ui.Field<TextEdit>(again, "txtMailTime").Text);
+            Assert.True(Ui.Field<CheckEdit>(again, "chkSendMailToBranches").Checked);
+            again.FindForm().Close();
+            using (var db = new WMGMainDataContext())
+            {
+                var conf = db.SysConfigs.First();
+                Assert.Equal(new TimeSpan(6, 0, 0), conf.SyncInvStartTime);
+                Assert.True(conf.SyncGCEnabled && conf.SyncLoyaltyEnabled && conf.SendMailByTime && conf.SyncInvEnabled);
+            }
+            Config();
+        }
+
         static clsBranches.BranchList Listed(ctrlCurrentConnections c, int id) =>
             Enumerable.Range(0, c.gvBranches.RowCount).Select(h => c.gvBranches.GetRow(h) as clsBranches.BranchList).FirstOrDefault(b => b?.ID == id);
 
