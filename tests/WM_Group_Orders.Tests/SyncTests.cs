@@ -380,6 +380,46 @@ namespace WM_Group_Orders.Tests
             Config();
         }
 
+        static T Scalar<T>(string connection, string sql)
+        {
+            using (var conn = new SqlConnection(connection))
+            using (var cmd = new SqlCommand(sql, conn))
+            {
+                conn.Open();
+                return (T)cmd.ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void J07_ANewAndAChangedMasterItemReachABranchUnderItsSwitches()
+        {
+            NoMasterYet();
+            using (var db = new WMGMainDataContext()) db.ExecuteCommand("UPDATE BranchConnections SET SyncNotAllowed = 1");
+            var master = Db.AddBranch("J07M", isMaster: true);
+            var branch = Db.AddBranch("J07R", set: b => { b.SyncCostSelling = true; b.SyncDescription = false; });
+            string m = master.ConnectionString, r = branch.ConnectionString;
+            Insert(m, "Inventory", new { PartNumber = "J07-NEW", Description = "NEW ITEM", Barcode = "7001", UnitPrice = 15.0, LotSize = false, Deleted = false, LastActionDate = Recent });
+            Insert(m, "Inventory", new { PartNumber = "J07-CHG", Description = "MASTER TEXT", Barcode = "7002", UnitPrice = 30.0, SellingChanged = true, LotSize = false, Deleted = false, LastActionDate = Recent });
+            Insert(r, "Inventory", new { PartNumber = "J07-CHG", Description = "BRANCH TEXT", Barcode = "7002", UnitPrice = 25.0, LotSize = false, Deleted = false, LastActionDate = new DateTime(2020, 1, 1) });
+            Insert(r, "Users", new { Username = "J07USER", Active = true });
+
+            Config();
+            var control = Ui.Show(new ucSynBranches());
+            Ui.Answer(DialogResult.Yes);
+            var process = Ui.Field<SimpleButton>(control, "btnProcess");
+            Ui.Click(process);
+            Ui.WaitUntil(() => process.Enabled, 120);
+            control.FindForm().Close();
+
+            Assert.Equal("NEW ITEM", Scalar<string>(r, "SELECT Description FROM Inventory WHERE PartNumber = 'J07-NEW'"));
+            Assert.Equal(30.0, Scalar<double>(r, "SELECT UnitPrice FROM Inventory WHERE PartNumber = 'J07-CHG'"));
+            Assert.Equal("BRANCH TEXT", Scalar<string>(r, "SELECT Description FROM Inventory WHERE PartNumber = 'J07-CHG'"));
+            // The price change is told to the branch's users once, and then cleared at the master.
+            Assert.Equal("J07USER", Scalar<string>(r, "SELECT ForUser FROM Notifications WHERE Itemcode = 'J07-CHG' AND NotificationType = 'SellingChanged'"));
+            Assert.False(Scalar<bool>(m, "SELECT SellingChanged FROM Inventory WHERE PartNumber = 'J07-CHG'"));
+            Assert.True(clsBranches.GetLastActionDate(branch.ID) > DateTime.Now.AddHours(-1));
+        }
+
         static clsBranches.BranchList Listed(ctrlCurrentConnections c, int id) =>
             Enumerable.Range(0, c.gvBranches.RowCount).Select(h => c.gvBranches.GetRow(h) as clsBranches.BranchList).FirstOrDefault(b => b?.ID == id);
 
