@@ -420,6 +420,87 @@ namespace WM_Group_Orders.Tests
             Assert.True(clsBranches.GetLastActionDate(branch.ID) > DateTime.Now.AddHours(-1));
         }
 
+        /// <summary>ucSyncToMaster with its master and receiving branch chosen, as the user picks them.</summary>
+        static ucSyncToMaster OpenSyncToMaster(BranchConnection master, BranchConnection receiving)
+        {
+            var control = Ui.Show(new ucSyncToMaster());
+            Ui.Pick(Ui.Field<LookUpEdit>(control, "leBranch"), master.ID);
+            Ui.Pick(Ui.Field<LookUpEdit>(control, "leBranchRec"), receiving.ID);
+            return control;
+        }
+
+        static List<string> RunSyncToMaster(ucSyncToMaster control)
+        {
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnProcessStock"));
+            var worker = Ui.Field<System.ComponentModel.BackgroundWorker>(control, "bgwPrepare");
+            Ui.WaitUntil(() => !worker.IsBusy);
+            return Ui.Field<List<clsInventoryCleanup.Transactions>>(control, "transactions").Select(x => x.TransactionType + " " + x.ItemCode).ToList();
+        }
+
+        [Fact]
+        public void J14_StaleItemsAreListedWithCheckOnlyAndThenCleanedFromTheReceivingBranch()
+        {
+            var master = Db.AddBranch("J14M");
+            var receiving = Db.AddBranch("J14R");
+            string r = receiving.ConnectionString;
+            Insert(r, "Inventory", new { PartNumber = "J14-OLD", Description = "OLD ITEM", LotSize = true, Deleted = false, LastActionDate = new DateTime(2020, 1, 1) });
+            Insert(r, "InventoryAlias", new { Itemcode = "J14-OLD", Alias = "J14-OLD-RED" });
+            Insert(r, "Inventory", new { PartNumber = "J14-NEW", Description = "NEW ITEM", LotSize = false, Deleted = false, LastActionDate = Recent });
+            int Count(string table, string column, string code) => Scalar<int>(r, $"SELECT COUNT(*) FROM {table} WHERE {column} = '{code}'");
+
+            var control = OpenSyncToMaster(master, receiving);
+            Ui.Field<CheckEdit>(control, "chkCleanupInventory").Checked = true;
+            Ui.Field<CheckEdit>(control, "chkCheckOnly").Checked = true;
+            Assert.Equal(new[] { "CAN DELETE J14-OLD" }, RunSyncToMaster(control));
+            Assert.Equal(1, Count("Inventory", "PartNumber", "J14-OLD"));
+
+            Ui.Field<CheckEdit>(control, "chkCheckOnly").Checked = false;
+            Assert.Equal(new[] { "DELETED J14-OLD", "REMOVE FROM MASTER J14-OLD" }, RunSyncToMaster(control));
+            control.FindForm().Close();
+            Assert.Equal(0, Count("Inventory", "PartNumber", "J14-OLD"));
+            Assert.Equal(0, Count("InventoryAlias", "Itemcode", "J14-OLD"));
+            Assert.Equal(1, Count("Inventory", "PartNumber", "J14-NEW"));
+        }
+
+        [Fact]
+        public void J15_GroupTypeBrandAndDescriptionsArePushedToTheReceivingBranch_J16_AndTheLogIsExported()
+        {
+            var master = Db.AddBranch("J15M");
+            var receiving = Db.AddBranch("J15R", set: b => { b.SyncGTB = true; b.SyncDescription = true; });
+            Insert(master.ConnectionString, "Inventory", new { PartNumber = "J15-A", Description = "NEW TEXT", Barcode = "1501", InventoryGroup = "G2", InventoryType = "T2", InventoryCategory = "B2", LotSize = false, Deleted = false, LastActionDate = Recent });
+            Insert(receiving.ConnectionString, "Inventory", new { PartNumber = "J15-A", Description = "OLD TEXT", Barcode = "1501", InventoryGroup = "G1", InventoryType = "T1", InventoryCategory = "B1", LotSize = false, Deleted = false, LastActionDate = Recent });
+
+            var control = OpenSyncToMaster(master, receiving);
+            Ui.Field<CheckEdit>(control, "chkkUpdateGTBDescr").Checked = true;
+            Assert.Equal(new[] { "UPDATE GTB J15-A", "UPDATE Description J15-A" }, RunSyncToMaster(control));
+            string r = receiving.ConnectionString;
+            Assert.Equal("NEW TEXT|G2|T2|B2", Scalar<string>(r, "SELECT Description + '|' + InventoryGroup + '|' + InventoryType + '|' + InventoryCategory FROM Inventory WHERE PartNumber = 'J15-A'"));
+
+            // J16: the log to .xlsx through the save dialog.
+            string file = Path.Combine(Path.GetTempPath(), $"j16-{Guid.NewGuid():N}.xlsx");
+            typeof(Ui).GetField("answer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            var answerer = new Timer { Interval = 100 };
+            answerer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                {
+                    var all = new List<Control>();
+                    void Walk(Control c) { foreach (Control x in c.Controls) { all.Add(x); Walk(x); } }
+                    Walk(form);
+                    var name = all.OfType<ComboBox>().FirstOrDefault(x => x.DropDownStyle == ComboBoxStyle.DropDown);
+                    var save = all.OfType<Button>().FirstOrDefault(x => x.Text.Replace("&", "") == "Save");
+                    if (name != null && save != null) { name.Text = file; save.PerformClick(); }
+                    else { form.DialogResult = DialogResult.OK; form.Close(); }
+                }
+            };
+            answerer.Start();
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnExport"));
+            answerer.Stop();
+            control.FindForm().Close();
+            var rows = MiniExcelLibs.MiniExcel.Query(file, useHeaderRow: true).Cast<IDictionary<string, object>>().ToList();
+            Assert.Equal(new[] { "UPDATE GTB", "UPDATE Description" }, rows.Select(x => x.Values.Select(v => v?.ToString()).First(v => v != null && v.StartsWith("UPDATE"))).ToArray());
+        }
+
         static clsBranches.BranchList Listed(ctrlCurrentConnections c, int id) =>
             Enumerable.Range(0, c.gvBranches.RowCount).Select(h => c.gvBranches.GetRow(h) as clsBranches.BranchList).FirstOrDefault(b => b?.ID == id);
 
