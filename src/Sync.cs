@@ -322,7 +322,7 @@ namespace WM_Group_Orders
                     inventoryB.LastSellingDate = System.DateTime.Now;
                     inventoryB.Location = "NA";
                     inventoryB.Active = true;
-                    inventoryB.Supplier = "0";
+                    inventoryB.Supplier = item.Supplier;
                     inventoryB.NonStockItem = false;
                     inventoryB.LastReceivedCost = item.LRCCost;
                     inventoryB.SpecialPrice = 0;
