@@ -135,6 +135,34 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
+        public void J25_CentralRowsOfItemsTheBranchNoLongerHoldsAreRemoved()
+        {
+            Db.Clear("BranchInventory", "BranchInventoryAlias", "BranchInvROQ", "BranchConnections");
+            var branch = Db.AddBranch("J25");
+            Central(AtBranch(branch.ID, "KEEP1", "5001", 10, 15, 1), AtBranch(branch.ID, "GONE1", "5002", 20, 25, 0),
+                Row<BranchInvROQ>(x => { x.BranchID = branch.ID; x.ItemCode = "GONE1"; }), Row<BranchInvROQ>(x => { x.BranchID = branch.ID; x.ItemCode = "KEEP1"; }));
+            using (var mdb = new MasterDataContext(branch.ConnectionString))
+            {
+                mdb.InventoryMs.InsertOnSubmit(Row<InventoryM>(x => { x.PartNumber = "KEEP1"; x.Barcode = "5001"; }));
+                mdb.SubmitChanges();
+            }
+
+            var control = Ui.Show(new ucInventoryIntegrity());
+            var rows = Ui.Field<XtraScrollableControl>(control, "scCleanup").Controls;
+            Ui.WaitUntil(() => rows.Count == 1);
+            Ui.Answer(DialogResult.Yes);
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnProcess"));
+            Ui.WaitUntil(() => Ui.Field<SimpleButton>(control, "btnProcess").Enabled);
+            control.FindForm().Close();
+
+            using (var db = new WMGMainDataContext())
+            {
+                Assert.Equal(new[] { "KEEP1" }, db.BranchInventories.Where(x => x.BranchID == branch.ID).Select(x => x.ItemCode).ToArray());
+                Assert.Equal(new[] { "KEEP1" }, db.BranchInvROQs.Where(x => x.BranchID == branch.ID).Select(x => x.ItemCode).ToArray());
+            }
+        }
+
+        [Fact]
         public void J26_StockIsValuedPerBranchWithTotals()
         {
             Db.Clear("Inventory", "BranchInventory", "BranchInventoryAlias", "BranchSuppliers");
