@@ -228,7 +228,7 @@ namespace WM_Group_Orders.Tests
             });
 
             // The supplier dialog is answered here, not by Ui.Answer: the named sheet supplier is mapped to the branch's.
-            typeof(Ui).GetField("answer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            Ui.Answer(null);
             void MapSupplier(object sender, EventArgs e)
             {
                 var form = Application.OpenForms.OfType<frmMapImportSuppliers>().FirstOrDefault(x => x.Visible);

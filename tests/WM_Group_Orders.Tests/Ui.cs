@@ -74,8 +74,8 @@ namespace WM_Group_Orders.Tests
             Application.DoEvents();
         }
 
-        /// <summary>From now on, every message box or modal dialog the code shows is answered with this.</summary>
-        public static void Answer(DialogResult result)
+        /// <summary>From now on, every message box or modal dialog the code shows is answered with this (null: none).</summary>
+        public static void Answer(DialogResult? result)
         {
             answer = result;
             answerer.Start();
