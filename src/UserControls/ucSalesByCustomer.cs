@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using WM_Group_Orders.Classes;
+
+namespace WM_Group_Orders.UserControls
+{
+    /// <summary>
+    /// The customers who bought the selection (period, branches, group, type, brand, colour,
+    /// size) with their contact details, one row per branch and customer, for export.
+    /// </summary>
+    public partial class ucSalesByCustomer : DevExpress.XtraEditors.XtraUserControl
+    {
+        ctrDTPicker DTP = new ctrDTPicker();
+        ucGTB GTBCS = new ucGTB();
+
+        DateTime DateFrom;
+        DateTime DateTo;
+        private string InvGroup = "*";
+        private string InvType = "*";
+        private string InvBrand = "*";
+        private string InvColour = "*";
+        private string InvSize = "*";
+        private WMGMainDataContext WMDB = new WMGMainDataContext();
+
+        private List<int> SelectedBranches = new List<int>();
+
+        public ucSalesByCustomer()
+        {
+            InitializeComponent();
+        }
+
+        private void ucSalesByCustomer_Load(object sender, EventArgs e)
+        {
+            DTP.Dock = DockStyle.Fill;
+            pnlDT.Controls.Add(DTP);
+            GTBCS.Dock = DockStyle.Fill;
+            pnlGTB.Controls.Add(GTBCS);
+
+            bsBranch.DataSource = WMDB.BranchConnections.Where(x => x.AllowSuggestedOrders == true).OrderBy(x => x.BranchName).ToList();
+        }
+
+        private void btnProcess_Click(object sender, EventArgs e)
+        {
+            DateFrom = DTP.DateFrom.Date;
+            // The day after the last chosen date, so the whole of that day is included.
+            DateTo = DTP.DateTo.Date.AddDays(1);
+            InvGroup = GTBCS.SelectedInvGroup;
+            InvType = GTBCS.SelectedInvType;
+            InvBrand = GTBCS.SelectedInvBrand;
+            InvColour = GTBCS.SelectedInvColour;
+            InvSize = GTBCS.SelectedInvSize;
+            SelectedBranches = new List<int>();
+            for (int i = 0; i < leBranch.Properties.Items.Count; i++)
+            {
+                if (leBranch.Properties.Items[i].CheckState == CheckState.Checked) SelectedBranches.Add((int)leBranch.Properties.Items[i].Value);
+            }
+
+            if (!bgwProcess.IsBusy)
+            {
+                btnProcess.Enabled = false;
+                pgpProcess.Visible = true;
+                bgwProcess.RunWorkerAsync();
+            }
+        }
+
+        private void bgwProcess_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = clsSalesStats.GetSalesByCustNew(DateFrom, DateTo, InvGroup, InvType, InvBrand, InvColour, InvSize, SelectedBranches);
+        }
+
+        private void bgwProcess_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            btnProcess.Enabled = true;
+            pgpProcess.Visible = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "SalesByCustomer", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            bsSalesByCust.DataSource = (List<clsSalesStats.SalesByCust>)e.Result;
+        }
+
+        private void btnExport_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog sfd = new SaveFileDialog { Filter = "Excel Files (*.xlsx)|*.xlsx", Title = "Export Grid to Excel" };
+            if (sfd.ShowDialog() == DialogResult.OK)
+            {
+                gvSalesByCust.ExportToXlsx(sfd.FileName, new DevExpress.XtraPrinting.XlsxExportOptionsEx { TextExportMode = DevExpress.XtraPrinting.TextExportMode.Value });
+            }
+        }
+    }
+}
