@@ -18,7 +18,7 @@ namespace WM_Group_Orders
         /// Sales and credits of the period per branch, division and sales person, from the central
         /// BranchSales and BranchCredits. Sales inclusive is the line total with tax, exclusive
         /// takes out the line's own tax rate; credit lines carry both. Costs are unit cost times
-        /// quantity. Both date bounds are inclusive, as in clsSalesStats.
+        /// quantity. endDate is exclusive: the tools pass the day after the last chosen date.
         /// </summary>
         public List<SalesBySalesPersonDto> GetSalesBySalesPerson(
             DateTime startDate,
@@ -26,11 +26,11 @@ namespace WM_Group_Orders
             List<int> branchIds)
         {
             var sales = _db.BranchSales
-                .Where(x => branchIds.Contains(x.BranchID) && x.InvoiceDate >= startDate && x.InvoiceDate <= endDate)
+                .Where(x => branchIds.Contains(x.BranchID) && x.InvoiceDate >= startDate && x.InvoiceDate < endDate)
                 .Select(x => new { x.BranchID, x.Division, x.ByUser, x.InvoiceNumber, x.TotalSelling, x.TAX, x.Cost, x.SalesQty })
                 .ToList();
             var credits = _db.BranchCredits
-                .Where(x => branchIds.Contains(x.BranchID) && x.CreditNoteDate >= startDate && x.CreditNoteDate <= endDate)
+                .Where(x => branchIds.Contains(x.BranchID) && x.CreditNoteDate >= startDate && x.CreditNoteDate < endDate)
                 .Select(x => new { x.BranchID, x.Division, x.ByUser, x.Selling, x.SellingExclusive, x.Cost, x.CreditQty })
                 .ToList();
 
@@ -87,12 +87,12 @@ namespace WM_Group_Orders
             }
 
             var sales = _db.BranchSales
-                .Where(x => branchIds.Contains(x.BranchID) && x.InvoiceDate >= startDate && x.InvoiceDate <= endDate)
+                .Where(x => branchIds.Contains(x.BranchID) && x.InvoiceDate >= startDate && x.InvoiceDate < endDate)
                 .Join(_db.Inventories.Where(inventoryFilter), s => s.ItemCode, i => i.ItemCode,
                     (s, i) => new { s.BranchID, s.ItemCode, i.Description, Qty = s.SalesQty, Value = s.TotalSelling })
                 .ToList();
             var credits = _db.BranchCredits
-                .Where(x => branchIds.Contains(x.BranchID) && x.CreditNoteDate >= startDate && x.CreditNoteDate <= endDate)
+                .Where(x => branchIds.Contains(x.BranchID) && x.CreditNoteDate >= startDate && x.CreditNoteDate < endDate)
                 .Join(_db.Inventories.Where(inventoryFilter), c => c.ItemCode, i => i.ItemCode,
                     (c, i) => new { c.BranchID, c.ItemCode, i.Description, Qty = -c.CreditQty, Value = -c.Selling })
                 .ToList();

@@ -11,8 +11,8 @@ namespace WM_Group_Orders.Classes
         /// the selected branches are read from the central BranchSales and BranchCredits (joined to
         /// Inventory for group, type, brand and calibre, as GetColourSizeStats does), turned into
         /// the chosen measure (credits negated) and spread over the month slots by
-        /// CreateMonthlyStats. ToDate is the exclusive end the tools pass (the day after the last
-        /// chosen date). A filter of "*" or "" means no filter.
+        /// CreateMonthlyStats. ToDate is exclusive: the tools pass the day after the last chosen
+        /// date, which also gives CreateMonthlyStats its month count. A filter of "*" or "" means no filter.
         /// </summary>
         public static List<SalesMonthly> GetSalesMonthly(DateTime FromDate, DateTime ToDate, string InvGroup, string InvType, string InvBrand, string InvColour, string InvSize, List<int> SelectedBranches, SGDOptions SGO, QCSOptions QCS)
         {
@@ -38,8 +38,8 @@ namespace WM_Group_Orders.Classes
                 {
                     var prdSale = PredicateBuilder.True<BranchSale>();
                     var prdCredit = PredicateBuilder.True<BranchCredit>();
-                    prdSale = prdSale.And(S => S.InvoiceDate >= FromDate && S.InvoiceDate <= ToDate);
-                    prdCredit = prdCredit.And(S => S.CreditNoteDate >= FromDate && S.CreditNoteDate <= ToDate);
+                    prdSale = prdSale.And(S => S.InvoiceDate >= FromDate && S.InvoiceDate < ToDate);
+                    prdCredit = prdCredit.And(S => S.CreditNoteDate >= FromDate && S.CreditNoteDate < ToDate);
                     if (InvColour != "*" && InvColour != "")
                     {
                         prdSale = prdSale.And(I => I.Colour.ToUpper().Trim().Equals(InvColour.ToUpper().Trim()));
