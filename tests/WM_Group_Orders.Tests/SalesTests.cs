@@ -213,7 +213,7 @@ namespace WM_Group_Orders.Tests
         static string Preview(Control control)
         {
             // A preview is a modal dialog: no standing answer of another test may close it first.
-            typeof(Ui).GetField("answer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            Ui.Answer(null);
             string seen = null;
             var timer = new Timer { Interval = 20 };
             timer.Tick += (s, e) =>
