@@ -1,10 +1,13 @@
 # Starts what the program and the tests need on this machine, each once: an X display (Xvfb) when none is set,
-# a private PostgreSQL cluster, the SQL Server stand-in in front of it, and the central and dashboard databases.
+# a private PostgreSQL cluster, the SQL Server stand-in in front of it, the central and dashboard databases,
+# and a private MariaDB server with the web shop's database db_store.
 # Sourced by scripts/test.sh and scripts/start.sh; the SQL Server stand-in is built by the solution.
 WORK=${WORK:-$PWD/.work}
 PG_PORT=${PG_PORT:-54320}
 SQL_PORT=${SQL_PORT:-14330}
 PG_DIR=${PG_DIR:-/tmp/wmg-pg-$(printf %s "$PWD" | md5sum | cut -c1-8)}
+MY_PORT=${MY_PORT:-3306}
+MY_DIR=${MY_DIR:-/tmp/wmg-my-$(printf %s "$PWD" | md5sum | cut -c1-8)}
 PG_BIN=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)
 SQLSERVER="dotnet $PWD/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --pg Host=127.0.0.1;Port=$PG_PORT;Username=postgres"
 mkdir -p "$WORK"
@@ -44,10 +47,29 @@ start_sqlserver() {
   fi
 }
 
+# The web shop's MariaDB (clsMySQLData): root signs in over the socket, the program as wmg over TCP.
+start_mariadb() {
+  if [ ! -d "$MY_DIR/mysql" ]; then
+    mkdir -p "$MY_DIR" && chown mysql "$MY_DIR"
+    mariadb-install-db --no-defaults --skip-test-db --user=mysql --datadir="$MY_DIR" >"$WORK/mariadb-install.log"
+  fi
+  if ! (exec 3<>/dev/tcp/127.0.0.1/$MY_PORT) 2>/dev/null; then
+    runuser -u mysql -- mariadbd --no-defaults --datadir="$MY_DIR" --socket="$MY_DIR/mysqld.sock" \
+      --bind-address=127.0.0.1 --port="$MY_PORT" >"$MY_DIR/log" 2>&1 &
+    for _ in $(seq 100); do (exec 3<>/dev/tcp/127.0.0.1/$MY_PORT) 2>/dev/null && break; sleep 0.1; done
+  fi
+  if ! mariadb --no-defaults -S "$MY_DIR/mysqld.sock" -u root -e 'USE db_store' 2>/dev/null; then
+    mariadb --no-defaults -S "$MY_DIR/mysqld.sock" -u root <db/db_store.sql
+    mariadb --no-defaults -S "$MY_DIR/mysqld.sock" -u root \
+      -e "CREATE USER IF NOT EXISTS wmg IDENTIFIED BY 'wmg'; GRANT ALL ON db_store.* TO wmg"
+  fi
+}
+
 start_services() {
   start_xvfb
   start_postgres
   create_database WMGMain db/central.sql
   create_database BranchStats db/branchstats.sql
   start_sqlserver
+  start_mariadb
 }

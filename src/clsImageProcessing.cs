@@ -25,13 +25,11 @@ namespace WM_Group_Orders
         }
         public static Image byteArrayToImage(byte[] bytesArr)
         {
-            using (MemoryStream memStream = new MemoryStream(bytesArr))
-            {
-                // GDI+ may need the source stream for the life of the Image, and this stream is
-                // disposed on return, so later use of the image can fail for some formats.
-                Image img = Image.FromStream(memStream);
-                return img;
-            }
+            // GDI+ needs the source stream for the life of the Image, so the stream is left open
+            // and goes with the image.
+            MemoryStream memStream = new MemoryStream(bytesArr);
+            Image img = Image.FromStream(memStream);
+            return img;
         }
         /// <summary>
         /// format must be one of the lowercase keys below; any other value, or a save error,

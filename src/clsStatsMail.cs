@@ -249,25 +249,24 @@ namespace WM_Group_Orders
             WMGMainDataContext dc = new WMGMainDataContext();
             if (AllBranches == true)
             {
-                // The division filter compares the uppercased database value with the argument as
-                // given, so Division must already be uppercase to match. The trimmed names
-                // returned by GetDivisionsByBranch do not match values stored with surrounding
-                // spaces.
+                // The division filter compares the uppercased, trimmed database value with the
+                // argument as given, so Division must already be uppercase and trimmed, as the
+                // names returned by GetDivisionsByBranch are.
                 if (dc.BranchSales.Any(x => x.InvoiceDate >= FromDate &&
              x.InvoiceDate <= ToDate &&
              x.IsWholesale == IsWholeSale &&
-             x.Division.ToUpper() == Division))
+             x.Division.ToUpper().Trim() == Division))
                 {
                     // The Any check above is needed: LINQ to SQL's Sum over an empty set returns
                     // SQL NULL, which cannot be cast to a non-nullable double.
                     result[0] = dc.BranchSales.Where(x => x.InvoiceDate >= FromDate &&
                  x.InvoiceDate <= ToDate &&
                  x.IsWholesale == IsWholeSale &&
-                 x.Division.ToUpper() == Division).Sum(x => x.TotalSelling);
+                 x.Division.ToUpper().Trim() == Division).Sum(x => x.TotalSelling);
                     result[1] = dc.BranchSales.Where(x => x.InvoiceDate >= FromDate &&
                  x.InvoiceDate <= ToDate &&
                  x.IsWholesale == IsWholeSale &&
-                 x.Division.ToUpper() == Division).Sum(x => x.Cost * x.SalesQty);
+                 x.Division.ToUpper().Trim() == Division).Sum(x => x.Cost * x.SalesQty);
                 }
             }
             else
@@ -276,18 +275,18 @@ namespace WM_Group_Orders
                 x.InvoiceDate <= ToDate &&
                 x.BranchID == BranchID &&
                 x.IsWholesale == IsWholeSale &&
-                x.Division.ToUpper() == Division))
+                x.Division.ToUpper().Trim() == Division))
                 {
                     result[0] = dc.BranchSales.Where(x => x.InvoiceDate >= FromDate &&
                 x.InvoiceDate <= ToDate &&
                 x.BranchID == BranchID &&
                 x.IsWholesale == IsWholeSale &&
-                x.Division.ToUpper() == Division).Sum(x => x.TotalSelling);
+                x.Division.ToUpper().Trim() == Division).Sum(x => x.TotalSelling);
                     result[1] = dc.BranchSales.Where(x => x.InvoiceDate >= FromDate &&
                 x.InvoiceDate <= ToDate &&
                 x.BranchID == BranchID &&
                 x.IsWholesale == IsWholeSale &&
-                x.Division.ToUpper() == Division).Sum(x => x.Cost * x.SalesQty);
+                x.Division.ToUpper().Trim() == Division).Sum(x => x.Cost * x.SalesQty);
                 }
             }
            return result;
@@ -301,18 +300,18 @@ namespace WM_Group_Orders
                 if (dc.BranchCredits.Any(x => x.CreditNoteDate >= FromDate &&
                 x.CreditNoteDate <= ToDate &&
                 x.IsWholesale == IsWholeSale &&
-                x.Division.ToUpper() == Division))
+                x.Division.ToUpper().Trim() == Division))
                 {
                     // Credit value is quantity times unit selling price, while sales use the
                     // stored line total.
                     result[0] = dc.BranchCredits.Where(x => x.CreditNoteDate >= FromDate &&
                 x.CreditNoteDate <= ToDate &&
                 x.IsWholesale == IsWholeSale &&
-                x.Division.ToUpper() == Division).Sum(x => x.CreditQty * x.Selling);
+                x.Division.ToUpper().Trim() == Division).Sum(x => x.CreditQty * x.Selling);
                     result[1] = dc.BranchCredits.Where(x => x.CreditNoteDate >= FromDate &&
                     x.CreditNoteDate <= ToDate &&
                     x.IsWholesale == IsWholeSale &&
-                    x.Division.ToUpper() == Division).Sum(x => x.CreditQty * x.Cost);
+                    x.Division.ToUpper().Trim() == Division).Sum(x => x.CreditQty * x.Cost);
                 }
 
             }
@@ -322,18 +321,18 @@ namespace WM_Group_Orders
                 x.CreditNoteDate <= ToDate &&
                 x.BranchID == BranchID &&
                 x.IsWholesale == IsWholeSale &&
-                x.Division.ToUpper() == Division))
+                x.Division.ToUpper().Trim() == Division))
                 {
                     result[0] = dc.BranchCredits.Where(x => x.CreditNoteDate >= FromDate &&
                 x.CreditNoteDate <= ToDate &&
                 x.BranchID == BranchID &&
                 x.IsWholesale == IsWholeSale &&
-                x.Division.ToUpper() == Division).Sum(x => x.CreditQty * x.Selling);
+                x.Division.ToUpper().Trim() == Division).Sum(x => x.CreditQty * x.Selling);
                     result[1] = dc.BranchCredits.Where(x => x.CreditNoteDate >= FromDate &&
                 x.CreditNoteDate <= ToDate &&
                 x.BranchID == BranchID &&
                 x.IsWholesale == IsWholeSale &&
-                x.Division.ToUpper() == Division).Sum(x => x.CreditQty * x.Cost);
+                x.Division.ToUpper().Trim() == Division).Sum(x => x.CreditQty * x.Cost);
                 }
             }
             return result;
@@ -653,8 +652,8 @@ namespace WM_Group_Orders
             return result;
         }
         /// <summary>
-        /// AllBranches is not used in the filter, so only the given BranchID is ever returned. The
-        /// Any check spares the full query when no rows match.
+        /// With AllBranches the rows of every branch are returned, otherwise only those of the given
+        /// BranchID. The Any check spares the full query when no rows match.
         /// </summary>
         public static List<BranchSale> GetSalesByDate(DateTime FromDate, DateTime ToDate, int BranchID, bool AllBranches)
         {
@@ -663,12 +662,12 @@ namespace WM_Group_Orders
             WMGMainDataContext dc = new WMGMainDataContext();
             if (dc.BranchSales.Any(x => x.InvoiceDate >= FromDate &&
             x.InvoiceDate <= ToDate &&
-            x.BranchID == BranchID
+            (AllBranches || x.BranchID == BranchID)
             ))
             {
                 result = dc.BranchSales.Where(x => x.InvoiceDate >= FromDate &&
                 x.InvoiceDate <= ToDate &&
-                x.BranchID == BranchID).ToList();
+                (AllBranches || x.BranchID == BranchID)).ToList();
             }
 
             return result;
@@ -680,12 +679,12 @@ namespace WM_Group_Orders
             WMGMainDataContext dc = new WMGMainDataContext();
             if (dc.BranchCredits.Any(x => x.CreditNoteDate >= FromDate &&
             x.CreditNoteDate <= ToDate &&
-            x.BranchID == BranchID
+            (AllBranches || x.BranchID == BranchID)
             ))
             {
                 result = dc.BranchCredits.Where(x => x.CreditNoteDate >= FromDate &&
                 x.CreditNoteDate <= ToDate &&
-                x.BranchID == BranchID).ToList();
+                (AllBranches || x.BranchID == BranchID)).ToList();
             }
 
             return result;
