@@ -56,6 +56,8 @@ start_mariadb() {
     mariadb-install-db --no-defaults --skip-test-db --user=mysql --datadir="$MY_DIR" >"$WORK/mariadb-install.log"
   fi
   if ! (exec 3<>/dev/tcp/127.0.0.1/$MY_PORT) 2>/dev/null; then
+    # As with PostgreSQL: a server left running where this address can't reach it is restarted.
+    mariadb-admin --no-defaults -S "$MY_DIR/mysqld.sock" -u root shutdown >/dev/null 2>&1 || true
     runuser -u mysql -- mariadbd --no-defaults --datadir="$MY_DIR" --socket="$MY_DIR/mysqld.sock" \
       --bind-address=127.0.0.1 --port="$MY_PORT" >"$MY_DIR/log" 2>&1 &
     for _ in $(seq 100); do (exec 3<>/dev/tcp/127.0.0.1/$MY_PORT) 2>/dev/null && break; sleep 0.1; done

@@ -81,7 +81,7 @@ namespace WM_Group_Orders.UserControls
 
                 foreach (BranchConnection branch in branches)
                 {
-                    Send(branch.BranchName, branch.ID, false, config.SendMailToBranches ? branch : null);
+                    Send(branch.BranchName, branch.ID, false, config.SendMailToBranches && !branch.IsMaster ? branch : null);
                 }
                 Send("Group", master.ID, true, null);
             }
