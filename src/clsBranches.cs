@@ -451,7 +451,7 @@ namespace WM_Group_Orders
         }
 
         /// <summary>
-        /// Copies only the five mapping fields into a new entity. The caller's object is never
+        /// Copies only the six mapping fields into a new entity. The caller's object is never
         /// attached to this data context.
         /// </summary>
         public static void InsertSuppLookup(SuppLookup NewSuppLookUp)
@@ -461,6 +461,7 @@ namespace WM_Group_Orders
                 using (WMGMainDataContext BS = new WMGMainDataContext())
                 {
                     SuppLookup _Supp = new SuppLookup();
+                    _Supp.MainBranchID = NewSuppLookUp.MainBranchID;
                     _Supp.BranchID = NewSuppLookUp.BranchID;
                     _Supp.BranchSuppName = NewSuppLookUp.BranchSuppName;
                     _Supp.BranchSuppNumber = NewSuppLookUp.BranchSuppNumber;
