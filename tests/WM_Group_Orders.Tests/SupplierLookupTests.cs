@@ -66,20 +66,21 @@ namespace WM_Group_Orders.Tests
         }
     }
 
-    /// <summary>Rows the tests write into and read from the branch databases.</summary>
+    /// <summary>Rows the tests write into and read from the stand-in databases.</summary>
     static class Rows
     {
-        static readonly string[] Schema = File.ReadAllLines(FindBranchScript());
+        public static readonly string Central = new WMGMainDataContext().Connection.ConnectionString;
 
-        static string FindBranchScript()
+        static string[] Script(string name)
         {
             var dir = new DirectoryInfo(Path.GetDirectoryName(typeof(Rows).Assembly.Location));
-            while (!File.Exists(Path.Combine(dir.FullName, "db", "branch.sql"))) dir = dir.Parent;
-            return Path.Combine(dir.FullName, "db", "branch.sql");
+            while (!File.Exists(Path.Combine(dir.FullName, "db", name))) dir = dir.Parent;
+            return File.ReadAllLines(Path.Combine(dir.FullName, "db", name));
         }
 
         /// <summary>
-        /// Inserts a branch row with the given values; every other NOT NULL column of db/branch.sql (but the
+        /// Inserts a row with the given values; every other NOT NULL column of the table in db/branch.sql (the
+        /// central database: db/central.sql) but the
         /// identity) gets 0, false, '' or 2000-01-01, so a test names only the columns its job reads. The values
         /// are an object's properties or a dictionary.
         /// </summary>
@@ -87,7 +88,7 @@ namespace WM_Group_Orders.Tests
         {
             var given = new Dictionary<string, object>(values as IDictionary<string, object> ??
                 values.GetType().GetProperties().ToDictionary(p => p.Name, p => p.GetValue(values)), StringComparer.OrdinalIgnoreCase);
-            foreach (string line in Schema.SkipWhile(l => !l.StartsWith("CREATE TABLE [dbo].[" + table + "] (")).Skip(1).TakeWhile(l => !l.StartsWith(")")))
+            foreach (string line in Script(connection == Central ? "central.sql" : "branch.sql").SkipWhile(l => !l.StartsWith("CREATE TABLE [dbo].[" + table + "] (")).Skip(1).TakeWhile(l => !l.StartsWith(")")))
             {
                 var m = Regex.Match(line, @"^\s*\[(\w+)\] (\w+)");
                 if (!line.Contains("NOT NULL") || line.Contains("IDENTITY") || given.ContainsKey(m.Groups[1].Value)) continue;
