@@ -351,6 +351,7 @@ namespace WM_Group_Orders.UserControls
             this.colLastOrderDate,
             this.colStockClassDescr,
             this.colAlertMessage});
+            this.gvItems.OptionsView.ShowFooter = true;
             this.gvItems.GridControl = this.gcItems;
             this.gvItems.Name = "gvItems";
             this.gvItems.OptionsView.ShowGroupPanel = false;
@@ -521,6 +522,7 @@ namespace WM_Group_Orders.UserControls
             this.colTotalClassCost,
             this.colPercentageOfClass,
             this.colTotalInventoryCost});
+            this.gvSummary.OptionsView.ShowFooter = true;
             this.gvSummary.GridControl = this.gcSummary;
             this.gvSummary.Name = "gvSummary";
             this.gvSummary.OptionsView.ShowGroupPanel = false;
@@ -643,6 +645,7 @@ namespace WM_Group_Orders.UserControls
             this.colTotalSelling2,
             this.colLastSellingDate2,
             this.colLastOrderDate2});
+            this.gvDetail.OptionsView.ShowFooter = true;
             this.gvDetail.GridControl = this.gcDetail;
             this.gvDetail.Name = "gvDetail";
             this.gvDetail.OptionsView.ShowGroupPanel = false;
@@ -769,6 +772,7 @@ namespace WM_Group_Orders.UserControls
             this.colPercentageRedundant,
             this.colTotalCostSales,
             this.colPercentageSales});
+            this.gvCombined.OptionsView.ShowFooter = true;
             this.gvCombined.GridControl = this.gcCombined;
             this.gvCombined.Name = "gvCombined";
             this.gvCombined.OptionsView.ShowGroupPanel = false;
@@ -858,6 +862,7 @@ namespace WM_Group_Orders.UserControls
             this.colInvGroup4,
             this.colTotalCost4,
             this.colTotalSelling4});
+            this.gvStockSummary.OptionsView.ShowFooter = true;
             this.gvStockSummary.GridControl = this.gcStockSummary;
             this.gvStockSummary.Name = "gvStockSummary";
             this.gvStockSummary.OptionsView.ShowGroupPanel = false;

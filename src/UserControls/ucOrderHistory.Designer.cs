@@ -474,6 +474,7 @@ namespace WM_Group_Orders.UserControls
             this.colTransferQtyOtherBranch,
             this.colTransferReqCreated,
             this.colOnHandQty});
+            this.gvLines.OptionsView.ShowFooter = true;
             this.gvLines.GridControl = this.gcLines;
             this.gvLines.Name = "gvLines";
             this.gvLines.OptionsView.ShowGroupPanel = false;
@@ -611,6 +612,7 @@ namespace WM_Group_Orders.UserControls
             this.colIBTStatus,
             this.colCancelled,
             this.colCompleted});
+            this.gvTransfers.OptionsView.ShowFooter = true;
             this.gvTransfers.GridControl = this.gcTransfers;
             this.gvTransfers.Name = "gvTransfers";
             this.gvTransfers.OptionsView.ShowGroupPanel = false;

@@ -49,7 +49,7 @@ namespace WM_Group_Orders.Tests
                 Assert.Equal(new object[] { master.ID, "S100", "ACME TOOLS", branch.ID, "B7", "Acme Tools (Pty)" },
                     new object[] { link.MainBranchID, link.MainSuppNumber, link.MainSuppName, link.BranchID, link.BranchSuppNumber, link.BranchSuppName });
             }
-            Assert.Equal(0, notSetup.Count);
+            Assert.Empty(notSetup);
             Assert.Equal("B7", ((clsSuppliers.BranchSetup)Ui.Field<BindingSource>(form, "bsBranchesSetup").Current).SupplierNumber);
 
             Ui.Field<DevExpress.XtraEditors.TextEdit>(form, "txtSupplierName").Text = "ACME TOOLS GROUP";
