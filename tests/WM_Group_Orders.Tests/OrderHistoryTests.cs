@@ -91,6 +91,7 @@ namespace WM_Group_Orders.Tests
             Assert.Equal("Cancelled", request.IBTStatus);
             Ui.Click(Ui.Field<Button>(uc, "btnIBTStatus"));
             Assert.Equal("IBT IBT500: Cancelled", status.Text);
+            Ui.Answer(null);
             uc.FindForm().Close();
         }
     }
