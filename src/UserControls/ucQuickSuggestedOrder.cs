@@ -267,7 +267,7 @@ namespace WM_Group_Orders.UserControls
         {
             if (XtraMessageBox.Show("Continue to Change Selected  Supplier?", "Change Supplier", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                WM_Group_Orders.Forms.frmSelectSupplier F = new WM_Group_Orders.Forms.frmSelectSupplier();
+                frmSelectSupplier F = new frmSelectSupplier();
                 F.ShowDialog();
                 if (F.DialogResult == System.Windows.Forms.DialogResult.OK)
                 {
