@@ -53,6 +53,7 @@ namespace DevExpress.XtraGrid
             Grid.CellDoubleClick += (s, e) => View?.OnCellDoubleClick(e);
             Grid.RowPostPaint += (s, e) => View?.OnRowPostPaint(e);
             Grid.MouseUp += (s, e) => View?.OnMouseUp(e);
+            Grid.MouseEnter += (s, e) => View?.OnMouseEnter();
             Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.Scroll += (s, e) => Footer.Invalidate();
             Grid.ColumnWidthChanged += (s, e) => Footer.Invalidate();

@@ -102,6 +102,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CancelEventHandler ShowingEditor;
         /// <summary>Mouse button released over the grid; the location is in GridControl client coordinates.</summary>
         public event MouseEventHandler MouseUp;
+        public event EventHandler MouseEnter;
 
         DataGridView Dgv => GridControl.Grid;
 
@@ -507,6 +508,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             int h = HandleAt(e.RowIndex);
             if (IsGroupRow(h)) SetExpanded(h, !GroupOf(h).Expanded);
         }
+
+        internal void OnMouseEnter() => MouseEnter?.Invoke(this, EventArgs.Empty);
 
         internal void OnMouseUp(MouseEventArgs e) =>
             MouseUp?.Invoke(this, new MouseEventArgs(e.Button, e.Clicks, e.X + Dgv.Left, e.Y + Dgv.Top, e.Delta));
