@@ -844,11 +844,76 @@ namespace WM_Group_Orders.Classes
                     int branchId = group.Key;
                     var lines = group.ToList();
 
+                    // One request per pair of source branch (item) and requesting branch
+                    // (branchId); no order stands behind it, so OrderID is 0 and the order number
+                    // "NA". Without a creditor link between the two branches, the number and name
+                    // fall back to "NA".
+                    TransferRequestHeader TRH = new TransferRequestHeader();
+                    TRH.OrderID = 0;
+                    TRH.RequestingBranchID = branchId;
+                    TRH.FromBranchID = item;
+                    TRH.SupplierNumber = BCR
+                            .Where(x => x.LocalBranchID == item && x.LinkedBranchID == branchId)
+                            .Select(x => x.CreditorsNumber)
+                            .FirstOrDefault() ?? "NA";
+                    TRH.SupplierName = BCR
+                            .Where(x => x.LocalBranchID == item && x.LinkedBranchID == branchId)
+                            .Select(x => x.CreditorsName)
+                            .FirstOrDefault() ?? "NA";
+                    TRH.TransferRequestDate = DateTime.Now;
+                    TRH.OrderNumber = "NA";
+                    TRH.SubTotal = 0;
+                    TRH.Completed = false;
+                    TRH.Cancelled = false;
+                    TRH.IBTDate = DateTime.Now;
+                    TRH.IBTCreated = false;
+                    TRH.IBTNumber = "NA";
+                    TRH.PODate = DateTime.Now;
+                    TRH.POCreated = false;
+                    TRH.PONumber = "NA";
+                    TRH.IBTStatus = "New";
+
+                    wmg.TransferRequestHeaders.InsertOnSubmit(TRH);
+                    //lets submit the changes
+                    wmg.SubmitChanges();
+                    //Get transfer request id
+                    int TransferRequestID = TRH.TRId;
+
+                    //Lets create the lines
+                    List<TransferRequestLine> TRL = new List<TransferRequestLine>();
                     foreach (var Line in lines)
                     {
-                        
+                        TransferRequestLine TRLI = new TransferRequestLine();
+                        TRLI.Alias = Line.Alias ?? "";
+                        TRLI.BranchCode = Line.BranchCode ?? "";
+                        TRLI.BranchID = Line.BranchID;
+                        TRLI.Description = Line.Description ?? "";
+                        TRLI.InvColour = Line.InvColour ?? "";
+                        TRLI.InvSize = Line.InvSize ?? "";
+                        TRLI.IsAlias = Line.IsAlias;
+                        TRLI.ItemCode = Line.Itemcode;
+                        TRLI.ItemCost = Line.ItemCost;
+                        TRLI.ROQ = Line.RequestQuantity;
+                        TRLI.TRId = TransferRequestID;
+                        TRLI.OnHandQty = Line.OnHand;
+                        TRL.Add(TRLI);
                     }
 
+                    //Lets update the subtotal
+                    TRH.SubTotal = Math.Round((double)TRL.Sum(x => x.ROQ * x.ItemCost), 2);
+
+                    //Lets update the transfer request
+                    wmg.TransferRequestLines.InsertAllOnSubmit(TRL);
+                    //Lets submit changes
+                    wmg.SubmitChanges();
+
+                    // The IBT document goes into the source branch's database; CreateBranchIBT marks
+                    // the request IBTCreated with the IBT number. The request is read back so that
+                    // its lines load with it.
+                    using (WMGMainDataContext db = new WMGMainDataContext())
+                    {
+                        CreateBranchIBT(connectionString, db.TransferRequestHeaders.Where(x => x.TRId == TransferRequestID).First());
+                    }
                 }
             }
         }
