@@ -140,7 +140,7 @@ namespace WM_Group_Orders.Tests
 
             control = Open();
             // Message boxes get Yes; the saved-data list gets its newest row chosen.
-            typeof(Ui).GetField("answer", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            Ui.Answer(null);
             var answerer = new Timer { Interval = 50 };
             answerer.Tick += (s, e) =>
             {
