@@ -221,10 +221,12 @@ namespace WM_Group_Orders.UserControls
                     // its earlier contents.
                     if (AllSuppliers)
                     {
-                        // This path filters by BranchID and SelectedBranches instead of the chosen
-                        // supplier. SelectedBranches is only refreshed when the branch dropdown
-                        // closes.
-                        AccPResult = clsSuppliers.GetALLAccPAllSuppliers(DateFrom, DateTo, BranchID, InvGroup, InvType, InvBrand, SelectedBranches);
+                        // Every supplier of each branch ticked in the branch dropdown (refreshed
+                        // when it closes), instead of the chosen supplier.
+                        foreach (int SelectedBranch in SelectedBranches)
+                        {
+                            AccPResult.AddRange(clsSuppliers.GetALLAccPAllSuppliers(DateFrom, DateTo, SelectedBranch, InvGroup, InvType, InvBrand, SelectedBranches));
+                        }
                     }
                     else if (IsDetailPurchase)
                     { 

@@ -378,6 +378,7 @@ namespace WM_Group_Orders.UserControls
             this.gvInvROQ.GridControl = this.gridControl1;
             this.gvInvROQ.GroupCount = 3;
             this.gvInvROQ.Name = "gvInvROQ";
+            this.gvInvROQ.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gvInvROQ_MouseUp);
             this.gvInvROQ.OptionsView.ColumnAutoWidth = false;
             this.gvInvROQ.OptionsView.EnableAppearanceEvenRow = true;
             this.gvInvROQ.OptionsView.ShowGroupPanel = false;

@@ -10,6 +10,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Data.OleDb;
 using WM_Group_Orders.Classes;
 
@@ -262,6 +263,24 @@ namespace WM_Group_Orders.UserControls
         #endregion
 
         #region "List Processing"
+
+        private void gvInvROQ_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            if (e.Button != System.Windows.Forms.MouseButtons.Right)
+                return;
+
+            // A right-click on a group row or a data row focuses it and opens the menu; Change
+            // Supplier acts on the focused row. The items without a handler stay hidden.
+            GridHitInfo info = gvInvROQ.CalcHitInfo(e.Location);
+            if (!info.InGroupRow && !info.InDataRow)
+                return;
+
+            gvInvROQ.FocusedRowHandle = info.RowHandle;
+            bbtnChangeSupplierListProc.Visibility = BarItemVisibility.Always;
+            bbtnChangeGroup.Visibility = BarItemVisibility.Never;
+            bbtnPrintSelectedSupplier.Visibility = BarItemVisibility.Never;
+            pumListProc.ShowPopup(System.Windows.Forms.Control.MousePosition);
+        }
 
         private void bbtnChangeSupplierListProc_ItemClick(object sender, ItemClickEventArgs e)
         {

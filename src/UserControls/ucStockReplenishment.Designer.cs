@@ -50,6 +50,19 @@ namespace WM_Group_Orders.UserControls
             this.bgwLoadSupplierList = new System.ComponentModel.BackgroundWorker();
             this.bgwProcessStock = new System.ComponentModel.BackgroundWorker();
             this.pgpProcessSalesByStoc = new DevExpress.XtraWaitForm.ProgressPanel();
+            this.gcReplenishment = new DevExpress.XtraGrid.GridControl();
+            this.bsAnnualSalesByMonth = new System.Windows.Forms.BindingSource(this.components);
+            this.gvReplenishment = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colBranchCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colItemcode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDescription = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSupplierName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSellingQtyTotal = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colStockOnHand = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colStockOnOrder = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colROL = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colROQ = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colQtyAvailableForTransfer = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
@@ -65,6 +78,9 @@ namespace WM_Group_Orders.UserControls
             ((System.ComponentModel.ISupportInitialize)(this.leSuppliers.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.leBranch.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.seFP.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcReplenishment)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsAnnualSalesByMonth)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvReplenishment)).BeginInit();
             this.SuspendLayout();
             // 
             // panelControl1
@@ -285,10 +301,121 @@ namespace WM_Group_Orders.UserControls
             this.pgpProcessSalesByStoc.Text = "progressPanel2";
             this.pgpProcessSalesByStoc.Visible = false;
             // 
+            // gcReplenishment
+            // 
+            this.gcReplenishment.DataSource = this.bsAnnualSalesByMonth;
+            this.gcReplenishment.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcReplenishment.MainView = this.gvReplenishment;
+            this.gcReplenishment.Name = "gcReplenishment";
+            this.gcReplenishment.TabIndex = 4;
+            this.gcReplenishment.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvReplenishment});
+            // 
+            // bsAnnualSalesByMonth
+            // 
+            this.bsAnnualSalesByMonth.DataSource = typeof(WM_Group_Orders.Classes.clsSuggestedOrders.AnnualSalesByMonth);
+            // 
+            // gvReplenishment
+            // 
+            this.gvReplenishment.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colBranchCode,
+            this.colItemcode,
+            this.colDescription,
+            this.colSupplierName,
+            this.colSellingQtyTotal,
+            this.colStockOnHand,
+            this.colStockOnOrder,
+            this.colROL,
+            this.colROQ,
+            this.colQtyAvailableForTransfer});
+            this.gvReplenishment.GridControl = this.gcReplenishment;
+            this.gvReplenishment.Name = "gvReplenishment";
+            // 
+            // colBranchCode
+            // 
+            this.colBranchCode.FieldName = "BranchCode";
+            this.colBranchCode.Name = "colBranchCode";
+            this.colBranchCode.Visible = true;
+            this.colBranchCode.VisibleIndex = 0;
+            this.colBranchCode.Width = 60;
+            // 
+            // colItemcode
+            // 
+            this.colItemcode.FieldName = "Itemcode";
+            this.colItemcode.Name = "colItemcode";
+            this.colItemcode.Visible = true;
+            this.colItemcode.VisibleIndex = 1;
+            this.colItemcode.Width = 100;
+            // 
+            // colDescription
+            // 
+            this.colDescription.FieldName = "Description";
+            this.colDescription.Name = "colDescription";
+            this.colDescription.Visible = true;
+            this.colDescription.VisibleIndex = 2;
+            this.colDescription.Width = 220;
+            // 
+            // colSupplierName
+            // 
+            this.colSupplierName.FieldName = "SupplierName";
+            this.colSupplierName.Name = "colSupplierName";
+            this.colSupplierName.Visible = true;
+            this.colSupplierName.VisibleIndex = 3;
+            this.colSupplierName.Width = 160;
+            // 
+            // colSellingQtyTotal
+            // 
+            this.colSellingQtyTotal.FieldName = "SellingQtyTotal";
+            this.colSellingQtyTotal.Name = "colSellingQtyTotal";
+            this.colSellingQtyTotal.Visible = true;
+            this.colSellingQtyTotal.VisibleIndex = 4;
+            this.colSellingQtyTotal.Width = 80;
+            // 
+            // colStockOnHand
+            // 
+            this.colStockOnHand.FieldName = "StockOnHand";
+            this.colStockOnHand.Name = "colStockOnHand";
+            this.colStockOnHand.Visible = true;
+            this.colStockOnHand.VisibleIndex = 5;
+            this.colStockOnHand.Width = 80;
+            // 
+            // colStockOnOrder
+            // 
+            this.colStockOnOrder.FieldName = "StockOnOrder";
+            this.colStockOnOrder.Name = "colStockOnOrder";
+            this.colStockOnOrder.Visible = true;
+            this.colStockOnOrder.VisibleIndex = 6;
+            this.colStockOnOrder.Width = 80;
+            // 
+            // colROL
+            // 
+            this.colROL.FieldName = "ROL";
+            this.colROL.Name = "colROL";
+            this.colROL.Visible = true;
+            this.colROL.VisibleIndex = 7;
+            this.colROL.Width = 60;
+            // 
+            // colROQ
+            // 
+            this.colROQ.FieldName = "ROQ";
+            this.colROQ.Name = "colROQ";
+            this.colROQ.Visible = true;
+            this.colROQ.VisibleIndex = 8;
+            this.colROQ.Width = 60;
+            // 
+            // colQtyAvailableForTransfer
+            // 
+            this.colQtyAvailableForTransfer.FieldName = "QtyAvailableForTransfer";
+            this.colQtyAvailableForTransfer.Name = "colQtyAvailableForTransfer";
+            this.colQtyAvailableForTransfer.Visible = true;
+            this.colQtyAvailableForTransfer.VisibleIndex = 9;
+            this.colQtyAvailableForTransfer.Width = 90;
+            // 
             // ucStockReplenishment
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.gcReplenishment);
             this.Controls.Add(this.panelControl3);
             this.Controls.Add(this.panelControl2);
             this.Controls.Add(this.panelControl1);
@@ -311,6 +438,9 @@ namespace WM_Group_Orders.UserControls
             ((System.ComponentModel.ISupportInitialize)(this.leSuppliers.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.leBranch.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.seFP.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcReplenishment)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsAnnualSalesByMonth)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvReplenishment)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -336,5 +466,18 @@ namespace WM_Group_Orders.UserControls
         private System.ComponentModel.BackgroundWorker bgwLoadSupplierList;
         private System.ComponentModel.BackgroundWorker bgwProcessStock;
         private DevExpress.XtraWaitForm.ProgressPanel pgpProcessSalesByStoc;
+        private DevExpress.XtraGrid.GridControl gcReplenishment;
+        private System.Windows.Forms.BindingSource bsAnnualSalesByMonth;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvReplenishment;
+        private DevExpress.XtraGrid.Columns.GridColumn colBranchCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colItemcode;
+        private DevExpress.XtraGrid.Columns.GridColumn colDescription;
+        private DevExpress.XtraGrid.Columns.GridColumn colSupplierName;
+        private DevExpress.XtraGrid.Columns.GridColumn colSellingQtyTotal;
+        private DevExpress.XtraGrid.Columns.GridColumn colStockOnHand;
+        private DevExpress.XtraGrid.Columns.GridColumn colStockOnOrder;
+        private DevExpress.XtraGrid.Columns.GridColumn colROL;
+        private DevExpress.XtraGrid.Columns.GridColumn colROQ;
+        private DevExpress.XtraGrid.Columns.GridColumn colQtyAvailableForTransfer;
     }
 }

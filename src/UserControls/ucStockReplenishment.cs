@@ -36,6 +36,7 @@ namespace WM_Group_Orders.UserControls
         string SupplierNumber = "ALL";
         int FP = 1;
         int MasterBranchID = 1;
+        List<clsSuggestedOrders.AnnualSalesByMonth> StockList = new List<clsSuggestedOrders.AnnualSalesByMonth>();
         #endregion
 
         #region Initial Load
@@ -173,11 +174,20 @@ namespace WM_Group_Orders.UserControls
             {
                 e.Cancel = true;
             }
+            else
+            {
+                // The suggested-orders engine on the chosen branches (all allowed ones when none
+                // is ticked), with the stock cover months as FP.
+                List<int> Branches = SelectedBranches.Count > 0 ? SelectedBranches : BranchIDsAllowed;
+                StockList = clsSuggestedOrders.GetCoreItemsMonthly(DateFrom, DateTo, InvGroup, InvType, InvBrand, InvColour, InvSize, FP,
+                    BySupplier, SupplierNumber, false, false, MasterBranchID, Branches, "", false, false);
+            }
             return result;
         }
 
         private void bgwProcessStock_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            bsAnnualSalesByMonth.DataSource = StockList;
             btnProcessStock.Enabled = true;
             pgpProcessSalesByStoc.Visible = false;
         }
