@@ -65,6 +65,9 @@ namespace WM_Group_Orders.Tests
 
         static List<T> Rows<T>(Control control, string bindingSource) => (List<T>)Ui.Field<BindingSource>(control, bindingSource).DataSource;
 
+        /// <summary>Opens a tab of Supplier Stats: 0 purchases, 1 sales, 2 stock ageing.</summary>
+        static void Tab(Control control, int index) => Ui.Field<DevExpress.XtraTab.XtraTabControl>(control, "xtraTabControl1").SelectedTabPageIndex = index;
+
         static void WaitForSuppliers(Control control)
         {
             var bgw = Ui.Field<BackgroundWorker>(control, "bgwLoadSupplierList");
@@ -174,6 +177,7 @@ namespace WM_Group_Orders.Tests
             dates.DateFrom = new DateTime(2024, 1, 1);
             dates.DateTo = new DateTime(2024, 12, 31);
             Ui.Pick(Ui.Field<LookUpEdit>(control, "leSuppliers"), "S1");
+            Tab(control, 1);
             Run(control, "btnGetSupplierSales", "bgwGetSupplierSales");
 
             var rows = Rows<clsSuppliers.SupplierSales>(control, "bsSupplierSales");
@@ -195,6 +199,7 @@ namespace WM_Group_Orders.Tests
             var control = Ui.Show(new ctrlSupplierStats());
             WaitForSuppliers(control);
             Ui.Pick(Ui.Field<LookUpEdit>(control, "leSuppliers"), "S1");
+            Tab(control, 2);
             Run(control, "btnGetRedundant", "bgwGetRedundant");
             var rows = Rows<clsSuppliers.SupplierRedundant>(control, "bsSupplierRedundant");
             // The master's stock counts by MasterSupplier, which ITEM1 does not carry yet; the branch's by its own supplier.
@@ -202,7 +207,7 @@ namespace WM_Group_Orders.Tests
                 rows.OrderBy(x => x.BranchID).Select(x => (x.BranchID, x.CurrentStock, x.SlowMowing, x.Redundant24, x.Total)).ToArray());
 
             // With the remap, the items the linked branch supplier holds get the master supplier at the master.
-            Ui.Field<CheckEdit>(control, "chkUpdateSupplier").Checked = true;
+            Ui.Field<CheckBox>(control, "chkUpdateSupplier").Checked = true;
             Run(control, "btnGetRedundant", "bgwGetRedundant");
             rows = Rows<clsSuppliers.SupplierRedundant>(control, "bsSupplierRedundant");
             Assert.Equal((20.0, 90.0), rows.Where(x => x.BranchID == master.ID).Select(x => (x.SlowMowing, x.Total)).Single());
@@ -269,7 +274,7 @@ namespace WM_Group_Orders.Tests
             var rows = Rows<clsQuickSuggestedOrders.InvROQ>(control, "bsInvROQ");
             var row = Assert.Single(rows);
             Assert.Equal((branch.ID, "SB", "ITEM1", 3.0, 5.0, 40.0, 1.0, 12.5, 10.0, "S1", "Acme"),
-                (row.BranchID, row.BranchCode, row.Itemcode, (double)row.ROL, (double)row.ROQ1, (double)row.ROQ12, row.StockOnHand, row.TotalCost, row.SellingQtyTotal, row.SupplierNumber, row.SupplierName));
+                (row.BranchID, row.BranchCode.Trim(), row.Itemcode, (double)row.ROL, (double)row.ROQ1, (double)row.ROQ12, row.StockOnHand, row.TotalCost, row.SellingQtyTotal, row.SupplierNumber, row.SupplierName));
 
             // A right-click on the supplier's group row, Change Supplier, Yes, then Beta in the supplier dialog.
             StopAnswering();
