@@ -36,7 +36,11 @@ namespace DevExpress.XtraEditors
         public XtraScrollableControl() { AutoScroll = true; }
     }
 
-    public class SplitContainerControl : SplitContainer { }
+    public class SplitContainerControl : SplitContainer
+    {
+        /// <summary>The width of Panel1 in pixels.</summary>
+        public int SplitterPosition { get => SplitterDistance; set => SplitterDistance = value; }
+    }
 
     public class LabelControl : Label
     {
