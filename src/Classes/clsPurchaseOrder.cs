@@ -430,6 +430,10 @@ namespace WM_Group_Orders.Classes
                 POH.TransferRequestCreated = false;
                 POH.ExpectedDate = DateTime.Now.AddDays(14);
                 POH.Status = OrderStatus.New.ToString();
+                // Not received yet; the columns are NOT NULL, set as CreatePO sets them.
+                POH.StockReceived = false;
+                POH.GRVNumber = "NA";
+                POH.FromMasterTransferRequestCreated = false;
                 wmg.ProcessedOrderHeaders.InsertOnSubmit(POH);
                 //Lets submit changes
                 wmg.SubmitChanges();

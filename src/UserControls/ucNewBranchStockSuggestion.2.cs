@@ -239,10 +239,8 @@ namespace WM_Group_Orders.UserControls
                                 int idx = ccbBranchDivs.FindString(s);
                                 if (idx >= 0)
                                 {
-                                    // FindString's result is used shifted down by one, so an item
-                                    // found at index 0 throws on Items[-1], and other matches
-                                    // check the entry before the one that was found.
-                                    ccbBranchDivs.Properties.Items[idx - 1].CheckState = System.Windows.Forms.CheckState.Checked;
+                                    // FindString returns the index in Items itself.
+                                    ccbBranchDivs.Properties.Items[idx].CheckState = System.Windows.Forms.CheckState.Checked;
                                 }
                             }
                             // The Closed handlers are called with null sender and args so the
@@ -256,7 +254,7 @@ namespace WM_Group_Orders.UserControls
                                 int idx = ccbGroups.FindString(s);
                                 if (idx >= 0)
                                 {
-                                    ccbGroups.Properties.Items[idx - 1].CheckState = System.Windows.Forms.CheckState.Checked;
+                                    ccbGroups.Properties.Items[idx].CheckState = System.Windows.Forms.CheckState.Checked;
                                 }
                             }
                             ccbGroups_Closed(null, null);
@@ -312,9 +310,7 @@ namespace WM_Group_Orders.UserControls
                 // does nothing, and the button stays disabled until that run completes.
                 if (bgwProcessOrders.IsBusy != true)
                 {
-                    // These are disabled and shown only when the worker starts. RunWorkerCompleted
-                    // does not reset them, so pgpCreatingPO stays visible and
-                    // btnCtreateOrderAtMaster stays disabled afterward.
+                    // Until the worker completes, no order can be created at the master branch.
                     btnCtreateOrderAtMaster.Enabled = false;
                     pgpCreatingPO.Visible = true;
                     bgwProcessOrders.RunWorkerAsync();
@@ -363,6 +359,8 @@ namespace WM_Group_Orders.UserControls
         {
             pgpProcessOrdes.Visible = false;
             btnProcessOrders.Enabled = true;
+            pgpCreatingPO.Visible = false;
+            btnCtreateOrderAtMaster.Enabled = true;
             bsOrderProcess.DataSource = ToOrder;
 
         }

@@ -471,7 +471,9 @@ namespace WM_Group_Orders.UserControls
             // The old list is cleared before rebinding, so groups from a previous division
             // selection do not remain.
             bsGroupsToInclude.Clear();
-            bsGroupsToInclude.DataSource = GroupsForDivs.Distinct().OrderBy(x => x.Group);
+            // A list rather than the ordered query: Mono's BindingSource resets the enumerator it reads, which a
+            // sorted LINQ query does not support.
+            bsGroupsToInclude.DataSource = GroupsForDivs.Distinct().OrderBy(x => x.Group).ToList();
         }
 
         private void simpleButton1_Click(object sender, EventArgs e)
