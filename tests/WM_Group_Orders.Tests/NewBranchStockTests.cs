@@ -95,12 +95,11 @@ namespace WM_Group_Orders.Tests
 
         /// <summary>
         /// Runs the action while a timer answers what it opens: the saved-data list by pressing Select on its first row,
-        /// anything else Yes. Ui's own answerer is paused meanwhile, since it would close the list without a selection.
+        /// anything else Yes. Ui's own answering is off meanwhile, since it would close the list without a selection.
         /// </summary>
         static void SelectingStoredData(Action action)
         {
-            var uiAnswerer = (Timer)typeof(Ui).GetField("answerer", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            uiAnswerer.Stop();
+            Ui.Answer(null);
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
