@@ -293,6 +293,7 @@ namespace WM_Group_Orders.Reports
             // 
             this.tchItemcode.Name = "tchItemcode";
             this.tchItemcode.Text = "Itemcode";
+            this.tchItemcode.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.tchItemcode.Weight = 2.0D;
             // 
             // tcItemcode
@@ -300,12 +301,14 @@ namespace WM_Group_Orders.Reports
             this.tcItemcode.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[Itemcode]")});
             this.tcItemcode.Name = "tcItemcode";
+            this.tcItemcode.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.tcItemcode.Weight = 2.0D;
             // 
             // tchDescription
             // 
             this.tchDescription.Name = "tchDescription";
             this.tchDescription.Text = "Description";
+            this.tchDescription.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.tchDescription.Weight = 4.0D;
             // 
             // tcDescription
@@ -313,12 +316,14 @@ namespace WM_Group_Orders.Reports
             this.tcDescription.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[Description]")});
             this.tcDescription.Name = "tcDescription";
+            this.tcDescription.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.tcDescription.Weight = 4.0D;
             // 
             // tchAlias
             // 
             this.tchAlias.Name = "tchAlias";
             this.tchAlias.Text = "Alias";
+            this.tchAlias.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.tchAlias.Weight = 1.6D;
             // 
             // tcAlias
@@ -326,12 +331,14 @@ namespace WM_Group_Orders.Reports
             this.tcAlias.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[Alias]")});
             this.tcAlias.Name = "tcAlias";
+            this.tcAlias.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.tcAlias.Weight = 1.6D;
             // 
             // tchInvGroup
             // 
             this.tchInvGroup.Name = "tchInvGroup";
             this.tchInvGroup.Text = "Group";
+            this.tchInvGroup.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.tchInvGroup.Weight = 1.6D;
             // 
             // tcInvGroup
@@ -339,12 +346,14 @@ namespace WM_Group_Orders.Reports
             this.tcInvGroup.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[InvGroup]")});
             this.tcInvGroup.Name = "tcInvGroup";
+            this.tcInvGroup.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.tcInvGroup.Weight = 1.6D;
             // 
             // tchInvType
             // 
             this.tchInvType.Name = "tchInvType";
             this.tchInvType.Text = "Type";
+            this.tchInvType.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.tchInvType.Weight = 1.6D;
             // 
             // tcInvType
@@ -352,12 +361,14 @@ namespace WM_Group_Orders.Reports
             this.tcInvType.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[InvType]")});
             this.tcInvType.Name = "tcInvType";
+            this.tcInvType.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.tcInvType.Weight = 1.6D;
             // 
             // tchInvBrand
             // 
             this.tchInvBrand.Name = "tchInvBrand";
             this.tchInvBrand.Text = "Brand";
+            this.tchInvBrand.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.tchInvBrand.Weight = 1.6D;
             // 
             // tcInvBrand
@@ -365,6 +376,7 @@ namespace WM_Group_Orders.Reports
             this.tcInvBrand.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[InvBrand]")});
             this.tcInvBrand.Name = "tcInvBrand";
+            this.tcInvBrand.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.tcInvBrand.Weight = 1.6D;
             // 
             // tchM1
@@ -627,6 +639,7 @@ namespace WM_Group_Orders.Reports
             // 
             this.tchSupplierName.Name = "tchSupplierName";
             this.tchSupplierName.Text = "Supplier";
+            this.tchSupplierName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.tchSupplierName.Weight = 2.6D;
             // 
             // tcSupplierName
@@ -634,6 +647,7 @@ namespace WM_Group_Orders.Reports
             this.tcSupplierName.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[SupplierName]")});
             this.tcSupplierName.Name = "tcSupplierName";
+            this.tcSupplierName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.tcSupplierName.Weight = 2.6D;
             // 
             // DateFrom
