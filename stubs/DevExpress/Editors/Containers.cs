@@ -38,7 +38,7 @@ namespace DevExpress.XtraEditors
 
     public class SplitContainerControl : SplitContainer
     {
-        /// <summary>The width of Panel1 in pixels.</summary>
+        /// <summary>The width (height) of the first panel.</summary>
         public int SplitterPosition { get => SplitterDistance; set => SplitterDistance = value; }
     }
 
