@@ -58,7 +58,7 @@ namespace WM_Group_Orders.Tests
         static Branches Setup()
         {
             Db.Clear("BranchConnections", "BranchDiv", "BranchDG", "Inventory", "BranchInventory", "BranchSales", "BranchCredits",
-                "BranchSuppliers", "ProcStoredData", "ProcessedOrderHeader", "ProcessedOrderLines");
+                "BranchSuppliers", "ProcStoredData", "ProcessedOrderHeader", "ProcessedOrderLines", "TransferRequestHeader", "TransferRequestLines");
             var b = new Branches { Master = Db.AddBranch("NBM", true), Source = Db.AddBranch("NBS"), Donor = Db.AddBranch("NBD"), New = Db.AddBranch("NBN") };
             DateTime sold = clsGeneral.GetFirstDayOfMonth(DateTime.Now).AddYears(-1).AddDays(3);
             Central(
@@ -188,6 +188,11 @@ namespace WM_Group_Orders.Tests
                 var lines = db.ProcessedOrderLines.Where(x => x.OrderHeaderID == po.Id).OrderBy(x => x.ROQ).ToList();
                 Assert.Equal(new[] { (b.New.ID, 0d, b.Donor.ID, 4d), (b.New.ID, 6d, b.Master.ID, 6d) },
                     lines.Select(x => (x.BranchID, x.ROQ, x.TransferOtherBranchID, x.TransferQtyOtherBranch)).ToArray());
+
+                var request = db.TransferRequestHeaders.Single();
+                Assert.Equal((b.Donor.ID, b.New.ID, "NA"), (request.FromBranchID, request.RequestingBranchID, request.OrderNumber));
+                var line = db.TransferRequestLines.Single();
+                Assert.Equal((request.TRId, "NB1", 4d, "NBN"), (line.TRId, line.ItemCode, line.ROQ, line.BranchCode));
             }
         }
     }
