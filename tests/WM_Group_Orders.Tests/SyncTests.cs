@@ -174,7 +174,7 @@ namespace WM_Group_Orders.Tests
         /// </summary>
         static void ProcessInvoicesBetween(ucSyncAllBranches control, DateTime from, DateTime to)
         {
-            typeof(Ui).GetField("answer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            Ui.Answer(null);
             var answerer = new Timer { Interval = 50 };
             answerer.Tick += (s, e) =>
             {
@@ -478,7 +478,7 @@ namespace WM_Group_Orders.Tests
 
             // J16: the log to .xlsx through the save dialog.
             string file = Path.Combine(Path.GetTempPath(), $"j16-{Guid.NewGuid():N}.xlsx");
-            typeof(Ui).GetField("answer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            Ui.Answer(null);
             var answerer = new Timer { Interval = 100 };
             answerer.Tick += (s, e) =>
             {
