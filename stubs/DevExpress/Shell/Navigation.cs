@@ -116,12 +116,12 @@ namespace DevExpress.XtraBars.Navigation
                     if (el.Style == ElementStyle.Group)
                     {
                         if (min) g.DrawLine(SystemPens.ControlDark, 8, mid, r.Width - 8, mid);
-                        else TextRenderer.DrawText(g, el.Text, bold, new Rectangle(10, r.Y, r.Width - 10, r.Height), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                        else TextRenderer.DrawText(g, el.Text, bold, new Rectangle(10, r.Y, r.Width - 10, r.Height), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
                         continue;
                     }
                     if (el.ImageOptions.Image != null) g.DrawImage(el.ImageOptions.Image, 14, mid - 8, 16, 16);
                     else TextRenderer.DrawText(g, el.Text.Length > 0 ? el.Text.Substring(0, 1) : "", bold, new Rectangle(14, r.Y, 16, r.Height), ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
-                    if (!min) TextRenderer.DrawText(g, el.Text, Font, new Rectangle(40, r.Y, r.Width - 40, r.Height), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                    if (!min) TextRenderer.DrawText(g, el.Text, Font, new Rectangle(40, r.Y, r.Width - 40, r.Height), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
                 }
         }
 
