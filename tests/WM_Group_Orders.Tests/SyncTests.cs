@@ -113,11 +113,16 @@ namespace WM_Group_Orders.Tests
             return control;
         }
 
-        /// <summary>Presses Process with the given options ticked, as the user does, and waits for the run to finish.</summary>
-        static void Process(ucSyncAllBranches control, params string[] options)
+        static void Tick(ucSyncAllBranches control, params string[] options)
         {
             foreach (string o in new[] { "chkInvoicesOnly", "chkSingleBranch", "chkAllCust", "chkSuppliersOnly", "chkAllStock", "chkOnHandOnly" })
                 Ui.Field<CheckEdit>(control, o).Checked = options.Contains(o);
+        }
+
+        /// <summary>Presses Process with the given options ticked, as the user does, and waits for the run to finish.</summary>
+        static void Process(ucSyncAllBranches control, params string[] options)
+        {
+            Tick(control, options);
             var run = (ucSyncAll)Ui.Field<XtraScrollableControl>(control, "scSync").Controls[0];
             Ui.Answer(DialogResult.Yes);
             Ui.Click(Ui.Field<SimpleButton>(control, "btnProcessMaster"));
@@ -161,6 +166,339 @@ namespace WM_Group_Orders.Tests
                 Assert.Equal("", string.Join(", ", counts.Where(x => x.Value != 1).Select(x => x.Key + "=" + x.Value)));
                 Assert.True(db.BranchConnections.Single(x => x.ID == id).LastStockActionDate > DateTime.Now.AddHours(-1));
             }
+        }
+
+        /// <summary>
+        /// Presses Process with Invoices Only ticked: answers the question and picks the dates in frmSelectDates, as the
+        /// user does (the harness's own answerer would cancel the dialog, so it is stood down first).
+        /// </summary>
+        static void ProcessInvoicesBetween(ucSyncAllBranches control, DateTime from, DateTime to)
+        {
+            typeof(Ui).GetField("answer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            var answerer = new Timer { Interval = 50 };
+            answerer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                {
+                    if (form is frmSelectDates dates)
+                    {
+                        Ui.Field<DateEdit>(dates, "deFrom").DateTime = from;
+                        Ui.Field<DateEdit>(dates, "deTo").DateTime = to;
+                        Ui.Field<SimpleButton>(dates, "btnOK").PerformClick();
+                    }
+                    else
+                    {
+                        form.DialogResult = DialogResult.Yes;
+                        form.Close();
+                    }
+                }
+            };
+            answerer.Start();
+            Tick(control, "chkInvoicesOnly");
+            var run = (ucSyncAll)Ui.Field<XtraScrollableControl>(control, "scSync").Controls[0];
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnProcessMaster"));
+            Ui.WaitUntil(() => run.SyncCompleted && Ui.Field<SimpleButton>(control, "btnProcessMaster").Enabled, 120);
+            answerer.Stop();
+        }
+
+        [Fact]
+        public void J11_EachPartialPullBringsOnlyItsOwnRecords()
+        {
+            OnlyNewBranchesSyncBack();
+            // As if fully pulled a moment ago: an incremental pull would find nothing old.
+            var a = Db.AddBranch("J11A", set: b => { b.SyncBackAllowed = true; b.LastStockActionDate = DateTime.Now; });
+            var b2 = Db.AddBranch("J11B", set: b => { b.SyncBackAllowed = true; b.LastStockActionDate = DateTime.Now; });
+            string c = a.ConnectionString;
+            Insert(c, "Inventory", new { PartNumber = "J11-OLD", Description = "OLD ITEM", OnHandQty = 4.0, LotSize = false, Deleted = false, LastActionDate = new DateTime(2001, 1, 1) });
+            Insert(c, "Supplier", new { SupplierNumber = "J11S", SupplierName = "SUPPLIER J11", Deleted = false });
+            Insert(c, "Customer", new { CustomerNumber = "J11C", CustomerName = "CUSTOMER J11" });
+            foreach (var (number, closed) in new[] { ("J11IN", new DateTime(2024, 3, 10)), ("J11OUT", new DateTime(2024, 5, 10)) })
+            {
+                Insert(c, "InvoiceHeader", new { InvoiceNumber = number, TransactionClosed = true, Cancelled = false, ClosedDate = closed });
+                Insert(c, "InvoiceLine", new Dictionary<string, object> { ["InvoiceNumber"] = number, ["PartNumber"] = "J11-OLD", ["Quantity"] = 1.0, ["Discounted Total"] = 10.0 });
+            }
+
+            var control = OpenSyncAll();
+            using (var db = new WMGMainDataContext())
+            {
+                int Count(string table) => db.ExecuteQuery<int>("SELECT COUNT(*) FROM " + table + " WHERE BranchID = {0}", a.ID).Single();
+
+                Process(control, "chkSuppliersOnly");
+                Assert.Equal(new[] { "J11S" }, db.BranchSuppliers.Where(x => x.BranchID == a.ID).Select(x => x.SupplierNumber).ToArray());
+                Assert.Equal(0, Count("BranchClients") + Count("BranchInventory") + Count("BranchSales"));
+
+                Process(control, "chkAllCust");
+                Assert.Equal(1, Count("BranchClients"));
+                Assert.Equal(0, Count("BranchInventory") + Count("BranchSales"));
+
+                Process(control, "chkOnHandOnly");   // only items already held centrally: none yet
+                Assert.Equal(0, Count("BranchInventory"));
+
+                Process(control, "chkAllStock");     // every item, however old
+                Assert.Equal(4.0, db.BranchInventories.Single(x => x.BranchID == a.ID && x.ItemCode == "J11-OLD").OnHandQty);
+                Assert.Equal(0, Count("BranchSales"));
+
+                using (var conn = new SqlConnection(c))
+                using (var cmd = new SqlCommand("UPDATE Inventory SET OnHandQty = 9 WHERE PartNumber = 'J11-OLD'", conn)) { conn.Open(); cmd.ExecuteNonQuery(); }
+                Process(control, "chkOnHandOnly");
+                db.Refresh(System.Data.Linq.RefreshMode.OverwriteCurrentValues, db.BranchInventories.Where(x => x.BranchID == a.ID).ToList());
+                Assert.Equal(9.0, db.BranchInventories.Single(x => x.BranchID == a.ID && x.ItemCode == "J11-OLD").OnHandQty);
+
+                ProcessInvoicesBetween(control, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+                Assert.Equal(new[] { "J11IN" }, db.BranchSales.Where(x => x.BranchID == a.ID).Select(x => x.InvoiceNumber).ToArray());
+
+                // Selected branch only: the focused branch in the connections list is pulled, the other is not.
+                Insert(b2.ConnectionString, "Supplier", new { SupplierNumber = "J11BS", SupplierName = "SUPPLIER J11B", Deleted = false });
+                var connections = Ui.Field<ctrlCurrentConnections>(control, "CurrConn");
+                connections.gvBranches.FocusedRowHandle = Enumerable.Range(0, connections.gvBranches.RowCount).First(h => Listed(connections, a.ID) == connections.gvBranches.GetRow(h));
+                Process(control, "chkSingleBranch", "chkSuppliersOnly");
+                Assert.False(db.BranchSuppliers.Any(x => x.BranchID == b2.ID));
+                Process(control, "chkSuppliersOnly");
+                Assert.True(db.BranchSuppliers.Any(x => x.BranchID == b2.ID));
+
+                // A partial pull leaves the sync date alone.
+                Assert.Equal(a.LastStockActionDate, db.BranchConnections.Single(x => x.ID == a.ID).LastStockActionDate, TimeSpan.FromSeconds(1));
+            }
+            control.FindForm().Close();
+        }
+
+        /// <summary>Only the master a test makes from here on is the group's master branch.</summary>
+        static void NoMasterYet()
+        {
+            using (var db = new WMGMainDataContext()) db.ExecuteCommand("UPDATE BranchConnections SET IsMaster = 0");
+        }
+
+        [Fact]
+        public void J08_TheMasterCatalogueRunRefreshesTheBranchStockLevelsCentrally()
+        {
+            OnlyNewBranchesSyncBack();
+            NoMasterYet();
+            var master = Db.AddBranch("J08M", isMaster: true, set: b => b.SyncBackAllowed = true);
+            Insert(master.ConnectionString, "Inventory", new { PartNumber = "J08-A", Description = "ITEM A", OnHandQty = 5.0, OnOrderQty = 1.0, LotSize = false, Deleted = false, LastActionDate = Recent });
+            Config();
+            var control = Ui.Show(new ucInventoryStock());
+            var rows = Ui.Field<XtraScrollableControl>(control, "scSync");
+            Ui.WaitUntil(() => rows.Controls.Cast<UserControls.CatalogueUC.ucSyncMasters>().Any(r => r.BranchID == master.ID));
+
+            double OnHand()
+            {
+                using (var db = new WMGMainDataContext())
+                    return db.BranchInventories.Where(x => x.BranchID == master.ID && x.ItemCode == "J08-A").Select(x => x.OnHandQty).SingleOrDefault();
+            }
+            void Run()
+            {
+                Ui.Answer(DialogResult.Yes);
+                Ui.Click(Ui.Field<SimpleButton>(control, "btnProcessMaster"));
+                Ui.WaitUntil(() => Ui.Field<SimpleButton>(control, "btnProcessMaster").Enabled, 120);
+            }
+
+            Run();
+            Assert.Equal(5.0, OnHand());
+            using (var conn = new SqlConnection(master.ConnectionString))
+            using (var cmd = new SqlCommand("UPDATE Inventory SET OnHandQty = 8, LastActionDate = @now WHERE PartNumber = 'J08-A'", conn))
+            {
+                cmd.Parameters.AddWithValue("@now", DateTime.Now);
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+            Run();
+            Assert.Equal(8.0, OnHand());
+            control.FindForm().Close();
+        }
+
+        [Fact]
+        public void J47_ABranchConnectionIsAddedEditedAndRemoved()
+        {
+            var control = Ui.Show(new ctrlBranchConnections());
+            Ui.Answer(DialogResult.Yes);
+            var grid = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(control, "gvBranches");
+            BranchConnection Focused() => (BranchConnection)grid.GetRow(grid.FocusedRowHandle);
+            BranchConnection Stored(int id) { using (var db = new WMGMainDataContext()) return db.BranchConnections.SingleOrDefault(x => x.ID == id); }
+
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnAdd"));
+            var row = Focused();
+            row.BranchName = "J47 BRANCH";
+            row.BranchCode = "J47";
+            row.ConnectionString = row.ConnectionStringLocal = Db.Server + "Initial Catalog=J47";
+            row.SyncDescription = true;
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnSave"));
+            Assert.True(row.ID > 0);
+            Assert.Equal("J47", Stored(row.ID).BranchCode);
+            Assert.True(Stored(row.ID).SyncDescription);
+
+            row.BranchCode = "J47X";
+            row.SyncDescription = false;
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnSave"));
+            Assert.Equal("J47X", Stored(row.ID).BranchCode);
+            Assert.False(Stored(row.ID).SyncDescription);
+
+            Assert.Same(row, Focused());
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnDelete"));
+            Assert.Null(Stored(row.ID));
+            Assert.DoesNotContain(row, Enumerable.Range(0, grid.RowCount).Select(h => grid.GetRow(h)));
+            control.FindForm().Close();
+        }
+
+        [Fact]
+        public void J48_TheSyncOptionsAreSavedAndReadBack()
+        {
+            Config();
+            var control = Ui.Show(new ctrlSyncOptions());
+            Ui.Answer(DialogResult.OK);
+            Ui.Field<CheckEdit>(control, "chkSyncBranchEnabled").Checked = true;
+            Ui.Field<TextEdit>(control, "txtSyncBranchStartTime").Text = "07:30";
+            Ui.Field<TextEdit>(control, "txtSyncBranchEndTime").Text = "18:00";
+            Ui.Field<SpinEdit>(control, "seSyncBranchInterval").Value = 20;
+            Ui.Field<CheckEdit>(control, "chkSyncInvEnabled").Checked = true;
+            Ui.Field<TextEdit>(control, "txtSyncInvStartTime").Text = "06:00";
+            Ui.Field<TextEdit>(control, "txtSyncInvEndTime").Text = "22:15";
+            Ui.Field<SpinEdit>(control, "seSyncInvInterval").Value = 45;
+            Ui.Field<CheckEdit>(control, "chkSyncGCEnabled").Checked = true;
+            Ui.Field<CheckEdit>(control, "chkSyncLoyaltyEnabled").Checked = true;
+            Ui.Field<CheckEdit>(control, "chkSendMailByTime").Checked = true;
+            Ui.Field<TextEdit>(control, "txtMailTime").Text = "08:05";
+            Ui.Field<CheckEdit>(control, "chkSendMailToBranches").Checked = true;
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnSave"));
+            control.FindForm().Close();
+
+            var again = Ui.Show(new ctrlSyncOptions());
+            Assert.True(Ui.Field<CheckEdit>(again, "chkSyncBranchEnabled").Checked);
+            Assert.Equal("07:30", Ui.Field<TextEdit>(again, "txtSyncBranchStartTime").Text);
+            Assert.Equal("18:00", Ui.Field<TextEdit>(again, "txtSyncBranchEndTime").Text);
+            Assert.Equal(20, Ui.Field<SpinEdit>(again, "seSyncBranchInterval").Value);
+            Assert.Equal("22:15", Ui.Field<TextEdit>(again, "txtSyncInvEndTime").Text);
+            Assert.Equal(45, Ui.Field<SpinEdit>(again, "seSyncInvInterval").Value);
+            Assert.Equal("08:05", Ui.Field<TextEdit>(again, "txtMailTime").Text);
+            Assert.True(Ui.Field<CheckEdit>(again, "chkSendMailToBranches").Checked);
+            again.FindForm().Close();
+            using (var db = new WMGMainDataContext())
+            {
+                var conf = db.SysConfigs.First();
+                Assert.Equal(new TimeSpan(6, 0, 0), conf.SyncInvStartTime);
+                Assert.True(conf.SyncGCEnabled && conf.SyncLoyaltyEnabled && conf.SendMailByTime && conf.SyncInvEnabled);
+            }
+            Config();
+        }
+
+        static T Scalar<T>(string connection, string sql)
+        {
+            using (var conn = new SqlConnection(connection))
+            using (var cmd = new SqlCommand(sql, conn))
+            {
+                conn.Open();
+                return (T)cmd.ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void J07_ANewAndAChangedMasterItemReachABranchUnderItsSwitches()
+        {
+            NoMasterYet();
+            using (var db = new WMGMainDataContext()) db.ExecuteCommand("UPDATE BranchConnections SET SyncNotAllowed = 1");
+            var master = Db.AddBranch("J07M", isMaster: true);
+            var branch = Db.AddBranch("J07R", set: b => { b.SyncCostSelling = true; b.SyncDescription = false; });
+            string m = master.ConnectionString, r = branch.ConnectionString;
+            Insert(m, "Inventory", new { PartNumber = "J07-NEW", Description = "NEW ITEM", Barcode = "7001", UnitPrice = 15.0, LotSize = false, Deleted = false, LastActionDate = Recent });
+            Insert(m, "Inventory", new { PartNumber = "J07-CHG", Description = "MASTER TEXT", Barcode = "7002", UnitPrice = 30.0, SellingChanged = true, LotSize = false, Deleted = false, LastActionDate = Recent });
+            Insert(r, "Inventory", new { PartNumber = "J07-CHG", Description = "BRANCH TEXT", Barcode = "7002", UnitPrice = 25.0, LotSize = false, Deleted = false, LastActionDate = new DateTime(2020, 1, 1) });
+            Insert(r, "Users", new { Username = "J07USER", Active = true });
+
+            Config();
+            var control = Ui.Show(new ucSynBranches());
+            Ui.Answer(DialogResult.Yes);
+            var process = Ui.Field<SimpleButton>(control, "btnProcess");
+            Ui.Click(process);
+            Ui.WaitUntil(() => process.Enabled, 120);
+            control.FindForm().Close();
+
+            Assert.Equal("NEW ITEM", Scalar<string>(r, "SELECT Description FROM Inventory WHERE PartNumber = 'J07-NEW'"));
+            Assert.Equal(30.0, Scalar<double>(r, "SELECT UnitPrice FROM Inventory WHERE PartNumber = 'J07-CHG'"));
+            Assert.Equal("BRANCH TEXT", Scalar<string>(r, "SELECT Description FROM Inventory WHERE PartNumber = 'J07-CHG'"));
+            // The price change is told to the branch's users once, and then cleared at the master.
+            Assert.Equal("J07USER", Scalar<string>(r, "SELECT ForUser FROM Notifications WHERE Itemcode = 'J07-CHG' AND NotificationType = 'SellingChanged'"));
+            Assert.False(Scalar<bool>(m, "SELECT SellingChanged FROM Inventory WHERE PartNumber = 'J07-CHG'"));
+            Assert.True(clsBranches.GetLastActionDate(branch.ID) > DateTime.Now.AddHours(-1));
+        }
+
+        /// <summary>ucSyncToMaster with its master and receiving branch chosen, as the user picks them.</summary>
+        static ucSyncToMaster OpenSyncToMaster(BranchConnection master, BranchConnection receiving)
+        {
+            var control = Ui.Show(new ucSyncToMaster());
+            Ui.Pick(Ui.Field<LookUpEdit>(control, "leBranch"), master.ID);
+            Ui.Pick(Ui.Field<LookUpEdit>(control, "leBranchRec"), receiving.ID);
+            return control;
+        }
+
+        static List<string> RunSyncToMaster(ucSyncToMaster control)
+        {
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnProcessStock"));
+            var worker = Ui.Field<System.ComponentModel.BackgroundWorker>(control, "bgwPrepare");
+            Ui.WaitUntil(() => !worker.IsBusy);
+            return Ui.Field<List<clsInventoryCleanup.Transactions>>(control, "transactions").Select(x => x.TransactionType + " " + x.ItemCode).ToList();
+        }
+
+        [Fact]
+        public void J14_StaleItemsAreListedWithCheckOnlyAndThenCleanedFromTheReceivingBranch()
+        {
+            var master = Db.AddBranch("J14M");
+            var receiving = Db.AddBranch("J14R");
+            string r = receiving.ConnectionString;
+            Insert(r, "Inventory", new { PartNumber = "J14-OLD", Description = "OLD ITEM", LotSize = true, Deleted = false, LastActionDate = new DateTime(2020, 1, 1) });
+            Insert(r, "InventoryAlias", new { Itemcode = "J14-OLD", Alias = "J14-OLD-RED" });
+            Insert(r, "Inventory", new { PartNumber = "J14-NEW", Description = "NEW ITEM", LotSize = false, Deleted = false, LastActionDate = Recent });
+            int Count(string table, string column, string code) => Scalar<int>(r, $"SELECT COUNT(*) FROM {table} WHERE {column} = '{code}'");
+
+            var control = OpenSyncToMaster(master, receiving);
+            Ui.Field<CheckEdit>(control, "chkCleanupInventory").Checked = true;
+            Ui.Field<CheckEdit>(control, "chkCheckOnly").Checked = true;
+            Assert.Equal(new[] { "CAN DELETE J14-OLD" }, RunSyncToMaster(control));
+            Assert.Equal(1, Count("Inventory", "PartNumber", "J14-OLD"));
+
+            Ui.Field<CheckEdit>(control, "chkCheckOnly").Checked = false;
+            Assert.Equal(new[] { "DELETED J14-OLD", "REMOVE FROM MASTER J14-OLD" }, RunSyncToMaster(control));
+            control.FindForm().Close();
+            Assert.Equal(0, Count("Inventory", "PartNumber", "J14-OLD"));
+            Assert.Equal(0, Count("InventoryAlias", "Itemcode", "J14-OLD"));
+            Assert.Equal(1, Count("Inventory", "PartNumber", "J14-NEW"));
+        }
+
+        [Fact]
+        public void J15_GroupTypeBrandAndDescriptionsArePushedToTheReceivingBranch_J16_AndTheLogIsExported()
+        {
+            var master = Db.AddBranch("J15M");
+            var receiving = Db.AddBranch("J15R", set: b => { b.SyncGTB = true; b.SyncDescription = true; });
+            Insert(master.ConnectionString, "Inventory", new { PartNumber = "J15-A", Description = "NEW TEXT", Barcode = "1501", InventoryGroup = "G2", InventoryType = "T2", InventoryCategory = "B2", LotSize = false, Deleted = false, LastActionDate = Recent });
+            Insert(receiving.ConnectionString, "Inventory", new { PartNumber = "J15-A", Description = "OLD TEXT", Barcode = "1501", InventoryGroup = "G1", InventoryType = "T1", InventoryCategory = "B1", LotSize = false, Deleted = false, LastActionDate = Recent });
+
+            var control = OpenSyncToMaster(master, receiving);
+            Ui.Field<CheckEdit>(control, "chkkUpdateGTBDescr").Checked = true;
+            Assert.Equal(new[] { "UPDATE GTB J15-A", "UPDATE Description J15-A" }, RunSyncToMaster(control));
+            string r = receiving.ConnectionString;
+            Assert.Equal("NEW TEXT|G2|T2|B2", Scalar<string>(r, "SELECT Description + '|' + InventoryGroup + '|' + InventoryType + '|' + InventoryCategory FROM Inventory WHERE PartNumber = 'J15-A'"));
+
+            // J16: the log to .xlsx through the save dialog.
+            string file = Path.Combine(Path.GetTempPath(), $"j16-{Guid.NewGuid():N}.xlsx");
+            typeof(Ui).GetField("answer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            var answerer = new Timer { Interval = 100 };
+            answerer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                {
+                    var all = new List<Control>();
+                    void Walk(Control c) { foreach (Control x in c.Controls) { all.Add(x); Walk(x); } }
+                    Walk(form);
+                    var name = all.OfType<ComboBox>().FirstOrDefault(x => x.DropDownStyle == ComboBoxStyle.DropDown);
+                    var save = all.OfType<Button>().FirstOrDefault(x => x.Text.Replace("&", "") == "Save");
+                    if (name != null && save != null) { name.Text = file; save.PerformClick(); }
+                    else { form.DialogResult = DialogResult.OK; form.Close(); }
+                }
+            };
+            answerer.Start();
+            Ui.Click(Ui.Field<SimpleButton>(control, "btnExport"));
+            answerer.Stop();
+            control.FindForm().Close();
+            var rows = MiniExcelLibs.MiniExcel.Query(file, useHeaderRow: true).Cast<IDictionary<string, object>>().ToList();
+            Assert.Equal(new[] { "UPDATE GTB", "UPDATE Description" }, rows.Select(x => x.Values.Select(v => v?.ToString()).First(v => v != null && v.StartsWith("UPDATE"))).ToArray());
         }
 
         static clsBranches.BranchList Listed(ctrlCurrentConnections c, int id) =>
