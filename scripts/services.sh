@@ -36,8 +36,9 @@ start_postgres() {
 }
 
 # create_database NAME SCRIPT: creates the database from the T-SQL script when it does not exist yet.
+# grep reads the whole list: with -q it stops at the match, and psql, cut off (SIGPIPE), fails the pipeline (pipefail).
 create_database() {
-  if ! runuser -u postgres -- "$PG_BIN/psql" -h 127.0.0.1 -p "$PG_PORT" -lqt | cut -d'|' -f1 | grep -qix " *${1,,} *"; then
+  if ! runuser -u postgres -- "$PG_BIN/psql" -h 127.0.0.1 -p "$PG_PORT" -lqt | cut -d'|' -f1 | grep -ix " *${1,,} *" >/dev/null; then
     $SQLSERVER --run-script "$1" "$2"
   fi
 }
