@@ -2,6 +2,8 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Data.Linq.Mapping;
+using System.Reflection;
 
 namespace WM_Group_Orders.Tests
 {
@@ -64,6 +66,33 @@ namespace WM_Group_Orders.Tests
                 db.SubmitChanges();
             }
             return branch;
+        }
+
+        /// <summary>A new entity whose NOT NULL columns hold blanks, zeros and a fixed date, then the test's values.</summary>
+        public static T Row<T>(Action<T> set) where T : new()
+        {
+            var row = new T();
+            foreach (var p in typeof(T).GetProperties())
+            {
+                var column = p.GetCustomAttribute<ColumnAttribute>();
+                if (column == null || column.IsDbGenerated || !p.CanWrite) continue;
+                var type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                if (type == typeof(string)) p.SetValue(row, "");
+                else if (type == typeof(DateTime)) p.SetValue(row, new DateTime(2020, 1, 1));
+                else if (type.IsValueType) p.SetValue(row, Activator.CreateInstance(type));
+            }
+            set(row);
+            return row;
+        }
+
+        /// <summary>Inserts rows into the central database.</summary>
+        public static void Insert(params object[] rows)
+        {
+            using (var db = new WMGMainDataContext())
+            {
+                foreach (var row in rows) db.GetTable(row.GetType()).InsertOnSubmit(row);
+                db.SubmitChanges();
+            }
         }
 
         /// <summary>Empties central tables, so a test sees only the rows it writes.</summary>

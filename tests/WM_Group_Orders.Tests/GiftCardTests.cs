@@ -9,13 +9,6 @@ namespace WM_Group_Orders.Tests
 {
     public class GiftCardTests
     {
-        static void Synchronize(ucSyncGiftCards control)
-        {
-            Ui.Click(Ui.Field<SimpleButton>(control, "btnSync"));
-            var worker = Ui.Field<System.ComponentModel.BackgroundWorker>(control, "bgwSyncCards");
-            Ui.WaitUntil(() => !worker.IsBusy && Ui.Field<SimpleButton>(control, "btnSync").Enabled);
-        }
-
         [Fact]
         public void J13_GiftCardsOfTheChosenBranchAreCopiedToTheCentralDatabaseOnce()
         {
@@ -37,8 +30,8 @@ namespace WM_Group_Orders.Tests
             var control = Ui.Show(new ucSyncGiftCards());
             Ui.Pick(Ui.Field<LookUpEdit>(control, "leBranch"), branch.ID);
             Ui.Answer(DialogResult.Yes);
-            Synchronize(control);
-            Synchronize(control);
+            Ui.Run(control, "btnSync", "bgwSyncCards");
+            Ui.Run(control, "btnSync", "bgwSyncCards");
             control.FindForm().Close();
 
             using (var db = new WMGMainDataContext())

@@ -17,54 +17,21 @@ namespace WM_Group_Orders.Tests
 {
     public class InventoryTests
     {
-        /// <summary>A new entity whose NOT NULL columns hold blanks, zeros and a fixed date, then the test's values.</summary>
-        static T Row<T>(Action<T> set) where T : new()
-        {
-            var row = new T();
-            foreach (var p in typeof(T).GetProperties())
-            {
-                var column = p.GetCustomAttribute<ColumnAttribute>();
-                if (column == null || column.IsDbGenerated || !p.CanWrite) continue;
-                var type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
-                if (type == typeof(string)) p.SetValue(row, "");
-                else if (type == typeof(DateTime)) p.SetValue(row, new DateTime(2020, 1, 1));
-                else if (type.IsValueType) p.SetValue(row, Activator.CreateInstance(type));
-            }
-            set(row);
-            return row;
-        }
-
         static Inventory Item(string code, string barcode, string group, string type, string brand) =>
-            Row<Inventory>(x => { x.ItemCode = code; x.Barcode = barcode; x.Description = code + " item"; x.InvGroup = group; x.InvType = type; x.InvBrand = brand; });
+            Db.Row<Inventory>(x => { x.ItemCode = code; x.Barcode = barcode; x.Description = code + " item"; x.InvGroup = group; x.InvType = type; x.InvBrand = brand; });
 
         static BranchInventory AtBranch(int branchId, string code, string barcode, double cost, double selling, double onHand, string supplier = "") =>
-            Row<BranchInventory>(x => { x.BranchID = branchId; x.ItemCode = code; x.Barcode = barcode; x.LRCost = cost; x.Selling = selling; x.OnHandQty = onHand; x.SupplierNumber = supplier; });
-
-        static void Central(params object[] rows)
-        {
-            using (var db = new WMGMainDataContext())
-            {
-                foreach (var row in rows) db.GetTable(row.GetType()).InsertOnSubmit(row);
-                db.SubmitChanges();
-            }
-        }
-
-        static void Run(object control, string button, string worker)
-        {
-            Ui.Click(Ui.Field<SimpleButton>(control, button));
-            var bgw = Ui.Field<BackgroundWorker>(control, worker);
-            Ui.WaitUntil(() => !bgw.IsBusy && Ui.Field<SimpleButton>(control, button).Enabled);
-        }
+            Db.Row<BranchInventory>(x => { x.BranchID = branchId; x.ItemCode = code; x.Barcode = barcode; x.LRCost = cost; x.Selling = selling; x.OnHandQty = onHand; x.SupplierNumber = supplier; });
 
         [Fact]
         public void J22_LookupTablesAreRebuiltFromTheCodesInUse()
         {
             Db.Clear("Inventory", "LookupGT", "LookupTB");
-            Central(Item("A1", "1", "FIREARMS", "RIFLES", "HOWA"), Item("A2", "2", "FIREARMS", "PISTOLS", "GLOCK"), Item("A3", "3", "AMMO", "RIFLES", "PMP"));
-            Central(new LookupGT { InvGroup = "OLD", InvType = "GONE" });
+            Db.Insert(Item("A1", "1", "FIREARMS", "RIFLES", "HOWA"), Item("A2", "2", "FIREARMS", "PISTOLS", "GLOCK"), Item("A3", "3", "AMMO", "RIFLES", "PMP"));
+            Db.Insert(new LookupGT { InvGroup = "OLD", InvType = "GONE" });
 
             var control = Ui.Show(new ucLookupMaintenance());
-            Run(control, "btnRefreshLookups", "bgwRefreshLookups");
+            Ui.Run(control, "btnRefreshLookups", "bgwRefreshLookups");
             control.FindForm().Close();
 
             using (var db = new WMGMainDataContext())
@@ -79,10 +46,10 @@ namespace WM_Group_Orders.Tests
         {
             Db.Clear("Inventory", "BranchInventory", "BranchConnections");
             var branch = Db.AddBranch("J23");
-            Central(Item("R1", "6001", "FIREARMS", "RIFLES", "HOWA"), Item("S1", "6002", "FIREARMS", "SHOTGUNS", "BAIKAL"), AtBranch(branch.ID, "R1", "6001", 100, 150, 1));
+            Db.Insert(Item("R1", "6001", "FIREARMS", "RIFLES", "HOWA"), Item("S1", "6002", "FIREARMS", "SHOTGUNS", "BAIKAL"), AtBranch(branch.ID, "R1", "6001", 100, 150, 1));
             using (var mdb = new MasterDataContext(branch.ConnectionString))
             {
-                mdb.InventoryMs.InsertOnSubmit(Row<InventoryM>(x => { x.PartNumber = "R1"; x.Barcode = "6001"; x.InventoryGroup = "FIREARMS"; x.InventoryType = "RIFLES"; x.InventoryCategory = "HOWA"; }));
+                mdb.InventoryMs.InsertOnSubmit(Db.Row<InventoryM>(x => { x.PartNumber = "R1"; x.Barcode = "6001"; x.InventoryGroup = "FIREARMS"; x.InventoryType = "RIFLES"; x.InventoryCategory = "HOWA"; }));
                 mdb.SubmitChanges();
             }
 
@@ -91,7 +58,7 @@ namespace WM_Group_Orders.Tests
             Ui.Click(Ui.Field<SimpleButton>(control, "btnFindItem"));
             Ui.Pick(Ui.Field<LookUpEdit>(control, "leType"), "SHOTGUNS");
             Ui.Click(Ui.Field<SimpleButton>(control, "btnUpdateItem"));
-            Run(control, "btnPushBranches", "bgwPush");
+            Ui.Run(control, "btnPushBranches", "bgwPush");
             control.FindForm().Close();
 
             using (var db = new WMGMainDataContext())
@@ -113,16 +80,16 @@ namespace WM_Group_Orders.Tests
             Db.Clear("Inventory", "BranchInventory", "BranchConnections");
             var stocked = Db.AddBranch("J24A");
             var missing = Db.AddBranch("J24B");
-            Central(Item("X1", "7001", "AMMO", "RIFLES", "PMP"), AtBranch(stocked.ID, "X1", "7001", 90, 140, 6), AtBranch(missing.ID, "X1", "7009", 95, 145, 2));
+            Db.Insert(Item("X1", "7001", "AMMO", "RIFLES", "PMP"), AtBranch(stocked.ID, "X1", "7001", 90, 140, 6), AtBranch(missing.ID, "X1", "7009", 95, 145, 2));
             using (var mdb = new MasterDataContext(stocked.ConnectionString))
             {
-                mdb.InventoryMs.InsertOnSubmit(Row<InventoryM>(x => { x.PartNumber = "X1"; x.Barcode = "7001"; x.LastReceivedCost = 91; x.UnitPrice = 141; x.OnHandQty = 5; }));
+                mdb.InventoryMs.InsertOnSubmit(Db.Row<InventoryM>(x => { x.PartNumber = "X1"; x.Barcode = "7001"; x.LastReceivedCost = 91; x.UnitPrice = 141; x.OnHandQty = 5; }));
                 mdb.SubmitChanges();
             }
 
             var control = Ui.Show(new ucAnalyzeBranchInventory());
             Ui.Field<TextEdit>(control, "txtItemCode").Text = "X1";
-            Run(control, "btnAnalyze", "bgwAnalyze");
+            Ui.Run(control, "btnAnalyze", "bgwAnalyze");
             var rows = ((IEnumerable<ucAnalyzeBranchInventory.BranchItemAnalysis>)Ui.Field<BindingSource>(control, "bsBranchItems").DataSource).ToList();
             Assert.Equal("X1 item", Ui.Field<LabelControl>(control, "lblDescription").Text);
             control.FindForm().Close();
@@ -139,11 +106,11 @@ namespace WM_Group_Orders.Tests
         {
             Db.Clear("BranchInventory", "BranchInventoryAlias", "BranchInvROQ", "BranchConnections");
             var branch = Db.AddBranch("J25");
-            Central(AtBranch(branch.ID, "KEEP1", "5001", 10, 15, 1), AtBranch(branch.ID, "GONE1", "5002", 20, 25, 0),
-                Row<BranchInvROQ>(x => { x.BranchID = branch.ID; x.ItemCode = "GONE1"; }), Row<BranchInvROQ>(x => { x.BranchID = branch.ID; x.ItemCode = "KEEP1"; }));
+            Db.Insert(AtBranch(branch.ID, "KEEP1", "5001", 10, 15, 1), AtBranch(branch.ID, "GONE1", "5002", 20, 25, 0),
+                Db.Row<BranchInvROQ>(x => { x.BranchID = branch.ID; x.ItemCode = "GONE1"; }), Db.Row<BranchInvROQ>(x => { x.BranchID = branch.ID; x.ItemCode = "KEEP1"; }));
             using (var mdb = new MasterDataContext(branch.ConnectionString))
             {
-                mdb.InventoryMs.InsertOnSubmit(Row<InventoryM>(x => { x.PartNumber = "KEEP1"; x.Barcode = "5001"; }));
+                mdb.InventoryMs.InsertOnSubmit(Db.Row<InventoryM>(x => { x.PartNumber = "KEEP1"; x.Barcode = "5001"; }));
                 mdb.SubmitChanges();
             }
 
@@ -168,14 +135,14 @@ namespace WM_Group_Orders.Tests
             Db.Clear("Inventory", "BranchInventory", "BranchInventoryAlias", "BranchSuppliers");
             var north = Db.AddBranch("J26N");
             var south = Db.AddBranch("J26S");
-            Central(Item("V1", "8001", "FIREARMS", "RIFLES", "HOWA"), Item("V2", "8002", "AMMO", "RIFLES", "PMP"),
+            Db.Insert(Item("V1", "8001", "FIREARMS", "RIFLES", "HOWA"), Item("V2", "8002", "AMMO", "RIFLES", "PMP"),
                 AtBranch(north.ID, "V1", "8001", 100, 150, 2, "S1"), AtBranch(north.ID, "V2", "8002", 10, 15, 0, "S1"), AtBranch(south.ID, "V1", "8001", 110, 160, 3, "S9"),
-                Row<BranchSupplier>(x => { x.BranchID = north.ID; x.SupplierNumber = "S1"; x.SupplierName = "ACME"; }));
+                Db.Row<BranchSupplier>(x => { x.BranchID = north.ID; x.SupplierNumber = "S1"; x.SupplierName = "ACME"; }));
 
             var control = Ui.Show(new ucStockValuation());
             Ui.Pick(Ui.Field<CheckedComboBoxEdit>(control, "leBranch"), north.ID + ", " + south.ID);
             Ui.Field<RadioGroup>(control, "rgSVOption").SelectedIndex = 1;
-            Run(control, "btnProcess", "bgwValuation");
+            Ui.Run(control, "btnProcess", "bgwValuation");
             var view = Ui.Field<GridView>(control, "gvValuation");
             var rows = ((IEnumerable<clsInventoryProcessing.StockValuationBranch>)Ui.Field<BindingSource>(control, "bsValuation").DataSource).OrderBy(x => x.Branchcode).ToList();
             var total = Ui.Field<DevExpress.XtraGrid.Columns.GridColumn>(control, "colTotalCost").Summary[0].SummaryValue;
@@ -191,16 +158,16 @@ namespace WM_Group_Orders.Tests
         public void J27_FirearmsAreFoundBySerialNumberAndByTheIdOfTheSellerOrTheRecipient()
         {
             Db.Clear("BranchFirearms");
-            Central(Row<BranchFirearm>(x => { x.BranchID = 1; x.RecordID = 1; x.SerNumber = "SN-100"; x.FromID = "7001015800081"; x.RecIDNo = "NA"; x.ReceivedDate = new DateTime(2024, 2, 1); }),
-                Row<BranchFirearm>(x => { x.BranchID = 2; x.RecordID = 2; x.SerNumber = "SN-200"; x.FromID = "7001015800081"; x.RecIDNo = "8002025800082"; x.ReceivedDate = new DateTime(2024, 1, 1); }),
-                Row<BranchFirearm>(x => { x.BranchID = 2; x.RecordID = 3; x.SerNumber = "SN-300"; x.FromID = "6501015800083"; x.RecIDNo = "NA"; x.ReceivedDate = new DateTime(2024, 3, 1); }));
+            Db.Insert(Db.Row<BranchFirearm>(x => { x.BranchID = 1; x.RecordID = 1; x.SerNumber = "SN-100"; x.FromID = "7001015800081"; x.RecIDNo = "NA"; x.ReceivedDate = new DateTime(2024, 2, 1); }),
+                Db.Row<BranchFirearm>(x => { x.BranchID = 2; x.RecordID = 2; x.SerNumber = "SN-200"; x.FromID = "7001015800081"; x.RecIDNo = "8002025800082"; x.ReceivedDate = new DateTime(2024, 1, 1); }),
+                Db.Row<BranchFirearm>(x => { x.BranchID = 2; x.RecordID = 3; x.SerNumber = "SN-300"; x.FromID = "6501015800083"; x.RecIDNo = "NA"; x.ReceivedDate = new DateTime(2024, 3, 1); }));
 
             var control = Ui.Show(new ucFirearmSearch());
             string[] Search(int option, string text)
             {
                 Ui.Field<RadioGroup>(control, "rgFAOptions").SelectedIndex = option;
                 Ui.Field<TextEdit>(control, "txtSerilaNumber").Text = text;
-                Run(control, "btnSearchSerialNumber", "bgwProcessFA");
+                Ui.Run(control, "btnSearchSerialNumber", "bgwProcessFA");
                 return ((IEnumerable<BranchFirearm>)Ui.Field<BindingSource>(control, "bsBranchFirearms").DataSource).Select(x => x.SerNumber).ToArray();
             }
             Assert.Equal(new[] { "SN-200" }, Search(0, " sn-200 "));
@@ -214,10 +181,10 @@ namespace WM_Group_Orders.Tests
         {
             Db.Clear("BranchSuppliers");
             var branch = Db.AddBranch("J28");
-            Central(Row<BranchSupplier>(x => { x.BranchID = branch.ID; x.SupplierNumber = "S77"; x.SupplierName = "Acme Arms"; }));
+            Db.Insert(Db.Row<BranchSupplier>(x => { x.BranchID = branch.ID; x.SupplierNumber = "S77"; x.SupplierName = "Acme Arms"; }));
             using (var bdb = new BranchDataContext(branch.ConnectionString))
             {
-                bdb.InventoryBs.InsertOnSubmit(Row<InventoryB>(x => { x.PartNumber = "OLD1"; x.Description = "Kept as it is"; x.Supplier = "S1"; }));
+                bdb.InventoryBs.InsertOnSubmit(Db.Row<InventoryB>(x => { x.PartNumber = "OLD1"; x.Description = "Kept as it is"; x.Supplier = "S1"; }));
                 bdb.SubmitChanges();
             }
             string file = Path.Combine(Path.GetTempPath(), "J28_" + Guid.NewGuid().ToString("N") + ".xlsx");
@@ -246,7 +213,7 @@ namespace WM_Group_Orders.Tests
             Ui.Pick(Ui.Field<LookUpEdit>(control, "leBranch"), branch.ID);
             Ui.Field<TextEdit>(control, "txtWarehouse").Text = "WH1";
             Ui.Field<TextEdit>(control, "txtFileName").Text = file;
-            Run(control, "btnImport", "bgwImport");
+            Ui.Run(control, "btnImport", "bgwImport");
             var log = ((IEnumerable<ucImportNewStock.ImportLog>)Ui.Field<BindingSource>(control, "bsLog").DataSource).ToList();
             control.FindForm().Close();
             File.Delete(file);

@@ -16,39 +16,6 @@ namespace WM_Group_Orders.Tests
 {
     public class NewBranchStockTests
     {
-        /// <summary>A new entity whose NOT NULL columns hold blanks, zeros and a fixed date, then the test's values.</summary>
-        static T Row<T>(Action<T> set) where T : new()
-        {
-            var row = new T();
-            foreach (var p in typeof(T).GetProperties())
-            {
-                var column = p.GetCustomAttribute<ColumnAttribute>();
-                if (column == null || column.IsDbGenerated || !p.CanWrite) continue;
-                var type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
-                if (type == typeof(string)) p.SetValue(row, "");
-                else if (type == typeof(DateTime)) p.SetValue(row, new DateTime(2020, 1, 1));
-                else if (type.IsValueType) p.SetValue(row, Activator.CreateInstance(type));
-            }
-            set(row);
-            return row;
-        }
-
-        static void Central(params object[] rows)
-        {
-            using (var db = new WMGMainDataContext())
-            {
-                foreach (var row in rows) db.GetTable(row.GetType()).InsertOnSubmit(row);
-                db.SubmitChanges();
-            }
-        }
-
-        static void Run(object control, string button, string worker)
-        {
-            Ui.Click(Ui.Field<SimpleButton>(control, button));
-            var bgw = Ui.Field<BackgroundWorker>(control, worker);
-            Ui.WaitUntil(() => !bgw.IsBusy && Ui.Field<SimpleButton>(control, button).Enabled);
-        }
-
         class Branches { public BranchConnection Source, Donor, New, Master; }
 
         /// <summary>
@@ -61,14 +28,14 @@ namespace WM_Group_Orders.Tests
                 "BranchSuppliers", "ProcStoredData", "ProcessedOrderHeader", "ProcessedOrderLines", "TransferRequestHeader", "TransferRequestLines");
             var b = new Branches { Master = Db.AddBranch("NBM", true), Source = Db.AddBranch("NBS"), Donor = Db.AddBranch("NBD"), New = Db.AddBranch("NBN") };
             DateTime sold = clsGeneral.GetFirstDayOfMonth(DateTime.Now).AddYears(-1).AddDays(3);
-            Central(
-                Row<BranchDiv>(x => { x.BranchID = b.Source.ID; x.InvDiv = "OUTDOOR"; }),
-                Row<BranchDG>(x => { x.BranchID = b.Source.ID; x.InvDiv = "OUTDOOR"; x.InvGroup = "KNIVES"; }),
-                Row<BranchSupplier>(x => { x.BranchID = b.Master.ID; x.SupplierNumber = "SUP1"; x.SupplierName = "Blade Supplies"; }),
-                Row<Inventory>(x => { x.ItemCode = "NB1"; x.Description = "Folding knife"; x.InvGroup = "KNIVES"; x.InvType = "FOLDING"; x.InvBrand = "OPINEL"; x.Supplier = "SUP1"; }),
-                Row<BranchInventory>(x => { x.BranchID = b.Source.ID; x.ItemCode = "NB1"; x.LRCost = 50; x.SupplierNumber = "SUP1"; }),
-                Row<BranchInventory>(x => { x.BranchID = b.Donor.ID; x.ItemCode = "NB1"; x.LRCost = 50; x.OnHandQty = 4; x.SupplierNumber = "SUP1"; }),
-                Row<BranchSale>(x => { x.BranchID = b.Source.ID; x.ItemCode = "NB1"; x.InvoiceNumber = "INV1"; x.InvoiceDate = sold; x.SalesQty = 10; x.Cost = 50; x.Selling = 80; x.SupplierNumber = "SUP1"; }));
+            Db.Insert(
+                Db.Row<BranchDiv>(x => { x.BranchID = b.Source.ID; x.InvDiv = "OUTDOOR"; }),
+                Db.Row<BranchDG>(x => { x.BranchID = b.Source.ID; x.InvDiv = "OUTDOOR"; x.InvGroup = "KNIVES"; }),
+                Db.Row<BranchSupplier>(x => { x.BranchID = b.Master.ID; x.SupplierNumber = "SUP1"; x.SupplierName = "Blade Supplies"; }),
+                Db.Row<Inventory>(x => { x.ItemCode = "NB1"; x.Description = "Folding knife"; x.InvGroup = "KNIVES"; x.InvType = "FOLDING"; x.InvBrand = "OPINEL"; x.Supplier = "SUP1"; }),
+                Db.Row<BranchInventory>(x => { x.BranchID = b.Source.ID; x.ItemCode = "NB1"; x.LRCost = 50; x.SupplierNumber = "SUP1"; }),
+                Db.Row<BranchInventory>(x => { x.BranchID = b.Donor.ID; x.ItemCode = "NB1"; x.LRCost = 50; x.OnHandQty = 4; x.SupplierNumber = "SUP1"; }),
+                Db.Row<BranchSale>(x => { x.BranchID = b.Source.ID; x.ItemCode = "NB1"; x.InvoiceNumber = "INV1"; x.InvoiceDate = sold; x.SalesQty = 10; x.Cost = 50; x.Selling = 80; x.SupplierNumber = "SUP1"; }));
             return b;
         }
 
@@ -81,7 +48,7 @@ namespace WM_Group_Orders.Tests
             Choose(control, b);
             Ui.Pick(Ui.Field<CheckedComboBoxEdit>(control, "ccbBranchDivs"), "OUTDOOR");
             Ui.Pick(Ui.Field<CheckedComboBoxEdit>(control, "ccbGroups"), "KNIVES");
-            Run(control, "btnProcessStock", "bgwProcessStock");
+            Ui.Run(control, "btnProcessStock", "bgwProcessStock");
             return control;
         }
 
@@ -159,9 +126,7 @@ namespace WM_Group_Orders.Tests
         {
             var b = Setup();
             var control = Processed(b);
-            Ui.Click(Ui.Field<SimpleButton>(control, "btnProcessOrders"));
-            var worker = Ui.Field<BackgroundWorker>(control, "bgwProcessOrders");
-            Ui.WaitUntil(() => !worker.IsBusy && Ui.Field<SimpleButton>(control, "btnProcessOrders").Enabled);
+            Ui.Run(control, "btnProcessOrders", "bgwProcessOrders");
 
             var need = Assert.Single(Rows<OrderProcess>(control, "bsOrderProcess"));
             Assert.Equal((true, true, 4d, b.Donor.ID, 6d), (need.OrderFromSupplier, need.StockTransferRequest, need.RequestQuantity, need.RequestFromBranchID, need.ROQ));
@@ -175,7 +140,7 @@ namespace WM_Group_Orders.Tests
 
             Ui.Field<DevExpress.XtraTab.XtraTabControl>(control, "xtraTabControl2").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(control, "xtraTabPage4");
             Ui.Click(Ui.Field<SimpleButton>(control, "btnCombineOrder"));
-            Run(control, "btnCtreateOrderAtMaster", "bgwCreateOrderMaster");
+            Ui.Run(control, "btnCtreateOrderAtMaster", "bgwCreateOrderMaster");
             Ui.Click(Ui.Field<SimpleButton>(control, "btnCreateTransferRequests"));
             var transfers = Ui.Field<BackgroundWorker>(control, "bgwCreateBranchTransfers");
             Ui.WaitUntil(() => !transfers.IsBusy && !Ui.Field<DevExpress.XtraWaitForm.ProgressPanel>(control, "pgpCreatingBTs").Visible);

@@ -79,12 +79,6 @@ namespace WM_Group_Orders.Tests
             return control;
         }
 
-        static void Process(Control control, string button = "btnProcess", string worker = "bgwProcess")
-        {
-            Ui.Click(Ui.Field<SimpleButton>(control, button));
-            Ui.WaitUntil(() => !Ui.Field<BackgroundWorker>(control, worker).IsBusy && Ui.Field<SimpleButton>(control, button).Enabled);
-        }
-
         static List<R> Rows<R>(Control control, string bindingSource) => ((IEnumerable<R>)Ui.Field<BindingSource>(control, bindingSource).DataSource).ToList();
 
         [Fact]
@@ -105,7 +99,7 @@ namespace WM_Group_Orders.Tests
             var control = Open(new ucSalesStats(), a, b);
             Ui.Field<RadioGroup>(control, "rgSGDOption").EditValue = clsSalesStats.SGDOptions.Groups;
             Ui.Field<RadioGroup>(control, "rgQCSOption").EditValue = clsSalesStats.QCSOptions.Quantity;
-            Process(control);
+            Ui.Run(control, "btnProcess", "bgwProcess");
             var rows = Rows<clsSalesStats.SalesMonthly>(control, "bsSalesMonthly");
             Assert.Equal(3, rows.Count);
             var aAmmo = rows.Single(x => x.BranchID == a.ID && x.InvGroup == "AMMO");
@@ -121,7 +115,7 @@ namespace WM_Group_Orders.Tests
 
             // Selling is the value excluding tax: 200 in January; 300 less the 100 credited in February.
             Ui.Field<RadioGroup>(control, "rgQCSOption").EditValue = clsSalesStats.QCSOptions.Selling;
-            Process(control);
+            Ui.Run(control, "btnProcess", "bgwProcess");
             aAmmo = Rows<clsSalesStats.SalesMonthly>(control, "bsSalesMonthly").Single(x => x.BranchID == a.ID && x.InvGroup == "AMMO");
             Assert.Equal(new double[] { 200, 200, 400 }, new[] { aAmmo.AmountM1, aAmmo.AmountM2, aAmmo.AmountMTotal });
             control.FindForm().Close();
@@ -148,7 +142,7 @@ namespace WM_Group_Orders.Tests
 
             var control = Open(new ucSalesByCustomer(), a);
             Ui.Field<ucGTB>(control, "GTBCS").cmbGroups.EditValue = "J18AMMO";
-            Process(control);
+            Ui.Run(control, "btnProcess", "bgwProcess");
             var rows = Rows<clsSalesStats.SalesByCust>(control, "bsSalesByCust");
             Assert.Equal(new[] { "C1", "C2" }, rows.Select(x => x.CustomerNumber).ToArray());
             Assert.Equal(new[] { "Able", "ann@x.test", "0821", "Ms" }, new[] { rows[0].CustSurname, rows[0].CustEMail, rows[0].CustCell, rows[0].Title });
@@ -167,7 +161,7 @@ namespace WM_Group_Orders.Tests
             Credit(a.ID, "J19-1", new DateTime(2024, 2, 20), 1, 50, 115);
 
             var control = Open(new ucSalesByUsers(), a);
-            Process(control);
+            Ui.Run(control, "btnProcess", "bgwProcess");
             var persons = Rows<SalesByService.SalesBySalesPersonDto>(control, "bsSalesPerson");
             Assert.Equal(new[] { "ANNA", "BEN" }, persons.Select(x => x.SalesPerson).ToArray());
             var anna = persons[0];
@@ -200,7 +194,7 @@ namespace WM_Group_Orders.Tests
             Credit(a.ID, "J20-1", new DateTime(2024, 2, 20), 1, 50, 100);
 
             var control = Open(new ucSalesByStock(), a);
-            Process(control);
+            Ui.Run(control, "btnProcess", "bgwProcess");
             var rows = Rows<SalesByService.SalesByStockDto>(control, "bsSalesByStock");
             Assert.Equal(new[] { "J20-1", "J20-2" }, rows.Select(x => x.ItemCode).ToArray());
             Assert.Equal(new decimal[] { 4, 400 }, new[] { rows[0].QuantitySold, rows[0].TotalSales });
@@ -250,7 +244,7 @@ namespace WM_Group_Orders.Tests
             Ui.Raise(control, "leBranch_CloseUp", new DevExpress.XtraEditors.Controls.CloseUpEventArgs(null));
             var option = Ui.Field<RadioGroup>(control, "rgSGDOption");
             option.SelectedIndex = 0;
-            Process(control, "btnProcessStock", "bgwProcessStock");
+            Ui.Run(control, "btnProcessStock", "bgwProcessStock");
             var rows = Rows<clsSalesStats.ColourSizeStats>(control, "bsColourSizeStats");
             var aRed = rows.Single(x => x.BranchID == a.ID && x.Colour == "RED");
             Assert.Equal(new double[] { 2, 40, 20 }, new[] { aRed.SalesPeriod, aRed.RetailValue, aRed.CostValue });
@@ -267,14 +261,14 @@ namespace WM_Group_Orders.Tests
             Assert.Equal(3, Rows<clsSalesStats.ColourSizeStats>(control, "bsColourSizeStats").Count);
 
             option.SelectedIndex = 1;
-            Process(control, "btnProcessStock", "bgwProcessStock");
+            Ui.Run(control, "btnProcessStock", "bgwProcessStock");
             var sizes = Rows<clsSalesStats.ColourSizeStats>(control, "bsColourSizeStats");
             Assert.Equal(3, sizes.Single(x => x.BranchID == a.ID && x.Size == "S").SalesPeriod);
             Assert.Equal(2, sizes.Single(x => x.BranchID == b.ID && x.Size == "M").SalesPeriod);
             Assert.Contains("Preview - rptSizeStats", Preview(control));
 
             option.SelectedIndex = 2;
-            Process(control, "btnProcessStock", "bgwProcessStock");
+            Ui.Run(control, "btnProcessStock", "bgwProcessStock");
             Assert.Equal(3, Rows<clsSalesStats.ColourSizeStats>(control, "bsColourSizeStats").Count);
             printed = Preview(control);
             Assert.Contains("Preview - rptColourSizeStats", printed);

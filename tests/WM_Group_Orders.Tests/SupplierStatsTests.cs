@@ -56,13 +56,6 @@ namespace WM_Group_Orders.Tests
             }
         }
 
-        static void Run(Control control, string button, string worker)
-        {
-            Ui.Click(Ui.Field<SimpleButton>(control, button));
-            var bgw = Ui.Field<BackgroundWorker>(control, worker);
-            Ui.WaitUntil(() => !bgw.IsBusy && Ui.Field<SimpleButton>(control, button).Enabled);
-        }
-
         static List<T> Rows<T>(Control control, string bindingSource) => (List<T>)Ui.Field<BindingSource>(control, bindingSource).DataSource;
 
         /// <summary>Opens a tab of Supplier Stats: 0 purchases, 1 sales, 2 stock ageing.</summary>
@@ -128,7 +121,7 @@ namespace WM_Group_Orders.Tests
             Ui.Pick(Ui.Field<LookUpEdit>(control, "leSuppliers"), "S1");
 
             // One supplier: the master's net purchases (GRV less returns) and the linked branch supplier's, per month.
-            Run(control, "btnGetSupplierPurchases", "bgwGetSupplierPurchases");
+            Ui.Run(control, "btnGetSupplierPurchases", "bgwGetSupplierPurchases");
             var rows = Rows<clsSuppliers.AccountsPayableResultAll>(control, "bsAccountsPayableResultAll");
             Assert.Equal(2, rows.Count);
             var own = rows.Single(x => x.BranchID == master.ID);
@@ -145,7 +138,7 @@ namespace WM_Group_Orders.Tests
             // All suppliers of the ticked branch.
             Ui.Field<CheckEdit>(control, "chkAllSuppliers").Checked = true;
             Tick(control, branch.ID);
-            Run(control, "btnGetSupplierPurchases", "bgwGetSupplierPurchases");
+            Ui.Run(control, "btnGetSupplierPurchases", "bgwGetSupplierPurchases");
             rows = Rows<clsSuppliers.AccountsPayableResultAll>(control, "bsAccountsPayableResultAll");
             Assert.Equal(new[] { ("B1", 50.0, 0.0), ("B2", 0.0, 40.0) },
                 rows.OrderBy(x => x.SupplierNumber).Select(x => (x.SupplierNumber, x.Total3, x.Total4)).ToArray());
@@ -155,7 +148,7 @@ namespace WM_Group_Orders.Tests
             // Item detail of the supplier's purchases at each branch.
             Ui.Field<CheckEdit>(control, "chkAllSuppliers").Checked = false;
             Ui.Field<CheckEdit>(control, "chkDetailPurchase").Checked = true;
-            Run(control, "btnGetSupplierPurchases", "bgwGetSupplierPurchases");
+            Ui.Run(control, "btnGetSupplierPurchases", "bgwGetSupplierPurchases");
             var detail = Rows<clsSuppliers.AccountsPayableDetail>(control, "bsAccountsPayableDetail");
             Assert.Equal(new[] { (master.ID, "ITEM1", 10.0, 100.0, 10.0), (branch.ID, "ITEM1", 5.0, 50.0, 10.0) },
                 detail.OrderBy(x => x.BranchID).Select(x => (x.BranchID, x.Itemcode, x.TotalQty, x.TotalCost, x.AvgCost)).ToArray());
@@ -178,7 +171,7 @@ namespace WM_Group_Orders.Tests
             dates.DateTo = new DateTime(2024, 12, 31);
             Ui.Pick(Ui.Field<LookUpEdit>(control, "leSuppliers"), "S1");
             Tab(control, 1);
-            Run(control, "btnGetSupplierSales", "bgwGetSupplierSales");
+            Ui.Run(control, "btnGetSupplierSales", "bgwGetSupplierSales");
 
             var rows = Rows<clsSuppliers.SupplierSales>(control, "bsSupplierSales");
             Assert.Equal(new[] { (master.ID, "S1", 30.0, 0.0, 30.0), (branch.ID, "B1", 0.0, 20.0, 20.0) },
@@ -200,7 +193,7 @@ namespace WM_Group_Orders.Tests
             WaitForSuppliers(control);
             Ui.Pick(Ui.Field<LookUpEdit>(control, "leSuppliers"), "S1");
             Tab(control, 2);
-            Run(control, "btnGetRedundant", "bgwGetRedundant");
+            Ui.Run(control, "btnGetRedundant", "bgwGetRedundant");
             var rows = Rows<clsSuppliers.SupplierRedundant>(control, "bsSupplierRedundant");
             // The master's stock counts by MasterSupplier, which ITEM1 does not carry yet; the branch's by its own supplier.
             Assert.Equal(new[] { (master.ID, 0.0, 0.0, 70.0, 70.0), (branch.ID, 50.0, 0.0, 0.0, 50.0) },
@@ -208,7 +201,7 @@ namespace WM_Group_Orders.Tests
 
             // With the remap, the items the linked branch supplier holds get the master supplier at the master.
             Ui.Field<CheckBox>(control, "chkUpdateSupplier").Checked = true;
-            Run(control, "btnGetRedundant", "bgwGetRedundant");
+            Ui.Run(control, "btnGetRedundant", "bgwGetRedundant");
             rows = Rows<clsSuppliers.SupplierRedundant>(control, "bsSupplierRedundant");
             Assert.Equal((20.0, 90.0), rows.Where(x => x.BranchID == master.ID).Select(x => (x.SlowMowing, x.Total)).Single());
             using (var db = new WMGMainDataContext())
@@ -240,7 +233,7 @@ namespace WM_Group_Orders.Tests
             Ui.Field<DateEdit>(control, "deTo").DateTime = new DateTime(2024, 3, 31);
             Ui.Field<LookUpEdit>(control, "leBranch").EditValue = branch.ID;
             Ui.Field<CheckEdit>(control, "chkAllSuppliers").Checked = true;
-            Run(control, "btnProcessStock", "bgwProcessStock");
+            Ui.Run(control, "btnProcessStock", "bgwProcessStock");
 
             // ITEM1: 2 on hand, average cost 80 / 8 = 10; January sells 5 (order 3), February 3 (order 3).
             var rows = Rows<clsStockBudget.AnnualBudgetByMonth>(control, "bsAnnualBudgetByMonth");
@@ -269,7 +262,7 @@ namespace WM_Group_Orders.Tests
             Tick(control, branch.ID);
             Ui.Field<CheckEdit>(control, "chkAllSuppliers").Checked = true;
             Ui.Answer(DialogResult.Yes);
-            Run(control, "btnProcessStock", "bgwProcessStock");
+            Ui.Run(control, "btnProcessStock", "bgwProcessStock");
 
             var rows = Rows<clsQuickSuggestedOrders.InvROQ>(control, "bsInvROQ");
             var row = Assert.Single(rows);
@@ -320,7 +313,7 @@ namespace WM_Group_Orders.Tests
             Tick(control, branch.ID);
             Ui.Field<CheckEdit>(control, "chkAllSuppliers").Checked = true;
             Ui.Field<SpinEdit>(control, "seFP").Value = 2;
-            Run(control, "btnProcessStock", "bgwProcessStock");
+            Ui.Run(control, "btnProcessStock", "bgwProcessStock");
 
             var row = Assert.Single(Rows<clsSuggestedOrders.AnnualSalesByMonth>(control, "bsAnnualSalesByMonth"));
             Assert.Equal((branch.ID, "ITEM1", 9.0, 1.0), (row.BranchID, row.Itemcode, row.SellingQtyTotal, row.StockOnHand));

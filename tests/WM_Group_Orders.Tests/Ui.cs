@@ -74,6 +74,14 @@ namespace WM_Group_Orders.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Presses a button that starts a background worker; waits until the worker is done and the button enabled again.</summary>
+        public static void Run(object control, string button, string worker)
+        {
+            Click(Field<DevExpress.XtraEditors.SimpleButton>(control, button));
+            var bgw = Field<System.ComponentModel.BackgroundWorker>(control, worker);
+            WaitUntil(() => !bgw.IsBusy && Field<DevExpress.XtraEditors.SimpleButton>(control, button).Enabled);
+        }
+
         /// <summary>From now on, every message box or modal dialog the code shows is answered with this (null: none).</summary>
         public static void Answer(DialogResult? result)
         {
