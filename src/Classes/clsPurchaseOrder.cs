@@ -856,14 +856,9 @@ namespace WM_Group_Orders.Classes
                     TRH.OrderID = 0;
                     TRH.RequestingBranchID = branchId;
                     TRH.FromBranchID = item;
-                    TRH.SupplierNumber = BCR
-                            .Where(x => x.LocalBranchID == item && x.LinkedBranchID == branchId)
-                            .Select(x => x.CreditorsNumber)
-                            .FirstOrDefault() ?? "NA";
-                    TRH.SupplierName = BCR
-                            .Where(x => x.LocalBranchID == item && x.LinkedBranchID == branchId)
-                            .Select(x => x.CreditorsName)
-                            .FirstOrDefault() ?? "NA";
+                    BranchCreditor Creditor = BCR.FirstOrDefault(x => x.LocalBranchID == item && x.LinkedBranchID == branchId);
+                    TRH.SupplierNumber = Creditor?.CreditorsNumber ?? "NA";
+                    TRH.SupplierName = Creditor?.CreditorsName ?? "NA";
                     TRH.TransferRequestDate = DateTime.Now;
                     TRH.OrderNumber = "NA";
                     TRH.SubTotal = 0;
