@@ -62,7 +62,8 @@ namespace WM_Group_Orders
         /// <summary>
         /// Quantity sold and sales value (with tax) per branch and item for the period: the
         /// central BranchSales less BranchCredits, joined to Inventory for the description and
-        /// the group, type and brand filter ("*" or "" for any). Bounds as GetSalesBySalesPerson.
+        /// the group, type and brand filter, the lines filtered on their own colour and size ("*"
+        /// or "" for any). Bounds as GetSalesBySalesPerson.
         /// </summary>
         public List<SalesByStockDto> GetSalesByStock(
             DateTime startDate,
@@ -70,7 +71,9 @@ namespace WM_Group_Orders
             List<int> branchIds,
             string invGroup,
             string invType,
-            string invBrand)
+            string invBrand,
+            string invColour,
+            string invSize)
         {
             var inventoryFilter = PredicateBuilder.True<Inventory>();
             if (!string.IsNullOrEmpty(invGroup) && invGroup != "*")
@@ -85,14 +88,28 @@ namespace WM_Group_Orders
             {
                 inventoryFilter = inventoryFilter.And(i => i.InvBrand.ToUpper().Trim() == invBrand.ToUpper().Trim());
             }
+            var saleFilter = PredicateBuilder.True<BranchSale>();
+            var creditFilter = PredicateBuilder.True<BranchCredit>();
+            if (!string.IsNullOrEmpty(invColour) && invColour != "*")
+            {
+                saleFilter = saleFilter.And(s => s.Colour.ToUpper().Trim() == invColour.ToUpper().Trim());
+                creditFilter = creditFilter.And(c => c.Colour.ToUpper().Trim() == invColour.ToUpper().Trim());
+            }
+            if (!string.IsNullOrEmpty(invSize) && invSize != "*")
+            {
+                saleFilter = saleFilter.And(s => s.Size.ToUpper().Trim() == invSize.ToUpper().Trim());
+                creditFilter = creditFilter.And(c => c.Size.ToUpper().Trim() == invSize.ToUpper().Trim());
+            }
 
             var sales = _db.BranchSales
                 .Where(x => branchIds.Contains(x.BranchID) && x.InvoiceDate >= startDate && x.InvoiceDate < endDate)
+                .Where(saleFilter)
                 .Join(_db.Inventories.Where(inventoryFilter), s => s.ItemCode, i => i.ItemCode,
                     (s, i) => new { s.BranchID, s.ItemCode, i.Description, Qty = s.SalesQty, Value = s.TotalSelling })
                 .ToList();
             var credits = _db.BranchCredits
                 .Where(x => branchIds.Contains(x.BranchID) && x.CreditNoteDate >= startDate && x.CreditNoteDate < endDate)
+                .Where(creditFilter)
                 .Join(_db.Inventories.Where(inventoryFilter), c => c.ItemCode, i => i.ItemCode,
                     (c, i) => new { c.BranchID, c.ItemCode, i.Description, Qty = -c.CreditQty, Value = -c.Selling })
                 .ToList();

@@ -69,7 +69,7 @@ namespace WM_Group_Orders.UserControls
         {
             using (WMGMainDataContext db = new WMGMainDataContext())
             {
-                e.Result = new SalesByService(db).GetSalesByStock(DateFrom, DateTo, SelectedBranches, InvGroup, InvType, InvBrand);
+                e.Result = new SalesByService(db).GetSalesByStock(DateFrom, DateTo, SelectedBranches, InvGroup, InvType, InvBrand, InvColour, InvSize);
             }
         }
 

@@ -94,6 +94,7 @@ namespace WM_Group_Orders.Tests
             Sale(a.ID, "J17-2", new DateTime(2024, 1, 20), 1, 40, 115);
             Sale(b.ID, "J17-1", new DateTime(2024, 2, 5), 4, 50, 460);
             Sale(a.ID, "J17-1", new DateTime(2024, 4, 2), 9, 50, 999);
+            Sale(a.ID, "J17-1", new DateTime(2024, 2, 1), 1, 50, 115);
             Credit(a.ID, "J17-1", new DateTime(2024, 2, 20), 1, 50, 115);
 
             var control = Open(new ucSalesStats(), a, b);
@@ -103,21 +104,26 @@ namespace WM_Group_Orders.Tests
             var rows = Rows<clsSalesStats.SalesMonthly>(control, "bsSalesMonthly");
             Assert.Equal(3, rows.Count);
             var aAmmo = rows.Single(x => x.BranchID == a.ID && x.InvGroup == "AMMO");
-            Assert.Equal(new double[] { 2, 2, 0, 4 }, new[] { aAmmo.AmountM1, aAmmo.AmountM2, aAmmo.AmountM3, aAmmo.AmountMTotal });
+            // The sale at 00:00 on 1 February counts in February alone.
+            Assert.Equal(new double[] { 2, 3, 0, 5 }, new[] { aAmmo.AmountM1, aAmmo.AmountM2, aAmmo.AmountM3, aAmmo.AmountMTotal });
             Assert.Equal(1, rows.Single(x => x.BranchID == a.ID && x.InvGroup == "KNIVES").AmountM1);
             Assert.Equal(4, rows.Single(x => x.BranchID == b.ID && x.InvGroup == "AMMO").AmountM2);
 
             Ui.Click(Ui.Field<SimpleButton>(control, "btnCombine"));
             var combined = Rows<clsSalesStats.SalesMonthly>(control, "bsSalesMonthly");
             var ammo = combined.Single(x => x.InvGroup == "AMMO");
-            Assert.Equal(new double[] { 2, 6, 8 }, new[] { ammo.AmountM1, ammo.AmountM2, ammo.AmountMTotal });
+            Assert.Equal(new double[] { 2, 7, 9 }, new[] { ammo.AmountM1, ammo.AmountM2, ammo.AmountMTotal });
             Assert.Equal(2, combined.Count);
 
-            // Selling is the value excluding tax: 200 in January; 300 less the 100 credited in February.
+            // Selling is the value excluding tax. From 15 January, February's window starts on the 1st:
+            // 400 less the 100 credited for A, and B's sale of 5 February.
             Ui.Field<RadioGroup>(control, "rgQCSOption").EditValue = clsSalesStats.QCSOptions.Selling;
+            Ui.Field<ctrDTPicker>(control, "DTP").DateFrom = new DateTime(2024, 1, 15);
             Ui.Run(control, "btnProcess", "bgwProcess");
-            aAmmo = Rows<clsSalesStats.SalesMonthly>(control, "bsSalesMonthly").Single(x => x.BranchID == a.ID && x.InvGroup == "AMMO");
-            Assert.Equal(new double[] { 200, 200, 400 }, new[] { aAmmo.AmountM1, aAmmo.AmountM2, aAmmo.AmountMTotal });
+            rows = Rows<clsSalesStats.SalesMonthly>(control, "bsSalesMonthly");
+            aAmmo = rows.Single(x => x.BranchID == a.ID && x.InvGroup == "AMMO");
+            Assert.Equal(new double[] { 0, 300, 300 }, new[] { aAmmo.AmountM1, aAmmo.AmountM2, aAmmo.AmountMTotal });
+            Assert.Equal(400, rows.Single(x => x.BranchID == b.ID && x.InvGroup == "AMMO").AmountM2);
             control.FindForm().Close();
         }
 
@@ -200,6 +206,13 @@ namespace WM_Group_Orders.Tests
             Assert.Equal(new decimal[] { 4, 400 }, new[] { rows[0].QuantitySold, rows[0].TotalSales });
             Assert.Equal(new decimal[] { 1, 50 }, new[] { rows[1].QuantitySold, rows[1].TotalSales });
             Assert.Equal("J20-1 item", rows[0].Description);
+
+            Sale(a.ID, "J20-1", new DateTime(2024, 2, 1), 2, 50, 120, colour: "GREEN", size: "L");
+            Sale(a.ID, "J20-1", new DateTime(2024, 2, 2), 1, 50, 70, colour: "BROWN", size: "L");
+            Ui.Field<ucGTB>(control, "GTBCS").cmbColour.EditValue = "GREEN";
+            Ui.Run(control, "btnProcess", "bgwProcess");
+            rows = Rows<SalesByService.SalesByStockDto>(control, "bsSalesByStock");
+            Assert.Equal(new decimal[] { 2, 120 }, new[] { rows.Single().QuantitySold, rows.Single().TotalSales });
             control.FindForm().Close();
         }
 
