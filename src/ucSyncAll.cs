@@ -151,8 +151,7 @@ namespace WM_Group_Orders
         public bool SingleBranch = false;
         public int SingleBranchID = 0;
         /// <summary>
-        /// Shown as the denominator of "n of m" in the branch counter. Nothing in this file assigns
-        /// it.
+        /// Shown as the denominator of "n of m" in the branch counter. Set in PrepareBranchSync.
         /// </summary>
         int branchcount = 0;
         private bool[] branchSuccess = new bool[1];
@@ -368,6 +367,7 @@ namespace WM_Group_Orders
 
             // Initialize branch success tracking
             int branchCount = BranchList.Count();
+            branchcount = branchCount;
             // Sized to the whole BranchList, including branches with SyncBackAllowed false, so
             // indexes match positions in BranchList. New bool arrays already start false, so the
             // loop only restates the default.
@@ -611,7 +611,7 @@ namespace WM_Group_Orders
             BranchConnection bc = clsBranches.GetBranchConnections(branch.ID);
             // The ping is only required for branches that are not the master and do not keep their
             // database on the master server. Such a branch that cannot be pinged is skipped.
-            if (IsMasterBranch == false && bc.DBOnMasterServer == false && clsBranches.CanPing(branch.ID) == false)
+            if (bc.IsMaster == false && bc.DBOnMasterServer == false && clsBranches.CanPing(branch.ID) == false)
             {
                 lblError.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate ()
                 {

@@ -1449,7 +1449,7 @@ namespace WM_Group_Orders.Classes
                             InvSize = x.InvSize.ToUpper().Trim(),
                             IsAlias = x.IsAlias,
                             Itemcode = x.Itemcode,
-                            ItemCost = x.TotalCost / x.SellingQtyTotal,
+                            ItemCost = x.TotalCost / x.ROQ,
                             OrderFromSupplier = OrderFromSupplier,
                             RequestFromBranchCode = RequestFromBranchCode,
                             RequestFromBranchID = RequestFromBranchID,

@@ -148,8 +148,7 @@ namespace WM_Group_Orders.UserControls
                             procStoredData.StockCover = StockCoverSelected;
                             procStoredData.StoredData = _fileData;
                             procStoredData.TType = "NewBranchProcessedList";
-                            // This cast throws if no receiving branch has been chosen, because
-                            // EditValue is null.
+                            // Until a receiving branch is chosen, the designer's default is used.
                             procStoredData.ToBranchID = (int)leBranchRec.EditValue;
                             db.ProcStoredDatas.InsertOnSubmit(procStoredData);
                             db.SubmitChanges();

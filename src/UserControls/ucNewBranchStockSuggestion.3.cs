@@ -53,8 +53,7 @@ namespace WM_Group_Orders.UserControls
                             rec.StockCover = SelectedSavedDataID;
                             rec.StoredData = buffSerializedList;
                             rec.TType = "ToOrderList";
-                            // The cast throws if no receiving branch is selected, because
-                            // EditValue is then null.
+                            // Until a receiving branch is chosen, the designer's default is used.
                             rec.ToBranchID = (int)leBranchRec.EditValue;
 
                             wmsdx.ProcStoredDatas.InsertOnSubmit(rec);

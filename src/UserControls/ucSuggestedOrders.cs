@@ -348,11 +348,11 @@ namespace WM_Group_Orders.UserControls
                 this.DateFrom = Convert.ToDateTime(this.deFrom.EditValue.ToString()).Date;
                 this.DateTo = Convert.ToDateTime(this.deTo.EditValue.ToString()).Date;
                 this.DateTo = this.DateTo.AddDays(1.0);
-                // This needs a supplier selected in the lookup. EditValue is read even when "all
-                // suppliers" is ticked, and ToString on a null value throws.
+                // EditValue is read even when "all suppliers" is ticked; the designer gives the
+                // lookup a default value, so it is never null.
                 this.SupplierNumber = this.leSuppliers.EditValue.ToString();
-                // The cast needs the branch lookup to hold an int, so a branch has to be selected
-                // even when all branches are processed.
+                // The cast needs the branch lookup to hold an int, even when all branches are
+                // processed; the designer gives it a default.
                 this.BranchID = (int)this.leBranch.EditValue;
                 this.BySupplier = !this.chkAllSuppliers.Checked;
                 this.ByBranch = !this.chkBranches.Checked;

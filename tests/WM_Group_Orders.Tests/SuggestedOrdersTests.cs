@@ -96,7 +96,6 @@ namespace WM_Group_Orders.Tests
         List<clsSuggestedOrders.AnnualSalesByMonth> Process(ucSuggestedOrders control, BranchConnection branch)
         {
             Ui.Pick(Field<LookUpEdit>(control, "leBranch"), (branch ?? A).ID);
-            Field<LookUpEdit>(control, "leSuppliers").EditValue = "S1";
             Field<CheckEdit>(control, "chkBranches").Checked = branch == null;
             Ui.WaitUntil(() => !Field<BackgroundWorker>(control, "bgwLoadSupplierList").IsBusy);
             Press(control, "btnProcessStock", "bgwProcessStock");
@@ -203,9 +202,10 @@ namespace WM_Group_Orders.Tests
             {
                 var header = bdb.OrderHeaderMs.Single();
                 number = header.OrderNumber;
-                Assert.Equal(new object[] { "S1", "Supplier One", Math.Round(roq * order.ItemCost, 2) }, new object[] { header.SupplierNumber, header.SupplierName, header.SubTotal });
+                // Each unit costs 10, as sold.
+                Assert.Equal(new object[] { "S1", "Supplier One", Math.Round(roq * 10, 2) }, new object[] { header.SupplierNumber, header.SupplierName, header.SubTotal });
                 var line = bdb.OrderLineMs.Single();
-                Assert.Equal(new object[] { number, "SO2", roq, "HUNTING" }, new object[] { line.OrderNumber, line.PartNumber, line.Quantity, line.Warehouse });
+                Assert.Equal(new object[] { number, "SO2", roq, "HUNTING", 10.0 }, new object[] { line.OrderNumber, line.PartNumber, line.Quantity, line.Warehouse, line.Price });
                 Assert.Equal(roq, bdb.InventoryMs.Single(x => x.PartNumber == "SO2").OnOrderQty);
                 Assert.Equal(roq, bdb.InventoryWarehouseMs.Single(x => x.PartNumber == "SO2").OnOrderQty);
                 Assert.Equal(0, bdb.InventoryMs.Single(x => x.PartNumber == "SO1").OnOrderQty);
@@ -234,14 +234,14 @@ namespace WM_Group_Orders.Tests
                 ibt = request.IBTNumber;
                 Assert.Equal(new object[] { C.ID, A.ID, "CRA", "Branch A", true }, new object[] { request.FromBranchID, request.RequestingBranchID, request.SupplierNumber, request.SupplierName, request.IBTCreated });
                 var line = db.TransferRequestLines.Single();
-                Assert.Equal(new object[] { request.TRId, "SO1", qty, "SOA" }, new object[] { line.TRId, line.ItemCode, line.ROQ, line.BranchCode });
+                Assert.Equal(new object[] { request.TRId, "SO1", qty, "SOA", 10.0 }, new object[] { line.TRId, line.ItemCode, line.ROQ, line.BranchCode, line.ItemCost });
             }
             using (var bdb = new MasterDataContext(C.ConnectionString))
             {
                 var header = bdb.TransfersIBTHeaders.Single();
                 Assert.Equal(new object[] { ibt, "DA", "SOA" }, new object[] { header.IBTNumber, header.CustomerNumber, header.RequestBranchCode });
                 var line = header.TransfersIBTLines.Single();
-                Assert.Equal(new object[] { "SO1", qty }, new object[] { line.PartNumber, line.OHTransQty });
+                Assert.Equal(new object[] { "SO1", qty, 10.0 }, new object[] { line.PartNumber, line.OHTransQty, line.UnitCost });
             }
         }
     }

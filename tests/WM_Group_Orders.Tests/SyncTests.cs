@@ -135,9 +135,14 @@ namespace WM_Group_Orders.Tests
             OnlyNewBranchesSyncBack();
             var branch = Db.AddBranch("J10", set: b => b.SyncBackAllowed = true);
             FillBranch(branch.ConnectionString, "J10");
+            // Listed by name: the master, then a branch whose server is down.
+            Db.AddBranch("J10A", isMaster: true, set: b => b.SyncBackAllowed = true);
+            var down = Db.AddBranch("J10B", set: b => { b.SyncBackAllowed = true; b.ConnectionString = b.ConnectionStringLocal = "Data Source=127.0.0.1,1;Initial Catalog=Gone;User ID=wmg;Password=wmg;"; });
 
             var control = OpenSyncAll();
             Process(control);
+            var run = (ucSyncAll)Ui.Field<XtraScrollableControl>(control, "scSync").Controls[0];
+            Assert.EndsWith(" of " + run.BranchList.Count, Ui.Field<LabelControl>(run, "lblBranchCount").Text);
             control.FindForm().Close();
 
             int id = branch.ID;
@@ -165,6 +170,8 @@ namespace WM_Group_Orders.Tests
                 };
                 Assert.Equal("", string.Join(", ", counts.Where(x => x.Value != 1).Select(x => x.Key + "=" + x.Value)));
                 Assert.True(db.BranchConnections.Single(x => x.ID == id).LastStockActionDate > DateTime.Now.AddHours(-1));
+                var skipped = db.BranchConnections.Single(x => x.ID == down.ID);
+                Assert.Equal(new[] { down.LastStockActionDate, down.LastGCSync }, new[] { skipped.LastStockActionDate, skipped.LastGCSync });
             }
         }
 
