@@ -28,6 +28,8 @@ namespace WM_Group_Orders.Tests
             var form = new frmSupplierLookups();
             form.Show();
             Application.DoEvents();
+            // The second master supplier is focused when the filter leaves one row.
+            Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvMasterSuppliers").FocusedRowHandle = 1;
             Ui.Field<DevExpress.XtraEditors.TextEdit>(form, "txtFilter").Text = "acme";
             Ui.Click(Ui.Field<Button>(form, "btnFilter"));
             var masters = (System.Collections.IList)Ui.Field<BindingSource>(form, "bsMasterSuppliers").List;

@@ -452,17 +452,19 @@ namespace WM_Group_Orders.Tests
             string r = receiving.ConnectionString;
             Insert(r, "Inventory", new { PartNumber = "J14-OLD", Description = "OLD ITEM", LotSize = true, Deleted = false, LastActionDate = new DateTime(2020, 1, 1) });
             Insert(r, "InventoryAlias", new { Itemcode = "J14-OLD", Alias = "J14-OLD-RED" });
+            Insert(r, "Inventory", new { PartNumber = "J14-OLD2", Description = "OLD ITEM 2", LotSize = false, Deleted = false, LastActionDate = new DateTime(2020, 1, 1) });
             Insert(r, "Inventory", new { PartNumber = "J14-NEW", Description = "NEW ITEM", LotSize = false, Deleted = false, LastActionDate = Recent });
             int Count(string table, string column, string code) => Scalar<int>(r, $"SELECT COUNT(*) FROM {table} WHERE {column} = '{code}'");
 
             var control = OpenSyncToMaster(master, receiving);
             Ui.Field<CheckEdit>(control, "chkCleanupInventory").Checked = true;
             Ui.Field<CheckEdit>(control, "chkCheckOnly").Checked = true;
-            Assert.Equal(new[] { "CAN DELETE J14-OLD" }, RunSyncToMaster(control));
+            Assert.Equal(new[] { "CAN DELETE J14-OLD", "CAN DELETE J14-OLD2" }, RunSyncToMaster(control));
             Assert.Equal(1, Count("Inventory", "PartNumber", "J14-OLD"));
 
+            // The second run in the same tab starts a shorter log while the first run's last line is focused.
             Ui.Field<CheckEdit>(control, "chkCheckOnly").Checked = false;
-            Assert.Equal(new[] { "DELETED J14-OLD", "REMOVE FROM MASTER J14-OLD" }, RunSyncToMaster(control));
+            Assert.Equal(new[] { "DELETED J14-OLD", "REMOVE FROM MASTER J14-OLD", "DELETED J14-OLD2", "REMOVE FROM MASTER J14-OLD2" }, RunSyncToMaster(control));
             control.FindForm().Close();
             Assert.Equal(0, Count("Inventory", "PartNumber", "J14-OLD"));
             Assert.Equal(0, Count("InventoryAlias", "Itemcode", "J14-OLD"));

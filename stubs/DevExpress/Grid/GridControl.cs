@@ -72,7 +72,10 @@ namespace DevExpress.XtraGrid
                 dataSource = value;
                 boundList = value as IBindingList;
                 currency = (value as ICurrencyManagerProvider)?.CurrencyManager;
-                if (boundList != null) boundList.ListChanged += OnListChanged;
+                // A BindingSource's changes are taken from its CurrencyManager, which passes them on once its
+                // position fits the new list.
+                if (currency != null) currency.ListChanged += OnListChanged;
+                else if (boundList != null) boundList.ListChanged += OnListChanged;
                 if (currency != null) currency.PositionChanged += OnPositionChanged;
                 View?.LayoutChanged(false);
             }
@@ -111,6 +114,7 @@ namespace DevExpress.XtraGrid
         void Unhook()
         {
             if (boundList != null) boundList.ListChanged -= OnListChanged;
+            if (currency != null) currency.ListChanged -= OnListChanged;
             if (currency != null) currency.PositionChanged -= OnPositionChanged;
         }
 

@@ -388,6 +388,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void OnListChanged(ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemChanged) { UpdateSummaries(); Dgv.Invalidate(); return; }
+            // A BindingSource given a shorter list first announces its columns while its CurrencyManager still points
+            // past the new end; the rows are laid out on the reset that follows, once the position fits the list.
+            var cm = GridControl.Currency;
+            if (cm != null && cm.Position >= cm.Count) { dirtyColumns |= e.ListChangedType == ListChangedType.PropertyDescriptorChanged; return; }
             LayoutChanged(e.ListChangedType == ListChangedType.PropertyDescriptorChanged);
         }
 
@@ -527,7 +531,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             switch (hit.Type)
             {
                 case DataGridViewHitTestType.Cell:
-                    return IsGroupRow(h) ? new GridHitInfo(GridHitTest.Row, h, null) : new GridHitInfo(GridHitTest.RowCell, h, ColumnAt(hit.ColumnIndex));
+                    // A group row answers Row over its caption and RowCell, in the group row, over the cells beyond it.
+                    if (IsGroupRow(h) && p.X < CaptionRight(GroupOf(h)))
+                        return new GridHitInfo(GridHitTest.Row, h, null);
+                    return new GridHitInfo(GridHitTest.RowCell, h, ColumnAt(hit.ColumnIndex));
                 case DataGridViewHitTestType.RowHeader:
                     return new GridHitInfo(GridHitTest.RowIndicator, h, null);
                 case DataGridViewHitTestType.ColumnHeader:
@@ -552,10 +559,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool selected = Dgv.Rows[e.RowIndex].Selected;
             using (var back = new SolidBrush(selected ? SystemColors.Highlight : SystemColors.ControlLight))
                 e.Graphics.FillRectangle(back, r);
-            string text = (g.Expanded ? "\u2212  " : "+  ") + g.Column.HeaderText + ": " + g.Column.GetGroupText(g.Value);
             using (var font = new Font(Dgv.Font, FontStyle.Bold))
-                TextRenderer.DrawText(e.Graphics, text, font, new Rectangle(r.X + 4 + g.Level * Indent, r.Y, r.Width - 4 - g.Level * Indent, r.Height),
+                TextRenderer.DrawText(e.Graphics, Caption(g), font, new Rectangle(r.X + 4 + g.Level * Indent, r.Y, r.Width - 4 - g.Level * Indent, r.Height),
                     selected ? SystemColors.HighlightText : SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+        }
+
+        string Caption(Group g) => (g.Expanded ? "\u2212  " : "+  ") + g.Column.HeaderText + ": " + g.Column.GetGroupText(g.Value);
+
+        /// <summary>Where a group row's caption, as OnRowPostPaint draws it, ends.</summary>
+        int CaptionRight(Group g)
+        {
+            using (var font = new Font(Dgv.Font, FontStyle.Bold))
+                return (Dgv.RowHeadersVisible ? Dgv.RowHeadersWidth : 0) + 4 + g.Level * Indent + TextRenderer.MeasureText(Caption(g), font).Width;
         }
 
         internal void OnFooterPaint(PaintEventArgs e)

@@ -53,7 +53,8 @@ namespace DevExpress.Utils
             {
                 frame = new Panel();
                 popup = new ToolStripDropDown { Padding = Padding.Empty };
-                popup.Items.Add(new ToolStripControlHost(frame) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty });
+                // TopLeft: Mono would otherwise centre the frame on a size it no longer has, out of the drop-down's view.
+                popup.Items.Add(new ToolStripControlHost(frame) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, ControlAlign = ContentAlignment.TopLeft });
                 popup.Closed += (s, e) => { Parent = home; Location = homeLocation; Visible = false; };
             }
             if (!IsShown) { home = Parent; homeLocation = Location; }
