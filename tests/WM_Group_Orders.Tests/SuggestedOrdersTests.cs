@@ -121,8 +121,7 @@ namespace WM_Group_Orders.Tests
             // A right-click on the supplier's group row, beyond its caption, opens the group-row menu.
             var table = Field<DevExpress.XtraGrid.GridControl>(control, "gcListProc").Controls.OfType<DataGridView>().Single();
             var groupRow = table.GetRowDisplayRectangle(0, false);
-            typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(table, new object[] { new MouseEventArgs(MouseButtons.Right, 1, table.ClientSize.Width / 2, groupRow.Y + groupRow.Height / 2, 0) });
+            Ui.MouseUp(table, MouseButtons.Right, table.ClientSize.Width / 2, groupRow.Y + groupRow.Height / 2);
             var menu = Ui.Field<ContextMenuStrip>(Field<DevExpress.XtraBars.PopupMenu>(control, "pumListProc"), "menu");
             Assert.Equal(new[] { "Change Supplier", "Print Selected Supplier" }, menu.Items.Cast<ToolStripItem>().Select(x => x.Text));
             menu.Close();

@@ -274,8 +274,7 @@ namespace WM_Group_Orders.Tests
             var grid = Ui.Field<DevExpress.XtraGrid.GridControl>(control, "gridControl1");
             var table = grid.Controls.OfType<DataGridView>().Single();
             var cell = table.GetCellDisplayRectangle(0, 0, false);
-            typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(table, new object[] { new MouseEventArgs(MouseButtons.Right, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0) });
+            Ui.MouseUp(table, MouseButtons.Right, cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
             var menu = Ui.Field<ContextMenuStrip>(Ui.Field<DevExpress.XtraBars.PopupMenu>(control, "pumListProc"), "menu");
             Assert.Equal(new[] { "Change Supplier" }, menu.Items.Cast<ToolStripItem>().Select(x => x.Text).ToArray());
             WhenShown("", form =>

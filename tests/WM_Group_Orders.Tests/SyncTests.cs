@@ -80,6 +80,9 @@ namespace WM_Group_Orders.Tests
 
         static DateTime Recent => DateTime.Now.AddHours(-3);
 
+        /// <summary>A branch database on a port where nothing listens.</summary>
+        const string ClosedPort = "Data Source=127.0.0.1,1;Initial Catalog=Gone;User ID=wmg;Password=wmg;";
+
         /// <summary>One of each kind of record the full pull reads, in a branch database.</summary>
         static void FillBranch(string c, string p)
         {
@@ -137,7 +140,7 @@ namespace WM_Group_Orders.Tests
             FillBranch(branch.ConnectionString, "J10");
             // Listed by name: the master, then a branch whose server is down.
             Db.AddBranch("J10A", isMaster: true, set: b => b.SyncBackAllowed = true);
-            var down = Db.AddBranch("J10B", set: b => { b.SyncBackAllowed = true; b.ConnectionString = b.ConnectionStringLocal = "Data Source=127.0.0.1,1;Initial Catalog=Gone;User ID=wmg;Password=wmg;"; });
+            var down = Db.AddBranch("J10B", set: b => { b.SyncBackAllowed = true; b.ConnectionString = b.ConnectionStringLocal = ClosedPort; });
 
             var control = OpenSyncAll();
             Process(control);
@@ -517,7 +520,7 @@ namespace WM_Group_Orders.Tests
         public void J06_BranchesAreListedAndAStoppedBranchShowsOffline()
         {
             var up = Db.AddBranch("J06UP");
-            var down = Db.AddBranch("J06DN", set: b => b.ConnectionString = b.ConnectionStringLocal = "Data Source=127.0.0.1,1;Initial Catalog=Gone;User ID=wmg;Password=wmg;");
+            var down = Db.AddBranch("J06DN", set: b => b.ConnectionString = b.ConnectionStringLocal = ClosedPort);
 
             var control = Ui.Show(new ctrlCurrentConnections());
             control.LoadControl();

@@ -60,6 +60,13 @@ namespace WM_Group_Orders.Tests
                 .Invoke(owner, new object[] { owner, e ?? EventArgs.Empty });
         }
 
+        /// <summary>Raises the control's MouseUp for a release of the button at a point of its client area.</summary>
+        public static void MouseUp(Control control, MouseButtons button, int x, int y)
+        {
+            typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control, new object[] { new MouseEventArgs(button, 1, x, y, 0) });
+        }
+
         /// <summary>Chooses a value in a drop-down editor and closes it, as the user does.</summary>
         public static void Pick(DevExpress.XtraEditors.PopupBaseEdit edit, object value)
         {
