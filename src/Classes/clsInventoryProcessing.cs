@@ -50,15 +50,15 @@ namespace WM_Group_Orders.Classes
             return result;
         }
         /// <summary>
-        /// The filter compares InvGroup as stored, without normalising it, so the value passed in
-        /// must match the stored text exactly.
+        /// The filter compares InvGroup upper-cased and trimmed, so the value passed in must be
+        /// normalised the same way.
         /// </summary>
         public static List<InvGTB> GetDistinctTypeByGroup(string InvGroup)
         {
             var result = new List<InvGTB>();
             using (var db = new WMGMainDataContext())
             {
-                result = db.Inventories.Where(x => x.InvGroup == InvGroup).Select(x => new InvGTB { GTB = x.InvType.ToUpper().Trim() }).Distinct().OrderBy(x => x.GTB).ToList();
+                result = db.Inventories.Where(x => x.InvGroup.ToUpper().Trim() == InvGroup).Select(x => new InvGTB { GTB = x.InvType.ToUpper().Trim() }).Distinct().OrderBy(x => x.GTB).ToList();
             }
             return result;
         }
@@ -67,19 +67,19 @@ namespace WM_Group_Orders.Classes
             var result = new List<InvGTB>();
             using (var db = new WMGMainDataContext())
             {
-                result = db.Inventories.Where(x => x.InvGroup == InvGroup).Select(x => new InvGTB { GTB = x.InvBrand.ToUpper().Trim() }).Distinct().OrderBy(x => x.GTB).ToList();
+                result = db.Inventories.Where(x => x.InvGroup.ToUpper().Trim() == InvGroup).Select(x => new InvGTB { GTB = x.InvBrand.ToUpper().Trim() }).Distinct().OrderBy(x => x.GTB).ToList();
             }
             return result;
         }
         /// <summary>
-        /// Same exact-match rule as GetDistinctTypeByGroup, applied to InvType.
+        /// Same normalised match as GetDistinctTypeByGroup, applied to InvType.
         /// </summary>
         public static List<InvGTB> GetDistinctBrandByType(string InvType)
         {
             var result = new List<InvGTB>();
             using (var db = new WMGMainDataContext())
             {
-                result = db.Inventories.Where(x => x.InvType == InvType).Select(x => new InvGTB { GTB = x.InvBrand.ToUpper().Trim() }).Distinct().OrderBy(x => x.GTB).ToList();
+                result = db.Inventories.Where(x => x.InvType.ToUpper().Trim() == InvType).Select(x => new InvGTB { GTB = x.InvBrand.ToUpper().Trim() }).Distinct().OrderBy(x => x.GTB).ToList();
             }
             return result;
         }
@@ -161,8 +161,8 @@ namespace WM_Group_Orders.Classes
                 foreach (var InvGroup in InvGroups)
                 {
                     var InvTypes = new List<InvGTB>();
-                    // GTB is already normalised, so only items whose stored InvGroup is exactly
-                    // upper-case and trimmed produce types here.
+                    // GTB is already normalised, and GetDistinctTypeByGroup normalises the stored
+                    // InvGroup the same way before comparing.
                     InvTypes = GetDistinctTypeByGroup(InvGroup.GTB);
                     foreach (var InvType in InvTypes)
                     {
