@@ -54,7 +54,7 @@ namespace WM_Group_Orders.Classes
                     strNum = GetNumber(ConnectionString, ThisNumberType, out X);
 
                     // X is 0 when GetNumber failed, which falls to default, so no slot is marked
-                    // and only ",0" is returned.
+                    // and an empty string is returned.
                     switch (X)
                     {
                         case 1:
@@ -184,7 +184,8 @@ namespace WM_Group_Orders.Classes
                     }
 
                     dc.SubmitChanges();
-                    inv_Num = strNum + "," + X.ToString();
+                    if (X > 0)
+                        inv_Num = strNum + "," + X.ToString();
                 }
             }
             catch (Exception)
@@ -335,11 +336,11 @@ namespace WM_Group_Orders.Classes
                             // first column of SELECT *.
                             for (int j = 1; j < 31; j++)
                             {
-                                // A slot starting with "0" is empty (SetAsUsedPoolNumber writes
-                                // '0'), so each one gets the next counter value. A real number
-                                // whose text begins with "0", with no prefix, would also be
-                                // overwritten.
-                                if (dr2.GetValue(j).ToString().StartsWith("0"))
+                                // A slot that is NULL or starts with "0" is empty
+                                // (SetAsUsedPoolNumber writes '0'), so each one gets the next
+                                // counter value. A real number whose text begins with "0", with no
+                                // prefix, would also be overwritten.
+                                if (dr2.IsDBNull(j) || dr2.GetValue(j).ToString().StartsWith("0"))
                                 {
                                     nNumber++;
                                     try
