@@ -243,8 +243,7 @@ namespace WM_Group_Orders.Classes
             //Lets create the order lines
             try
             {
-                // Failures while saving the lines are swallowed, so the header can exist without
-                // lines.
+                // Failures while saving the lines are passed on to the caller.
                 List<ProcessedOrderLine> InsertLines = new List<ProcessedOrderLine>();
                 //TransferLines forst
                 foreach (var Line in FromBranch)
@@ -303,7 +302,7 @@ namespace WM_Group_Orders.Classes
             }
             catch (Exception)
             {
-
+                throw;
             }
             #endregion
         }
@@ -616,7 +615,7 @@ namespace WM_Group_Orders.Classes
                                 TRLI.OnHandQty = Line.OnHandQty;
                                 TRL.Add(TRLI);
                                 //Lets update the processed order lines
-                                wmg.ExecuteCommand("UPDATE ProcessedOrderLines set TransferReqCreated = 1 WHERE TransferOtherBranchID = " + item.ID + " AND BranchID  = " + branchId + " AND ItemCode = {0} AND Alias  = {1} ", Line.ItemCode ?? "", Line.Alias ?? "");
+                                wmg.ExecuteCommand("UPDATE ProcessedOrderLines set TransferReqCreated = 1 WHERE OrderHeaderID = " + POH.Id + " AND TransferOtherBranchID = " + item.ID + " AND BranchID  = " + branchId + " AND ItemCode = {0} AND Alias  = {1} ", Line.ItemCode ?? "", Line.Alias ?? "");
                             }
 
                             //Lets update the subtotal
@@ -708,7 +707,7 @@ namespace WM_Group_Orders.Classes
                             TRLI.OnHandQty = (Line.IsAlias == true) ? clsInventoryProcessing.GetBranchAliasItemOH(MasterID, Line.ItemCode, Line.Alias) : clsInventoryProcessing.GetBranchItemOH(MasterID, Line.ItemCode);
                             TRL.Add(TRLI);
                             //Lets update the processed order lines
-                            wmg.ExecuteCommand("UPDATE ProcessedOrderLines set TransferReqCreated = 1 WHERE TransferOtherBranchID = " + MasterID + " AND BranchID  = " + branchId + " AND ItemCode = {0} AND Alias  = {1} ", Line.ItemCode ?? "", Line.Alias ?? "");
+                            wmg.ExecuteCommand("UPDATE ProcessedOrderLines set TransferReqCreated = 1 WHERE OrderHeaderID = " + POH.Id + " AND TransferOtherBranchID = " + MasterID + " AND BranchID  = " + branchId + " AND ItemCode = {0} AND Alias  = {1} ", Line.ItemCode ?? "", Line.Alias ?? "");
                         }
 
                         //Lets update the subtotal
@@ -776,7 +775,7 @@ namespace WM_Group_Orders.Classes
                     int TransferRequestID = wmg.TransferRequestHeaders.Select(x => x.TRId).Max();
 
                     var TransferRequestLinesByBranch = POH.ProcessedOrderLines
-                        .Where(x => x.TransferOtherBranchID == group.Current.Key.TransferOtherBranchID)
+                        .Where(x => x.TransferOtherBranchID == group.Current.Key.TransferOtherBranchID && x.BranchID == group.Current.Key.BranchID)
                         .GroupBy(x => new { x.ItemCode, x.Alias })
                         .ToList();
 
@@ -1091,10 +1090,8 @@ namespace WM_Group_Orders.Classes
                                 FirearmNote = true;
                             }
 
-                            // Once a firearm line is met, FirearmNote stays true, so that line and
-                            // every later line get no stock back. Lines before it are still
-                            // returned.
-                            if (FirearmNote == false)
+                            // Firearm lines get no stock back. All other lines are returned.
+                            if (Firearm == false)
                             {
                                 // Normal stock and consignment stock are returned separately, and
                                 // only when the transferred quantity is positive.
