@@ -60,11 +60,13 @@ namespace WM_Group_Orders.Classes
                         x1.AmountM11 += sml2.AmountM11;
                         x1.AmountM12 += sml2.AmountM12;
                         x1.AmountMTotal += sml2.AmountMTotal;
-                        // ItemCost and OnHand are assigned, not added, so after the loop they hold
-                        // the values of the last row in SML.
-                        x1.ItemCost = sml2.ItemCost;
-                        x1.OnHand = sml2.OnHand;
+                        // ItemCost and OnHand are added here; ItemCost is turned into a plain mean
+                        // after the loop.
+                        x1.ItemCost += sml2.ItemCost;
+                        x1.OnHand += sml2.OnHand;
                     }
+                    if (SML.Count > 0)
+                        x1.ItemCost /= (double)SML.Count;
                     // The row is added after the loop, so the summary list always holds one
                     // element.
                     SML1.Add(x1);
