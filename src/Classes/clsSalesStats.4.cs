@@ -175,11 +175,10 @@ namespace WM_Group_Orders.Classes
                             // selling times qty. Credits subtract. For example, a sale of 3 at
                             // 10.00 cost and a credit of 1 at 10.00 give a CostValue of 20.00.
                             c.CostValue = grp.Sum(x => x.AvgCost);
-                            // OnHand and OnOrder are added once for every sale line, so an item
-                            // sold on three lines counts its stock three times. Credit lines add
-                            // zero.
-                            c.OnHand = grp.Sum(x => x.OnHand);
-                            c.OnOrder = grp.Sum(x => x.OnOrder);
+                            // OnHand and OnOrder are counted once per item and alias in the group.
+                            // Credit lines add zero.
+                            c.OnHand = grp.GroupBy(x => new { x.Itemcode, x.Alias }).Sum(g => g.Select(x => x.OnHand).FirstOrDefault(v => v != 0));
+                            c.OnOrder = grp.GroupBy(x => new { x.Itemcode, x.Alias }).Sum(g => g.Select(x => x.OnOrder).FirstOrDefault(v => v != 0));
                             c.RetailValue = grp.Sum(x => x.AvgSales);
                             c.SalesPeriod = grp.Sum(x => x.QTYSales);
                             // The month-to-date figure uses the current clock and only counts
@@ -213,8 +212,8 @@ namespace WM_Group_Orders.Classes
                             c.Size = grp.Key.InvSize;
                             c.InvType = grp.Key.InvType;
                             c.CostValue = grp.Sum(x => x.AvgCost);
-                            c.OnHand = grp.Sum(x => x.OnHand);
-                            c.OnOrder = grp.Sum(x => x.OnOrder);
+                            c.OnHand = grp.GroupBy(x => new { x.Itemcode, x.Alias }).Sum(g => g.Select(x => x.OnHand).FirstOrDefault(v => v != 0));
+                            c.OnOrder = grp.GroupBy(x => new { x.Itemcode, x.Alias }).Sum(g => g.Select(x => x.OnOrder).FirstOrDefault(v => v != 0));
                             c.RetailValue = grp.Sum(x => x.AvgSales);
                             c.SalesPeriod = grp.Sum(x => x.QTYSales);
                             c.SalesMTD = grp.Where(x => x.TransDate >= clsGeneral.GetFirstDayOfMonth(DateTime.Now)).Sum(x => x.QTYSales);
@@ -243,8 +242,8 @@ namespace WM_Group_Orders.Classes
                             c.Size = grp.Key.InvSize;
                             c.InvType = grp.Key.InvType;
                             c.CostValue = grp.Sum(x => x.AvgCost);
-                            c.OnHand = grp.Sum(x => x.OnHand);
-                            c.OnOrder = grp.Sum(x => x.OnOrder);
+                            c.OnHand = grp.GroupBy(x => new { x.Itemcode, x.Alias }).Sum(g => g.Select(x => x.OnHand).FirstOrDefault(v => v != 0));
+                            c.OnOrder = grp.GroupBy(x => new { x.Itemcode, x.Alias }).Sum(g => g.Select(x => x.OnOrder).FirstOrDefault(v => v != 0));
                             c.RetailValue = grp.Sum(x => x.AvgSales);
                             c.SalesPeriod = grp.Sum(x => x.QTYSales);
                             c.SalesMTD = grp.Where(x => x.TransDate >= clsGeneral.GetFirstDayOfMonth(DateTime.Now)).Sum(x => x.QTYSales);
