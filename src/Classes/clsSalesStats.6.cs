@@ -415,9 +415,8 @@ namespace WM_Group_Orders.Classes
                     // branch's rows.
                     string BranchCode = branches.Where(x => x.ID == selectedBranch).Select(x => x.BranchCode).FirstOrDefault();
 
-                    // If the query for one branch fails, that branch adds no rows and the
-                    // remaining branches are still read, so the result can be partial with no sign
-                    // of it.
+                    // If the query for one branch fails, the error is passed on to the caller
+                    // rather than returning a partial result.
                     try
                     {
                         var lst = dx.BranchSales
@@ -454,7 +453,7 @@ namespace WM_Group_Orders.Classes
                     }
                     catch (Exception)
                     {
-
+                        throw;
                     }
                 }
             }
