@@ -495,12 +495,13 @@ namespace WM_Group_Orders.Classes
                     }
                     catch (Exception x)
                     {
+                        throw;
                     }
                 }
             }
             catch (Exception x)
             {
-
+                throw;
             }
             return StockList;
         }
@@ -1218,23 +1219,24 @@ namespace WM_Group_Orders.Classes
                             newRow = CreateAnnualSalesByMonth(invItem, branchItem, branchConnList, branchItem.BranchID);
                             PL.Add(newRow);
                         }
-                        // Every branch item that gets listed here has the supplier columns in
-                        // BranchSales and BranchInventory overwritten with supplierNumber. This
-                        // happens whenever the method runs, also when suppOnly is false, so a read
-                        // call changes stored data. LINQ to SQL sends the {0}, {1} and {2}
-                        // placeholders as command parameters.
-                        DBC.ExecuteCommand("UPDATE BranchSales set SupplierNumber = {0} " +
-                                  "WHERE BranchID = {1} " +
-                                  "AND ItemCode = {2} ",
-                                  supplierNumber, branchItem.BranchID, invItem.ItemCode);
+                        // Only when suppOnly is set, every branch item listed here has the
+                        // supplier columns in BranchSales and BranchInventory set to
+                        // supplierNumber, the supplier all listed items already match. LINQ to SQL
+                        // sends the {0}, {1} and {2} placeholders as command parameters.
+                        if (suppOnly)
+                        {
+                            DBC.ExecuteCommand("UPDATE BranchSales set SupplierNumber = {0} " +
+                                      "WHERE BranchID = {1} " +
+                                      "AND ItemCode = {2} ",
+                                      supplierNumber, branchItem.BranchID, invItem.ItemCode);
 
-                        // This is the second write per branch item and runs right after the
-                        // BranchSales update. It fires on every call, so reporting code that
-                        // reuses this method also rewrites MasterSupplier.
-                        DBC.ExecuteCommand("UPDATE BranchInventory set MasterSupplier = {0} " +
-                            "WHERE BranchID = {1} " +
-                            "AND ItemCode = {2} ",
-                            supplierNumber, branchItem.BranchID, invItem.ItemCode);
+                            // This is the second write per branch item and runs right after the
+                            // BranchSales update, under the same suppOnly condition.
+                            DBC.ExecuteCommand("UPDATE BranchInventory set MasterSupplier = {0} " +
+                                "WHERE BranchID = {1} " +
+                                "AND ItemCode = {2} ",
+                                supplierNumber, branchItem.BranchID, invItem.ItemCode);
+                        }
                     }
                 }
             } // Data context disposed here
@@ -1905,12 +1907,12 @@ namespace WM_Group_Orders.Classes
             // is skipped below.
             AllowedBranches = DBC.BranchConnections.Where(x => x.AllowSuggestedOrders == true).Select(x => x.ID).ToList();
             List<DistinctItem> DistinctStock = new List<DistinctItem>();
-            // Rows are not deduplicated, so an item code on several rows of TempList is checked
-            // once per row. This produces repeated donor entries.
+            // Rows are deduplicated by item code, so an item code on several rows of TempList is
+            // checked only once.
             DistinctStock = TempList.Select(x => new DistinctItem
             {
                 Itemcode = x.Itemcode,
-            }).ToList();
+            }).DistinctBy(x => x.Itemcode).ToList();
             foreach (var item in DistinctStock)
             {
                 foreach (var Bitem in AllowedBranches)

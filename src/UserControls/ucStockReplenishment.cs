@@ -190,6 +190,8 @@ namespace WM_Group_Orders.UserControls
             bsAnnualSalesByMonth.DataSource = StockList;
             btnProcessStock.Enabled = true;
             pgpProcessSalesByStoc.Visible = false;
+            if (e.Error != null)
+                XtraMessageBox.Show(e.Error.Message, "Process", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         #endregion
     }

@@ -418,7 +418,8 @@ namespace WM_Group_Orders.UserControls
                 catch (Exception ex)
                 {
                     // A rethrown exception ends the worker and arrives in RunWorkerCompleted as
-                    // e.Error. That handler re-enables the buttons and binds BList either way.
+                    // e.Error. That handler shows it, then re-enables the buttons and binds BList
+                    // either way.
                     throw;
                 }
             }
@@ -432,6 +433,8 @@ namespace WM_Group_Orders.UserControls
             this.SetGridDates();
             this.btnProcessStock.Enabled = true;
             this.pgpProcessSalesByStoc.Visible = false;
+            if (e.Error != null)
+                XtraMessageBox.Show(e.Error.Message, "Process", MessageBoxButtons.OK, MessageBoxIcon.Error);
             this.bsAnnualSalesByMonth.DataSource = (object)this.BList;
             // Updating reorder levels and saving are only enabled after a processing run has
             // filled BList.
