@@ -1188,8 +1188,8 @@ namespace WM_Group_Orders
         }
         /// <summary>
         /// Renames an item code across every branch table that stores it. Each statement writes
-        /// NewItemcode trimmed and upper-cased, but matches CurrentItemCode exactly as given. All
-        /// exceptions are swallowed.
+        /// NewItemcode trimmed and upper-cased, but matches CurrentItemCode exactly as given. Any
+        /// exception rolls the statements back and is passed on to the caller.
         /// </summary>
         public static void UpdateInvNewItemcode(string ConnectionString, string CurrentItemCode, string NewItemcode)
         {
@@ -1198,6 +1198,8 @@ namespace WM_Group_Orders
 
                 using (BranchDataContext dataContext = new BranchDataContext(ConnectionString))
                 {
+                    dataContext.Connection.Open();
+                    dataContext.Transaction = dataContext.Connection.BeginTransaction();
                     // The trim and upper-case are repeated in every statement, so all of these
                     // tables receive the same normalised code. For example, " ab12 " is written as
                     // "AB12".
@@ -1252,9 +1254,8 @@ namespace WM_Group_Orders
                     // The Inventory row itself is renamed only after the first fifteen child
                     // tables. ItemcodeFrom keeps the old code and ItemcodeChanged = 1 marks the
                     // row. Posted = 0 and LastActionDate = GETDATE() put the row back in the
-                    // pending set. Every statement runs on its own, with no transaction around
-                    // them, so a failure partway leaves some tables on the new code and the rest
-                    // on the old one.
+                    // pending set. All statements run in one transaction, so a failure partway
+                    // rolls every table back to the old code.
                     dataContext.ExecuteCommand("UPDATE Inventory SET " +
                         " PartNumber = {0}" +
                         ", Posted = 0, LastActionDate = GETDATE(), ItemcodeChanged = 1, ItemcodeFrom = {1}" +
@@ -1358,12 +1359,13 @@ namespace WM_Group_Orders
                     dataContext.ExecuteCommand("UPDATE InvROQ SET " +
                         " ItemCode = {0}" +
                         " WHERE ItemCode = {1}", NewItemcode.Trim().ToUpper(), CurrentItemCode);
+                    dataContext.Transaction.Commit();
 
                 }
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
         }
@@ -1673,7 +1675,8 @@ namespace WM_Group_Orders
         /// quietly if MasterItem has no warehouse row or PartNumber has no Inventory row. The
         /// warehouse totals are added first, then the old warehouse rows are deleted, documents are
         /// repointed, an alt-number link is added, and finally the old Inventory row is deleted.
-        /// The statements are not wrapped in a transaction, and every exception is swallowed.
+        /// The statements run in one transaction that is rolled back on failure, and the exception
+        /// is passed on to the caller.
         /// </summary>
         public static void MergeItem(string ConnectionString, string MasterItem, string PartNumber)
         {
@@ -1682,6 +1685,8 @@ namespace WM_Group_Orders
 
                 using (MasterDataContext dataContext = new MasterDataContext(ConnectionString))
                 {
+                    dataContext.Connection.Open();
+                    dataContext.Transaction = dataContext.Connection.BeginTransaction();
                     InventoryWarehouseM MasterWH = new InventoryWarehouseM();
                     // Only the first warehouse row for MasterItem is found, so every total from
                     // the merged item lands on that single row, whatever warehouse each source row
@@ -1936,12 +1941,6 @@ namespace WM_Group_Orders
                         InvM.AmtSellThis12 = InvM.AmtSellThis12 + SumAmtSellThis12;
                         InvM.AmtSellThis13 = InvM.AmtSellThis13 + SumAmtSellThis13;
 
-                        //Update onhand on Master Inventory
-                        InventoryWarehouseM InvWM = MasterWH;
-                        // InvWM points at the same object as InvM, so OnHandQty gets SumOnHandQty
-                        // added a second time before the submit. With the numbers above, the
-                        // stored value is 15.
-                        InvWM.OnHandQty = InvWM.OnHandQty + SumOnHandQty;
                         // This one SubmitChanges writes every total above. The raw SQL that
                         // follows runs straight away, outside the change tracker.
                         dataContext.SubmitChanges();
@@ -2066,6 +2065,7 @@ namespace WM_Group_Orders
 
                     //Removed merged item in Inventory
                     dataContext.ExecuteCommand("DELETE FROM Inventory WHERE PartNumber = {0}", PartNumber);
+                    dataContext.Transaction.Commit();
 
 
 
@@ -2076,7 +2076,7 @@ namespace WM_Group_Orders
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
         }
@@ -2248,8 +2248,8 @@ namespace WM_Group_Orders
         }
         /// <summary>
         /// Returns false when any quote, order, invoice, GRV, credit note, CCV or IBT line refers
-        /// to PartNumber. Returns true when none do, when the item does not exist at all, or when a
-        /// SqlException is caught.
+        /// to PartNumber. Returns true when none do or when the item does not exist at all, and
+        /// false when a SqlException is caught.
         /// </summary>
         public static bool CanDeleteToBranchInventory(string ConnectionString, string PartNumber)
         {
@@ -2301,6 +2301,7 @@ namespace WM_Group_Orders
             }
             catch (System.Data.SqlClient.SqlException ex)
             {
+                CanDelete = false;
             }
 
             return CanDelete;
