@@ -554,7 +554,7 @@ namespace WM_Group_Orders
         /// <summary>
         /// Reads closed, uncancelled invoice lines from a branch between a start date and endDate,
         /// in batches of batchSize ordered by ILineID. Each batch reopens the connection and
-        /// continues from the ClosedDate of the last row read.
+        /// continues after the ILineID of the last row read.
         /// </summary>
         public static List<BranchInvoice> GetInvoicesUpdate(String connectionString, int branchID, bool InvoiceOnly, DateTime? fromDate, DateTime? toDate, bool dateSelected)
         {
@@ -593,6 +593,8 @@ namespace WM_Group_Orders
             {
                 endDate = toDate.Value;
             }
+
+            int lastILineID = 0;
 
 
             bool moreData = true;
@@ -633,6 +635,7 @@ namespace WM_Group_Orders
                             AND h.Cancelled = 0
                             AND h.ClosedDate >= @LastClosedDate
                             AND h.ClosedDate <= @ClosedDateTo
+                            AND l.ILineID > @LastILineID
                           ORDER BY l.ILineID ASC;";
 
 
@@ -642,6 +645,7 @@ namespace WM_Group_Orders
                             cmd.Parameters.AddWithValue("@BatchSize", batchSize);
                             cmd.Parameters.AddWithValue("@LastClosedDate", lastClosedDate);
                             cmd.Parameters.AddWithValue("@ClosedDateTo", endDate);
+                            cmd.Parameters.AddWithValue("@LastILineID", lastILineID);
                             // One hour, in seconds, per batch query.
                             cmd.CommandTimeout = 3600;
 
@@ -670,7 +674,7 @@ namespace WM_Group_Orders
                                         _SalesQty = reader["Quantity"] as double? ?? 0,
                                         _CreditQty = reader["CreditQty"] as double? ?? 0,
                                         _Cost = reader["LastReceivedCost"] as double? ?? 0,
-                                        _Selling = reader["IsWholesale"] != DBNull.Value && (bool)reader["IsWholesale"] ? Math.Round(Convert.ToDouble(reader["DiscountedTotal"]) * _TaxValue / (reader["Quantity"] != DBNull.Value ? Convert.ToDouble(reader["Quantity"]) : 1), 2) : Math.Round(Convert.ToDouble(reader["DiscountedTotal"]) / (reader["Quantity"] != DBNull.Value ? Convert.ToDouble(reader["Quantity"]) : 1), 2),
+                                        _Selling = reader["IsWholesale"] != DBNull.Value && (bool)reader["IsWholesale"] ? Math.Round(Convert.ToDouble(reader["DiscountedTotal"]) * _TaxValue / (reader["Quantity"] != DBNull.Value && Convert.ToDouble(reader["Quantity"]) != 0 ? Convert.ToDouble(reader["Quantity"]) : 1), 2) : Math.Round(Convert.ToDouble(reader["DiscountedTotal"]) / (reader["Quantity"] != DBNull.Value && Convert.ToDouble(reader["Quantity"]) != 0 ? Convert.ToDouble(reader["Quantity"]) : 1), 2),
                                         _IsAlias = reader["IsAlias"] as bool? ?? false,
                                         _Colour = reader["Colour"] as string ?? "NA",
                                         _Size = reader["Size"] as string ?? "NA",
@@ -688,13 +692,12 @@ namespace WM_Group_Orders
                                         _TotalCost = reader["IsWholesale"] != DBNull.Value && (bool)reader["IsWholesale"] ? Math.Round(Convert.ToDouble(reader["DiscountedTotal"]),2) : Math.Round(Convert.ToDouble(reader["DiscountedTotal"]) / _TaxValue,2)
                                     };
 
-                                    // The next batch starts from this ClosedDate with ">=", so
-                                    // rows on that same date are read again and can appear twice
-                                    // in the returned list.
+                                    // The next batch starts after this ILineID, so no line is
+                                    // read twice within one run.
                                     Invoices.Add(invoice);
 
-                                    // Update LastClosedDate for future batches if needed
-                                    lastClosedDate = invoice._InvoiceDate;
+                                    // Update LastILineID for future batches
+                                    lastILineID = invoice._ILineID;
                                 }
 
                                 // A short batch means the query has run out of rows. A full batch
