@@ -108,7 +108,10 @@ namespace WM_Group_Orders.UserControls
 
             // Rebinding here on the UI thread is the only point where the worker's result reaches
             // the grid and the detail editors bound to bsBranchFirearms.
-            bsBranchFirearms.DataSource = branchFirearms;
+            if (e.Error != null)
+                XtraMessageBox.Show(e.Error.Message, "Firearm Search", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            else
+                bsBranchFirearms.DataSource = branchFirearms;
 
             // Restart components and controls
             btnSearchSerialNumber.Enabled = true;
