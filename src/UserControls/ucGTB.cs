@@ -155,18 +155,25 @@ namespace WM_Group_Orders.UserControls
             BindDataSources();
             cmbTypes.EditValue = "*";
             cmbBrands.EditValue = "*";
+            cmbColour.EditValue = "*";
+            LoadSizeList();
+            BindDataSources();
             cmbSize.EditValue = "*";
         }
 
         private void cmbTypes_EditValueChanged(object sender, EventArgs e)
         {
-            // Brands are narrowed here by type alone, which replaces the group-based brand list
-            // built in cmbGroups_EditValueChanged.
+            // A chosen type narrows brands by type alone, which replaces the group-based brand list
+            // built in cmbGroups_EditValueChanged. With type "*" the group-based list is kept.
             SelectedInvType = cmbTypes.EditValue.ToString();
             LoadTypeBrands();
             LoadColourList();
             BindDataSources();
             cmbBrands.EditValue = "*";
+            cmbColour.EditValue = "*";
+            LoadSizeList();
+            BindDataSources();
+            cmbSize.EditValue = "*";
         }
         private void cmbBrands_EditValueChanged(object sender, EventArgs e)
         {
@@ -174,13 +181,15 @@ namespace WM_Group_Orders.UserControls
             LoadColourList();
             BindDataSources();
             cmbColour.EditValue = "*";
+            LoadSizeList();
+            BindDataSources();
             cmbSize.EditValue = "*";
         }
 
         private void cmbColour_EditValueChanged(object sender, EventArgs e)
         {
-            // The size list is reloaded only from this handler. Changes higher up reach it only
-            // when they reset the colour and that reset fires this handler.
+            // The size list is reloaded here, and also by the group, type and brand handlers after
+            // they reset the colour.
             SelectedInvColour = cmbColour.EditValue.ToString();
             LoadSizeList();
             BindDataSources();
@@ -212,7 +221,7 @@ namespace WM_Group_Orders.UserControls
         {
             if (SelectedInvType == "*")
             {
-                BrandList = clsInventoryProcessing.GetGTBList(clsInventoryProcessing.GTBOption.InvBrand);
+                LoadGroupBrands();
             }
             else
             {
