@@ -176,7 +176,7 @@ namespace WM_Group_Orders.UserControls
                                     continue;
                                 }
                             }
-                            picCompleted.Visible = false;
+                            picCompleted.BeginInvoke(new MethodInvoker(() => picCompleted.Visible = false));
                             
                             // This local BC hides the field BC, so SetHeader, which reads the
                             // field, never sees the branch being processed.
