@@ -226,7 +226,7 @@ namespace WM_Group_Orders.UserControls
 
             // The auto-sync timer restarts only once every row reports SyncCompleted. Together
             // with StartSync turning it off, this stops runs from overlapping.
-            tmrAutoSync.Enabled = IsComplete ? true : false;
+            tmrAutoSync.Enabled = IsComplete && Conf.SyncInvEnabled ? true : false;
 
             if (IsComplete)
             {
@@ -272,9 +272,9 @@ namespace WM_Group_Orders.UserControls
 
         private void tmrAutoSync_Tick(object sender, EventArgs e)
         {
-            // The timer turns itself off first. When AllowSync is false it stays off until a
-            // manual run finishes in tmrCheckCompleted_Tick.
-            tmrAutoSync.Enabled = false;
+            // The timer turns itself off only when a sync starts. When AllowSync is false it keeps
+            // ticking so a run starts once the window opens.
+            tmrAutoSync.Enabled = !AllowSync;
             if (AllowSync)
             {
                 StartSync();
