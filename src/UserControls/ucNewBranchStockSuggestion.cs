@@ -283,10 +283,9 @@ namespace WM_Group_Orders.UserControls
         {
             deFrom.DateTime = clsGeneral.GetFirstDayOfMonth(DateTime.Now);
             // The cover period runs StockCoverSelected months from the start of the current month.
-            // With 6 months starting in January, the To date is 31 January plus 5 months, which
-            // DateTime.AddMonths gives as 30 June (it clamps the day to the length of the target
-            // month).
-            deTo.DateTime = clsGeneral.GetTheLastDayOfMonth(DateTime.Now).AddMonths(StockCoverSelected - 1);
+            // With 6 months starting in January, the To date is the day before 1 July, which is
+            // 30 June, whatever the length of the current month.
+            deTo.DateTime = clsGeneral.GetFirstDayOfMonth(DateTime.Now).AddMonths(StockCoverSelected).AddDays(-1);
             DateFrom = Convert.ToDateTime(deFrom.EditValue.ToString()).Date;
             DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
             // DateTo is the day after the last selected day, so the sales query can use it as an
@@ -365,6 +364,18 @@ namespace WM_Group_Orders.UserControls
 
         private void bgwProcessStock_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                btnProcessStock.Enabled = true;
+                pgpProcessSalesByStoc.Visible = false;
+                // BList was emptied when the run started, so the grid, Save and Process Orders are
+                // left with nothing to act on.
+                bsAnnualSalesByMonth.DataSource = BList;
+                btnSaveProcessedData.Enabled = false;
+                btnProcessOrders.Enabled = false;
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.Message, "Process", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             SetGridDates();
             foreach (clsSuggestedOrders.AnnualSalesByMonth item in BList)
             {
