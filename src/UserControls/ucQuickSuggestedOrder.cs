@@ -183,7 +183,7 @@ namespace WM_Group_Orders.UserControls
                 // Same exclusive-bound rule as on load: To plus one day, with the time part
                 // dropped.
                 this.DateTo = DateTo.AddDays(1);
-                this.SupplierNumber = leSuppliers.EditValue.ToString();
+                this.SupplierNumber = Convert.ToString(leSuppliers.EditValue);
 
                 // Unchecking "All" restricts the run to the supplier picked in leSuppliers.
                 // SupplierNumber is read from that picker either way.
@@ -255,6 +255,9 @@ namespace WM_Group_Orders.UserControls
         {
             btnProcessStock.Enabled = true;
             pgpProcessSalesByStoc.Visible = false;
+
+            if (e.Error != null)
+                XtraMessageBox.Show(e.Error.Message, "Process", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             // InvROQs is bound only after the worker finishes, so the grid never sees the list
             // while it is being replaced.
