@@ -147,12 +147,18 @@ namespace WM_Group_Orders.UserControls
         {
             btnProcessStock.Enabled = true;
             pgpProcessSalesByStoc.Visible = false;
-            // If GetColourSizeStats throws, SMonth is never reassigned, so the grid rebinds to the
-            // previous run's list.
+            // If GetColourSizeStats throws, SMonth is never reassigned, so the error is shown and
+            // the grid is left as it was.
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             bsColourSizeStats.DataSource = SMonth;
             btnCombineOrder.Visible = true;
             // Each new run shows the uncombined rows, so the Combine/Split pair is reset here.
             btnSplit.Visible = false;
+            Combined = false;
 
         }
 
