@@ -43,7 +43,7 @@ namespace WM_Group_Orders.UserControls
             // By default the range starts on the first day of the current month one year back,
             // because the budget is built from past data.
             deFrom.DateTime = clsGeneral.GetFirstDayOfMonth(DateTime.Now).AddYears(-1);
-            deTo.DateTime = clsGeneral.GetTheLastDayOfMonth(deFrom.DateTime).AddMonths(3);
+            deTo.DateTime = clsGeneral.GetTheLastDayOfMonth(deFrom.DateTime.AddMonths(3));
 
             DateFrom = Convert.ToDateTime(deFrom.EditValue.ToString()).Date;
             DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
@@ -129,10 +129,10 @@ namespace WM_Group_Orders.UserControls
                         break;
                 }
 
-            // The end date is the last day of the From month moved forward by one less than the
-            // integer value of the month option. It is recalculated only when the term changes,
+            // The end date is the last day of the month that lies one less than the integer value
+            // of the month option after the From month. It is recalculated only when the term changes,
             // not when From is edited.
-            deTo.DateTime = clsGeneral.GetTheLastDayOfMonth(deFrom.DateTime).AddMonths((int)monthOption - 1);
+            deTo.DateTime = clsGeneral.GetTheLastDayOfMonth(deFrom.DateTime.AddMonths((int)monthOption - 1));
         }
 
         private void bgwProcessStock_DoWork(object sender, DoWorkEventArgs e)
@@ -158,6 +158,7 @@ namespace WM_Group_Orders.UserControls
                 catch (Exception)
                 {
                     // Do not present errors
+                    Budgetlist = new List<clsStockBudget.AnnualBudgetByMonth>();
                 }
             }
             // The result is always 0. Callers use Budgetlist, not e.Result.
@@ -166,8 +167,8 @@ namespace WM_Group_Orders.UserControls
 
         private void bgwProcessStock_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // If GetStockBudget throws, Budgetlist still holds the previous result, and that is
-            // shown and printed again.
+            // If GetStockBudget throws, Budgetlist holds an empty list, and that is shown and
+            // printed.
             bsAnnualBudgetByMonth.DataSource = Budgetlist;
 
             btnProcessStock.Enabled = true;
@@ -182,7 +183,7 @@ namespace WM_Group_Orders.UserControls
             DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
             DateTo = DateTo.AddDays(1);
 
-            SupplierNumber = leSuppliers.EditValue.ToString();
+            SupplierNumber = leSuppliers.EditValue?.ToString() ?? "ALL";
             // The cast requires the branch lookup to hold an int value. The designer default is 1.
             BranchID = (int)leBranch.EditValue;
             // When the All box is unchecked, the budget is limited to the selected supplier.
