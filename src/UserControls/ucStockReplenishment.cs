@@ -138,9 +138,9 @@ namespace WM_Group_Orders.UserControls
             // bound covering the whole last day, e.g. 1 March to 31 March becomes 1 March up to 1
             // April.
             DateTo = DateTo.AddDays(1);
-            // EditValue must not be null here or ToString throws. It is read even when the All box
-            // is checked.
-            SupplierNumber = leSuppliers.EditValue.ToString();
+            // EditValue is null when no supplier is selected, in which case "ALL" is used. It is
+            // read even when the All box is checked.
+            SupplierNumber = leSuppliers.EditValue?.ToString() ?? "ALL";
             BySupplier = !chkAllSuppliers.Checked;
             InvGroup = GTBCS.SelectedInvGroup;
             InvType = GTBCS.SelectedInvType;
