@@ -271,7 +271,7 @@ namespace WM_Group_Orders.UserControls
         /// <summary>
         /// Runs on the worker thread and reads form state such as seOrderSplit.Value from there.
         /// The return value is always 0. Exceptions are rethrown and reach RunWorkerCompleted
-        /// through e.Error, which the completed handler does not inspect.
+        /// through e.Error, which the completed handler reports to the user.
         /// </summary>
         private long CreateMasterOrder(BackgroundWorker worker, DoWorkEventArgs e)
         {
@@ -301,6 +301,10 @@ namespace WM_Group_Orders.UserControls
         {
             this.btnCtreateOrderAtMaster.Enabled = true;
             pgpCreatingPO.Visible = false;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("The order could not be created at the Master Branch: " + e.Error.Message, "Create", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         #region PRINT SUPPLIER ORDER
@@ -402,6 +406,10 @@ namespace WM_Group_Orders.UserControls
             this.btnProcessStock.Enabled = true;
             pgpProcessSalesByStoc.Visible = false;
             this.btnUpdateReorderLevels.Enabled = true;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("Re-Order Levels could not be updated: " + e.Error.Message, "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         #endregion
@@ -460,6 +468,10 @@ namespace WM_Group_Orders.UserControls
         private void bgwCreateBranchTransfers_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             pgpCreatingBTs.Visible = false;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("The transfer requests could not be created: " + e.Error.Message, "Create", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         #endregion
 
@@ -639,13 +651,15 @@ namespace WM_Group_Orders.UserControls
                                 }
 
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
-
+                                XtraMessageBox.Show("The saved data could not be loaded: " + ex.Message, "Process", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                this.btnSaveProcessedData.Enabled = false;
+                                return;
                             }
 
-                            // Saving is enabled whenever a stored record was found, even if
-                            // loading its data failed.
+                            // Saving is enabled once a stored record was found and its data
+                            // loaded.
                             this.btnSaveProcessedData.Enabled = true;
                         }
                     }
