@@ -99,6 +99,7 @@ namespace WM_Group_Orders.UserControls
                             }
                             catch (Exception ex)
                             {
+                                XtraMessageBox.Show("Save failed: " + ex.Message, "Process", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                         }
                     }
@@ -185,9 +186,9 @@ namespace WM_Group_Orders.UserControls
                     using (WMGMainDataContext _db = new WMGMainDataContext())
                     {
                         ProcStoredData pdata = new ProcStoredData();
-                        // The lookup matches on StockCover alone, so it takes the first row whose
-                        // StockCover equals the parent ID, whatever its TType.
-                        pdata = _db.ProcStoredDatas.Where(x => x.StockCover == SelectedSavedDataID).FirstOrDefault();
+                        // The lookup matches on StockCover and TType, so it takes the first
+                        // to-order row whose StockCover equals the parent ID.
+                        pdata = _db.ProcStoredDatas.Where(x => x.StockCover == SelectedSavedDataID && x.TType == "ToOrderList").FirstOrDefault();
                         if (pdata != null)
                         {
                             try
@@ -205,6 +206,7 @@ namespace WM_Group_Orders.UserControls
                             }
                             catch (Exception ex)
                             {
+                                XtraMessageBox.Show("Save failed: " + ex.Message, "Process", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                         }
                     }
@@ -388,8 +390,9 @@ namespace WM_Group_Orders.UserControls
 
         private void leSuppliers_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
-            // EditValue is read without a null check when the lookup closes.
-            SupplierNumber = leSuppliers.EditValue.ToString();
+            // EditValue is read when the lookup closes; a null value leaves the current supplier.
+            if (leSuppliers.EditValue != null)
+                SupplierNumber = leSuppliers.EditValue.ToString();
         }
 
         private void btnGetListToOrder_Click(object sender, EventArgs e)
