@@ -198,7 +198,7 @@ namespace WM_Group_Orders.UserControls
             progressPanel1.Visible = Completed ? false : true;
             // Auto sync is only re-armed once every child reports completion, so a new round never
             // starts while one is still running.
-            tmrAutoSync.Enabled = Completed ? true : false;
+            tmrAutoSync.Enabled = (Completed && Conf.SyncInvEnabled == true) ? true : false;
             if(Completed == true)
             {
                 lblLastUpdate.Visible = true;
@@ -226,11 +226,15 @@ namespace WM_Group_Orders.UserControls
         {
           
             // Disabled before StartSync so the tick does not fire again mid-run. When sync is
-            // outside the allowed window, the timer stays off until something re-enables it.
+            // outside the allowed window, the timer is switched back on to check again next interval.
             tmrAutoSync.Enabled = false;
             if(AllowSync == true)
             {
                 StartSync();
+            }
+            else
+            {
+                tmrAutoSync.Enabled = true;
             }
           
 
