@@ -18,8 +18,7 @@ namespace WM_Group_Orders.UserControls
         private List<GCAccountB> BGCAccounts = new List<GCAccountB>();
         int TotRecords;
         /// <summary>
-        /// Stays empty until leBranch_Closed runs. A sync started before any branch is picked has
-        /// no connection string.
+        /// Stays empty until leBranch_Closed runs. Load runs it for the first branch shown.
         /// </summary>
         private string ConnectionString = "";
         private DateTime LastSyncDate = DateTime.Now;
@@ -52,12 +51,15 @@ namespace WM_Group_Orders.UserControls
             // because BC.ID is read straight after.
             BC = (BranchConnection)bsBranch.Current;
             BranchID = BC.ID;
+            leBranch.EditValue = BranchID;
+            leBranch_Closed(leBranch, null);
         }
 
         private void leBranch_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
-            // EditValue is cast straight to int, so a branch must be selected when the lookup
-            // closes.
+            // Nothing changes when the lookup closes with no branch selected.
+            if (leBranch.EditValue == null)
+                return;
             BranchID = (int)leBranch.EditValue;
             BC = (BranchConnection)bsBranch.Current;
             BC = WMDB.BranchConnections.Where(x => x.ID == BranchID).FirstOrDefault();
@@ -103,6 +105,7 @@ namespace WM_Group_Orders.UserControls
                 if (!bgwSyncCards.IsBusy)
                 {
                     btnSync.Enabled = false;
+                    leBranch.Enabled = false;
                     bgwSyncCards.RunWorkerAsync();
                 }
             }
@@ -243,6 +246,7 @@ namespace WM_Group_Orders.UserControls
                 }
                 catch (Exception)
                 {
+                    throw;
                     
                 }                
             }
@@ -258,11 +262,19 @@ namespace WM_Group_Orders.UserControls
         {
             // Stores the time the run started, not when it finished. Anything changed at the
             // branch while the sync was running then falls after the recorded date.
-            clsBranches.UpdateLastGCActionDate(BranchID, StartDate);
-            LastGCSyncDate = clsBranches.GetLastGCActionDate(BranchID);
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.Message, "Gift Cards", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else if (!e.Cancelled)
+            {
+                clsBranches.UpdateLastGCActionDate(BranchID, StartDate);
+                LastGCSyncDate = clsBranches.GetLastGCActionDate(BranchID);
+            }
             // Runs after DoWork ends, on the UI thread, so the button can be touched directly
             // here.
             btnSync.Enabled = true;
+            leBranch.Enabled = true;
         }
     }
 }
