@@ -298,10 +298,10 @@ namespace WM_Group_Orders.UserControls
                                         if (CleanupCheckOnly == false)
                                         {
                                             // Once the branch copy is gone, the matching record
-                                            // held for ToBranchID is removed too, matched by part
+                                            // held for BranchTo is removed too, matched by part
                                             // number and barcode. Removed tells whether that
                                             // succeeded.
-                                            bool Removed = clsInventoryCleanup.DeleteFromBranchInventory(ToBranchID, item.PartNumber, item.Barcode);
+                                            bool Removed = clsInventoryCleanup.DeleteFromBranchInventory(BranchTo.ID, item.PartNumber, item.Barcode);
                                             this.Invoke((MethodInvoker)delegate ()
                                             {
                                                 // For removals the current group, type and category
@@ -317,7 +317,7 @@ namespace WM_Group_Orders.UserControls
                                             // item is lot-size.
                                             if (item.LotSize == true && Removed == true)
                                             {
-                                                clsInventoryCleanup.DeleteFromBranchInventoryAlias(ToBranchID, item.PartNumber);
+                                                clsInventoryCleanup.DeleteFromBranchInventoryAlias(BranchTo.ID, item.PartNumber);
                                             }
                                         }
                                     }
@@ -401,10 +401,13 @@ namespace WM_Group_Orders.UserControls
                                     });
 
                                     UpdateInvDescription(BranchToConnectionString, item.PartNumber, item.Description, item.Barcode);
-                                    // A description update also rewrites group, type and category.
-                                    // So an item can get two GTB writes in one step when both
-                                    // flags are set.
-                                    UpdateInvGTB(BranchToConnectionString, item.PartNumber, item.InventoryGroup, item.InventoryType, item.InventoryCategory, item.Barcode);
+                                    // A description update also rewrites group, type and category
+                                    // when GTB sync is on. So an item can get two GTB writes in one
+                                    // step when both flags are set.
+                                    if (UpdateGTB == true)
+                                    {
+                                        UpdateInvGTB(BranchToConnectionString, item.PartNumber, item.InventoryGroup, item.InventoryType, item.InventoryCategory, item.Barcode);
+                                    }
                                     this.Invoke((MethodInvoker)delegate ()
                                     {
                                         this.AddLog("UPDATE Description", item.PartNumber, item.Description, (bool)item.LotSize, item.InventoryGroup,
@@ -416,9 +419,12 @@ namespace WM_Group_Orders.UserControls
                             else
                             {
                                 // A master item missing from the receiving branch has its record
-                                // for ToBranchID removed and logged as REMOVE FROM MASTER.
-                                bool Removed = clsInventoryCleanup.DeleteFromBranchInventory(ToBranchID, item.PartNumber, item.Barcode);
-                                UpdateInvGTB(BranchToConnectionString, item.PartNumber, item.InventoryGroup, item.InventoryType, item.InventoryCategory, item.Barcode);
+                                // for BranchTo removed and logged as REMOVE FROM MASTER.
+                                bool Removed = clsInventoryCleanup.DeleteFromBranchInventory(BranchTo.ID, item.PartNumber, item.Barcode);
+                                if (UpdateGTB == true)
+                                {
+                                    UpdateInvGTB(BranchToConnectionString, item.PartNumber, item.InventoryGroup, item.InventoryType, item.InventoryCategory, item.Barcode);
+                                }
                                 this.Invoke((MethodInvoker)delegate ()
                                 {
                                     this.AddLog("REMOVE FROM MASTER", item.PartNumber, item.Description, (bool)item.LotSize, item.InventoryGroup,
@@ -428,7 +434,7 @@ namespace WM_Group_Orders.UserControls
 
                                 if (item.LotSize == true && Removed == true)
                                 {
-                                    clsInventoryCleanup.DeleteFromBranchInventoryAlias(ToBranchID, item.PartNumber);
+                                    clsInventoryCleanup.DeleteFromBranchInventoryAlias(BranchTo.ID, item.PartNumber);
                                 }
                             }
 
@@ -474,7 +480,7 @@ namespace WM_Group_Orders.UserControls
                 return;
             }
 
-            var newItem = new clsInventoryCleanup.Transactions{ BranchID = ToBranchID,
+            var newItem = new clsInventoryCleanup.Transactions{ BranchID = BranchTo.ID,
                 InvBrand = InvBrand,
                 InvBrandN = InvBrandN,
                 InvCalibre = InvCalibre,
@@ -514,6 +520,11 @@ namespace WM_Group_Orders.UserControls
 
         private void btnProcessStock_Click(object sender, EventArgs e)
         {
+            if (bgwPrepare.IsBusy == true)
+            {
+                return;
+            }
+
             // Each run starts a fresh log. The grid still shows the previous list until the first
             // AddLog sets the data source again.
             transactions = new List<clsInventoryCleanup.Transactions>();
@@ -527,6 +538,11 @@ namespace WM_Group_Orders.UserControls
 
             BranchTo = new BranchConnection();
             BranchTo = WMDB.BranchConnections.Where(x => x.ID == ToBranchID).FirstOrDefault();
+            if (BranchTo == null)
+            {
+                XtraMessageBox.Show("Select a receiving branch.", "Sync To Master", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             BranchToConnectionString = clsBranches.GetConnectionString(BranchTo.ID);
 
             // The sync flags are nullable columns cast to bool. They belong to the receiving
@@ -537,8 +553,7 @@ namespace WM_Group_Orders.UserControls
             UpdateBarcodes = (bool)BranchTo.SyncBarcodes;
             SyncWebPrice = (bool)BranchTo.SyncWebPrice;
 
-            // A click while a run is in progress is ignored. The branch fields above have still
-            // been overwritten by then.
+            // A click while a run is in progress is ignored before any branch field is changed.
             if (bgwPrepare.IsBusy != true)
             {
                 bgwPrepare.RunWorkerAsync();
