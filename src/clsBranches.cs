@@ -196,14 +196,14 @@ namespace WM_Group_Orders
 
         public static string GetConnectionStringLocal(int BranchID)
         {
-            //Replace DNS name With IP Address
+            //The local server address is kept as stored
             string _ConnectionString = "";
             BranchConnection BranchConnections = new BranchConnection();
             BranchConnections = GetBranchConnections(BranchID);
             if (BranchConnections != null)
             {
                 string _Connection = (BranchConnections == null) ? "" : BranchConnections.ConnectionStringLocal;
-                string _DNS = (BranchConnections == null) ? "" : BranchConnections.DNSUrl;
+                string _DNS = "";
                 _ConnectionString = _Connection;
                 if (_DNS != "")
                 {
