@@ -159,15 +159,15 @@ namespace WM_Group_Orders
             int CurrentMonth = startMonth;
             int i;
             DateTime CurrentYear = FirstPeriod;
-            for (i = 0; i <= 11; i++)
+            for (i = 0; i <= 11; i += 3)
             {
                 if (CurrentMonth + i > 12)
                 {
-                    MonthNames[i] = GetMonthName(CurrentMonth + i - 12, true) + " " + Convert.ToString((CurrentYear.AddMonths(i)).Year).Substring(2, 2);
+                    MonthNames[i / 3] = GetMonthName(CurrentMonth + i - 12, true) + " " + Convert.ToString((CurrentYear.AddMonths(i)).Year).Substring(2, 2);
                 }
                 else
                 {
-                    MonthNames[i] = GetMonthName(CurrentMonth + i, true) + " " + Convert.ToString((CurrentYear.AddMonths(i)).Year).Substring(2, 2);
+                    MonthNames[i / 3] = GetMonthName(CurrentMonth + i, true) + " " + Convert.ToString((CurrentYear.AddMonths(i)).Year).Substring(2, 2);
                 }
             }
 
@@ -304,7 +304,7 @@ namespace WM_Group_Orders
                 if (iOnDateMonth != iDOBMonth && OnDate.Day != DOB.Day)
                 {
                     if (OnDate.Day > DOB.Day)
-                        Days = DateTime.DaysInMonth(OnDate.Year, OnDate.Month) - DOB.Day;
+                        Days = OnDate.Day - DOB.Day;
                     else
                     {
                         DateTime previousMonth = OnDate.AddMonths(-1);
