@@ -45,7 +45,7 @@ namespace WM_Group_Orders
         }
         /// <summary>
         /// Same date filter as GetGiftCards but with no issue branch restriction; BranchID is not
-        /// used. Errors give an empty list.
+        /// used. Errors are passed on to the caller.
         /// </summary>
         public static List<GCAccountB> GetGiftCardsAll(string ConnectionString, DateTime LastSyncDate, int BranchID)
         {
@@ -61,7 +61,7 @@ namespace WM_Group_Orders
             }
             catch (Exception)
             {
-                return new List<GCAccountB>();
+                throw;
             }
         }
        
@@ -87,7 +87,7 @@ namespace WM_Group_Orders
         }
         /// <summary>
         /// Copies every account field into a new central row. A failed insert, for example a
-        /// duplicate key, is swallowed and the caller cannot tell it did not happen.
+        /// duplicate key, is rethrown to the caller.
         /// </summary>
         public static void InsertGCAccount(GCAccountB BAccount)
         {
@@ -102,17 +102,19 @@ namespace WM_Group_Orders
                     gCAccount.Barcode = BAccount.Barcode;
                     gCAccount.CreateDate = BAccount.CreateDate;
                     gCAccount.DeductValue = BAccount.DeductValue;
-                    gCAccount.IssueBranch = BAccount.IssueBranch;
-                    gCAccount.LastBranchActivity = BAccount.LastBranchActivity;
+                    gCAccount.IssueBranch = BAccount.IssueBranch ?? "";
+                    gCAccount.LastBranchActivity = BAccount.LastBranchActivity ?? "";
                     gCAccount.LastTransactionDate = BAccount.LastTransactionDate;
-                    gCAccount.LastTransType = BAccount.LastTransType;
+                    gCAccount.LastTransType = BAccount.LastTransType ?? "";
                     gCAccount.LoadValue = BAccount.LoadValue;
                     WMGMainDC.GCAccounts.InsertOnSubmit(gCAccount);
                     WMGMainDC.SubmitChanges();
                 }
             }
             catch (Exception)
-            { }
+            {
+                throw;
+            }
         }
         /// <summary>
         /// True when the central copy is as new as or newer than the branch copy, meaning no update
@@ -156,7 +158,7 @@ namespace WM_Group_Orders
         }
         /// <summary>
         /// Overwrites balances and last activity on the central account; CreateDate and IssueBranch
-        /// keep their central values. Any failure, including a missing account, is swallowed.
+        /// keep their central values. Any failure, including a missing account, is rethrown.
         /// </summary>
         public static void UpdateGCAccount(GCAccountB BAccount)
         {
@@ -169,15 +171,17 @@ namespace WM_Group_Orders
                     gCAccount.Balance = BAccount.Balance;
                     gCAccount.Barcode = BAccount.Barcode;
                     gCAccount.DeductValue = BAccount.DeductValue;
-                    gCAccount.LastBranchActivity = BAccount.LastBranchActivity;
+                    gCAccount.LastBranchActivity = BAccount.LastBranchActivity ?? "";
                     gCAccount.LastTransactionDate = BAccount.LastTransactionDate;
-                    gCAccount.LastTransType = BAccount.LastTransType;
+                    gCAccount.LastTransType = BAccount.LastTransType ?? "";
                     gCAccount.LoadValue = BAccount.LoadValue;
                     WMGMainDC.SubmitChanges();
                 }
             }
             catch (Exception)
-            { }
+            {
+                throw;
+            }
         }
         /// <summary>
         /// Branch transactions are matched on account, amount, both dates and type text, because
@@ -202,7 +206,7 @@ namespace WM_Group_Orders
         }
         /// <summary>
         /// BranchID is stored as the source branch, BranchRecon starts false and DateReconned is
-        /// seeded with DateProcessed. Failures are swallowed.
+        /// seeded with DateProcessed. Failures are rethrown.
         /// </summary>
         public static void InsertGCTransaction(GCTransactionB BTransaction, int BranchID)
         {
@@ -228,11 +232,13 @@ namespace WM_Group_Orders
                 }
             }
             catch (Exception)
-            { }
+            {
+                throw;
+            }
         }
         /// <summary>
         /// Transactions for one account dated on or after LastSyncDate; BranchID is not used.
-        /// Errors give an empty list.
+        /// Errors are passed on to the caller.
         /// </summary>
         public static List<GCTransactionB> GetGiftCardTransactions(string ConnectionString, DateTime LastSyncDate, int BranchID, string Accountnumber)
         {
@@ -248,7 +254,7 @@ namespace WM_Group_Orders
             }
             catch (Exception)
             {
-                return new List<GCTransactionB>();
+                throw;
             }
         }
         /// <summary>
