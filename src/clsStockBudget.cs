@@ -181,12 +181,11 @@ namespace WM_Group_Orders
                                     // running total, so it ends as the sum across all items and
                                     // months.
                                     clsAnnualBudgetByMonth.BudgetTotal = TotalCost;
-                                    // After a shortfall month the shortfall is taken off stock and
-                                    // the result is floored at zero, so the next month starts
-                                    // empty. For example, running stock 10 minus an order of 15
-                                    // gives 0.
-                                    RunningInventory = RunningInventory - TempOrderMonth < 0 ? 0 : RunningInventory - TempOrderMonth;
-                                    StartDate = StartDate.AddMonths(1);
+                                    // After a shortfall month all stock has been used, so the next
+                                    // month starts empty. For example, running stock 10 with sales
+                                    // of 15 gives 0.
+                                    RunningInventory = TempOrderMonth > 0 ? 0 : RunningInventory;
+                                    StartDate = new DateTime(StartDate.Year, StartDate.Month, 1).AddMonths(1);
                                 }
                             }
                         }
