@@ -932,17 +932,18 @@ namespace WM_Group_Orders
 
                 foreach (var branch in branches)
                 {
+                    var stockSuppNumber = branch.StockFromMaster ? masterSuppNumber : branch.SupplierNumber;
                     var record = new SupplierRedundant
                     {
                         BranchID = branch.BranchID,
                         BranchName = branch.BranchName,
                         SupplierName = masterSupplierName,
                         SupplierNumber = branch.SupplierNumber,
-                        CurrentStock = GetStock(BuildPredicate(branch.BranchID, branch.SupplierNumber, branch.StockFromMaster, 0, 3)),
-                        SlowMowing = GetStock(BuildPredicate(branch.BranchID, branch.SupplierNumber, branch.StockFromMaster, 3, 6)),
-                        SlowerStock = GetStock(BuildPredicate(branch.BranchID, branch.SupplierNumber, branch.StockFromMaster, 6, 12)),
-                        Redundant = GetStock(BuildPredicate(branch.BranchID, branch.SupplierNumber, branch.StockFromMaster, 12, 24)),
-                        Redundant24 = GetStock(BuildPredicate(branch.BranchID, branch.SupplierNumber, branch.StockFromMaster, 24, 0))
+                        CurrentStock = GetStock(BuildPredicate(branch.BranchID, stockSuppNumber, branch.StockFromMaster, 0, 3)),
+                        SlowMowing = GetStock(BuildPredicate(branch.BranchID, stockSuppNumber, branch.StockFromMaster, 3, 6)),
+                        SlowerStock = GetStock(BuildPredicate(branch.BranchID, stockSuppNumber, branch.StockFromMaster, 6, 12)),
+                        Redundant = GetStock(BuildPredicate(branch.BranchID, stockSuppNumber, branch.StockFromMaster, 12, 24)),
+                        Redundant24 = GetStock(BuildPredicate(branch.BranchID, stockSuppNumber, branch.StockFromMaster, 24, 0))
                     };
                     record.Total = record.CurrentStock + record.SlowMowing + record.SlowerStock + record.Redundant + record.Redundant24;
                     supplierRedundantList.Add(record);
@@ -1034,15 +1035,15 @@ namespace WM_Group_Orders
 
         /// <summary>
         /// Builds an age band on LastSellingDate relative to now. The upper edge is monthsAgoStart
-        /// months back less one day. monthsAgoEnd 0 means no lower edge. For example, (3, 6) keeps
-        /// items last sold between 6 months ago and 3 months and 1 day ago.
+        /// months back, exclusive. monthsAgoEnd 0 means no lower edge. For example, (3, 6) keeps
+        /// items last sold from 6 months ago up to, but not including, 3 months ago.
         /// </summary>
         private static Expression<Func<BranchInventory, bool>> BuildPredicate(int branchId, string supplierNumber, bool isMaster, int monthsAgoStart, int monthsAgoEnd)
         {
             var predicate = PredicateBuilder.True<BranchInventory>();
             // Only rows with stock on hand are counted.
             predicate = predicate.And(x => x.OnHandQty > 0);
-            predicate = predicate.And(x => x.LastSellingDate <= DateTime.Now.AddMonths(-monthsAgoStart).AddDays(-1));
+            predicate = predicate.And(x => x.LastSellingDate < DateTime.Now.AddMonths(-monthsAgoStart));
             if (monthsAgoEnd > 0)
                 predicate = predicate.And(x => x.LastSellingDate >= DateTime.Now.AddMonths(-monthsAgoEnd));
             predicate = predicate.And(x => x.BranchID == branchId);
