@@ -6,8 +6,9 @@ namespace WM_Group_Orders
 {
     /// <summary>
     /// Writes branch records into the central database. Every method opens its own data context.
-    /// Any exception is caught and the method returns quietly, so callers get no sign of whether a
-    /// row was written.
+    /// Most methods catch any exception and return quietly, so callers get no sign of whether a
+    /// row was written. The master inventory insert and update pass the exception on to the
+    /// caller.
     /// </summary>
     public static class clsSyncAllProcessing
     {
@@ -15,7 +16,7 @@ namespace WM_Group_Orders
         /// Creates the group-wide master Inventory row from a branch item. Any null among the
         /// nullable fields read with .Value (costs, prices, flags, LotSize) throws. The same
         /// happens if InventoryGroup, InventoryCategory or InventoryType is null. In those cases
-        /// nothing is inserted and the method returns.
+        /// nothing is inserted and the exception reaches the caller.
         /// </summary>
         public static void InsertNewMasterInventory(int BranchID, InventoryM item)
         {
@@ -91,14 +92,14 @@ namespace WM_Group_Orders
                         PublishedBy = "NA"
                     };
 
-                    // Insert and submit happen together, so a duplicate or constraint failure is
-                    // swallowed by the catch below and no row is added.
+                    // Insert and submit happen together, so a duplicate or constraint failure
+                    // adds no row and is passed on by the catch below.
                     context.Inventories.InsertOnSubmit(inventory);
                     context.SubmitChanges();
                 }
                 catch (Exception exc)
                 {
-                    return;
+                    throw;
                 }
             }
         }
@@ -192,7 +193,7 @@ namespace WM_Group_Orders
                 }
                 catch (Exception exc) 
                 {
-                    return;
+                    throw;
                 }
             }
         }
@@ -337,8 +338,8 @@ namespace WM_Group_Orders
             }
         }
         /// <summary>
-        /// Renames an item code across this branch's related tables. In each table, only the first
-        /// row matching code and branch is changed, not every row. Each table is submitted on its
+        /// Renames an item code across this branch's related tables. In each table after the branch
+        /// stock row, every row matching code and branch is changed. Each table is submitted on its
         /// own, so if a later table fails, the earlier renames stay.
         /// </summary>
         public static void UpdateBranchInventoryItemCode(int BranchID, string ItemCode, string Newitemcode)
@@ -364,6 +365,10 @@ namespace WM_Group_Orders
                     if (BranchInvroq != null)
                     {
                         BranchInvroq.ItemCode = Newitemcode;
+                        foreach (var rec in context.BranchInvROQs.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).ToList())
+                        {
+                            rec.ItemCode = Newitemcode;
+                        }
 
                         context.SubmitChanges();
                     }
@@ -374,6 +379,10 @@ namespace WM_Group_Orders
                     if (BranchGRV != null)
                     {
                         BranchGRV.ItemCode = Newitemcode;
+                        foreach (var rec in context.BranchGRVs.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).ToList())
+                        {
+                            rec.ItemCode = Newitemcode;
+                        }
 
                         context.SubmitChanges();
                     }
@@ -384,6 +393,10 @@ namespace WM_Group_Orders
                     if (BranchCCV != null)
                     {
                         BranchCCV.ItemCode = Newitemcode;
+                        foreach (var rec in context.BranchCCVs.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).ToList())
+                        {
+                            rec.ItemCode = Newitemcode;
+                        }
 
                         context.SubmitChanges();
                     }
@@ -394,6 +407,10 @@ namespace WM_Group_Orders
                     if (BranchCredit != null)
                     {
                         BranchCredit.ItemCode = Newitemcode;
+                        foreach (var rec in context.BranchCredits.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).ToList())
+                        {
+                            rec.ItemCode = Newitemcode;
+                        }
 
                         context.SubmitChanges();
                     }
@@ -404,6 +421,10 @@ namespace WM_Group_Orders
                     if (BranchSale != null)
                     {
                         BranchSale.ItemCode = Newitemcode;
+                        foreach (var rec in context.BranchSales.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).ToList())
+                        {
+                            rec.ItemCode = Newitemcode;
+                        }
 
                         context.SubmitChanges();
                     }
@@ -416,6 +437,10 @@ namespace WM_Group_Orders
                     if (POL != null)
                     {
                         POL.ItemCode = Newitemcode;
+                        foreach (var rec in context.ProcessedOrderLines.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).ToList())
+                        {
+                            rec.ItemCode = Newitemcode;
+                        }
 
                         context.SubmitChanges();
                     }
@@ -426,6 +451,10 @@ namespace WM_Group_Orders
                     if (TFL != null)
                     {
                         TFL.ItemCode = Newitemcode;
+                        foreach (var rec in context.TransferRequestLines.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).ToList())
+                        {
+                            rec.ItemCode = Newitemcode;
+                        }
 
                         context.SubmitChanges();
                     }

@@ -858,36 +858,46 @@ namespace WM_Group_Orders
 
             try
             {
-                // Master inventory sync
-                if (SyncInventory.IsItemInMasterInventory(itemCode) == false)
+                // Master inventory sync. A failure here is shown, and the branch step still runs.
+                try
                 {
-                    // When a branch renamed an item, the existing master row under the old code is
-                    // renamed rather than a second row being inserted. Example: ABC1 renamed to
-                    // ABC2 while ABC1 is in master and ABC2 is not, so ABC1 becomes ABC2.
-                    if (item.ItemcodeChanged == true && SyncInventory.IsItemInMasterInventory(item.ItemcodeFrom) == true)
+                    if (SyncInventory.IsItemInMasterInventory(itemCode) == false)
                     {
-                        lblMessage2.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate ()
+                        // When a branch renamed an item, the existing master row under the old code is
+                        // renamed rather than a second row being inserted. Example: ABC1 renamed to
+                        // ABC2 while ABC1 is in master and ABC2 is not, so ABC1 becomes ABC2.
+                        if (item.ItemcodeChanged == true && SyncInventory.IsItemInMasterInventory(item.ItemcodeFrom) == true)
                         {
-                            Message3("Updating Master Item Code - " + itemCode);
-                        });
-                        clsSyncAllProcessing.UpdateMasterInventoryItemCode(branch.ID, item.ItemcodeFrom, itemCode);
+                            lblMessage2.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate ()
+                            {
+                                Message3("Updating Master Item Code - " + itemCode);
+                            });
+                            clsSyncAllProcessing.UpdateMasterInventoryItemCode(branch.ID, item.ItemcodeFrom, itemCode);
+                        }
+                        else
+                        {
+                            lblMessage2.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate ()
+                            {
+                                Message3("Importing Master Item - " + itemCode);
+                            });
+                            clsSyncAllProcessing.InsertNewMasterInventory(branch.ID, item);
+                        }
                     }
                     else
                     {
                         lblMessage2.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate ()
                         {
-                            Message3("Importing Master Item - " + itemCode);
+                            Message3("Updating Master Item - " + itemCode);
                         });
-                        clsSyncAllProcessing.InsertNewMasterInventory(branch.ID, item);
+                        clsSyncAllProcessing.UpdateMasterInventory(branch.ID, itemCode, item, IsMasterBranch);
                     }
                 }
-                else
+                catch (Exception ex)
                 {
-                    lblMessage2.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate ()
+                    lblError.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate ()
                     {
-                        Message3("Updating Master Item - " + itemCode);
+                        Error("Error processing master item " + itemCode + ": " + ex.Message);
                     });
-                    clsSyncAllProcessing.UpdateMasterInventory(branch.ID, itemCode, item, IsMasterBranch);
                 }
 
                 // Branch inventory sync
