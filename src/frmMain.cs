@@ -134,8 +134,8 @@ namespace WM_Group_Orders
             SetMenuPanel();
         }
         /// <summary>
-        /// Each tool field holds only the most recently opened instance; its close handler disposes
-        /// whatever instance the field refers to when clicked.
+        /// Each tool field holds only the most recently opened instance, so the close handlers go
+        /// through CloseTool to dispose the instance whose button was clicked.
         /// </summary>
         private UserControls.ucSuggestedOrders SO = new UserControls.ucSuggestedOrders();
         private void aceSuggestedOrders_Click(object sender, EventArgs e)
@@ -183,9 +183,21 @@ namespace WM_Group_Orders
             docMan.View.AddDocument(stockReplenishment);
         }
 
+        /// <summary>
+        /// Disposes the tool that holds the clicked close button, or latest when the button is not
+        /// inside one.
+        /// </summary>
+        private static void CloseTool<T>(object sender, T latest) where T : Control
+        {
+            Control owner = sender as Control;
+            while (owner != null && !(owner is T))
+                owner = owner.Parent;
+            (owner ?? latest).Dispose();
+        }
+
         private void btnCloseSR_Click(object sender, EventArgs e)
         {
-            stockReplenishment.Dispose();
+            CloseTool(sender, stockReplenishment);
         }
         private void aceSupplierLookup_Click(object sender, EventArgs e)
         {
@@ -196,12 +208,12 @@ namespace WM_Group_Orders
         // CLOSE SO BUTTON
         private void btnCloseSO_Click(object sender, EventArgs e)
         {
-            SO.Dispose();
+            CloseTool(sender, SO);
         }
 
         private void btnCloseQSO_Click(object sender, EventArgs e)
         {
-            quickSuggestedOrder.Dispose();
+            CloseTool(sender, quickSuggestedOrder);
         }
 
         private UserControls.ctrlSupplierStats supplierStats = new UserControls.ctrlSupplierStats();
@@ -216,7 +228,7 @@ namespace WM_Group_Orders
 
         private void btnCloseSS_Click(object sender, EventArgs e)
         {
-            supplierStats.Dispose();
+            CloseTool(sender, supplierStats);
         }
 
         private UserControls.ctrlRedundantStock redundantStock = new UserControls.ctrlRedundantStock();
@@ -232,13 +244,13 @@ namespace WM_Group_Orders
 
         private void btnCloseRS_Click(object sender, EventArgs e)
         {
-            redundantStock.Dispose();
+            CloseTool(sender, redundantStock);
         }
 
         //CLOSE OH BUTTON
         private void btnCloseOH_Click(object sender, EventArgs e)
         {
-            OHis.Dispose();
+            CloseTool(sender, OHis);
         }
 
         private UserControls.ucNewBranchStockSuggestion NBranchStock = new UserControls.ucNewBranchStockSuggestion();
@@ -253,7 +265,7 @@ namespace WM_Group_Orders
 
         private void btnCloseNBranchStock_Click(object sender, EventArgs e)
         {
-            NBranchStock.Dispose();
+            CloseTool(sender, NBranchStock);
         }
 
         private UserControls.ucStockBudget stockBudget = new UserControls.ucStockBudget();
@@ -269,7 +281,7 @@ namespace WM_Group_Orders
 
         private void btnCloseStockBudget_Click(object sender, EventArgs e)
         {
-            stockBudget.Dispose();
+            CloseTool(sender, stockBudget);
         }
         #endregion
 
@@ -345,7 +357,7 @@ namespace WM_Group_Orders
 
         private void btnCloseInvMaint_Click(object sender, EventArgs e)
         {
-            InvMaint.Dispose();
+            CloseTool(sender, InvMaint);
         }
 
         private UserControls.ucInventoryIntegrity inventoryIntegrity = new UserControls.ucInventoryIntegrity();
@@ -363,7 +375,7 @@ namespace WM_Group_Orders
 
         private void btnCloseinventoryIntegrity_Click(object sender, EventArgs e)
         {
-            inventoryIntegrity.Dispose();
+            CloseTool(sender, inventoryIntegrity);
         }
 
         private UserControls.ucSalesStatsColourSize salesStatsColourSize
@@ -382,7 +394,7 @@ namespace WM_Group_Orders
 
         private void btnCloseStatsColourSize_Click(object sender, EventArgs e)
         {
-            salesStatsColourSize.Dispose();
+            CloseTool(sender, salesStatsColourSize);
         }
 
         private UserControls.ucStockValuation stockValuation = new UserControls.ucStockValuation();
@@ -398,7 +410,7 @@ namespace WM_Group_Orders
 
         private void btnCloseStockValuation_Click(object sender, EventArgs e)
         {
-            stockValuation.Dispose();
+            CloseTool(sender, stockValuation);
         }
 
         private UserControls.ucFirearmSearch firearmSearch = new UserControls.ucFirearmSearch();
@@ -414,7 +426,7 @@ namespace WM_Group_Orders
 
         private void btnCloseFirearmSearch_Click(object sender, EventArgs e)
         {
-            firearmSearch.Dispose();
+            CloseTool(sender, firearmSearch);
         }
 
         private UserControls.ucImportNewStock importNewStock = new UserControls.ucImportNewStock();
@@ -430,12 +442,12 @@ namespace WM_Group_Orders
 
         private void btnCloseImportNewStock_Click(object sender, EventArgs e)
         {
-            importNewStock.Dispose();
+            CloseTool(sender, importNewStock);
         }
 
         private void btnCloseBranchA_Click(object sender, EventArgs e)
         {
-            BranchInv.Dispose();
+            CloseTool(sender, BranchInv);
         }
         #endregion
 
@@ -488,7 +500,7 @@ namespace WM_Group_Orders
 
         private void btnCloseBranchConn_Click(object sender, EventArgs e)
         {
-            BranchConn.Dispose();
+            CloseTool(sender, BranchConn);
         }
         private UserControls.ctrlSyncOptions SyncOpt = new UserControls.ctrlSyncOptions();
         private void aceSyncOptions_Click(object sender, EventArgs e)
@@ -502,7 +514,7 @@ namespace WM_Group_Orders
 
         private void btnCloseSyncOpt_Click(object sender, EventArgs e)
         {
-            SyncOpt.Dispose();
+            CloseTool(sender, SyncOpt);
         }
         #endregion
 
@@ -578,7 +590,7 @@ namespace WM_Group_Orders
 
         private void btnCloseBranchSync_Click(object sender, EventArgs e)
         {
-            SyncBranches.Dispose();
+            CloseTool(sender, SyncBranches);
         }
 
         private UserControls.ucInventoryStock SyncInvStock = new UserControls.ucInventoryStock();
@@ -593,7 +605,7 @@ namespace WM_Group_Orders
 
         private void btnCloseSyncInvStock_Click(object sender, EventArgs e)
         {
-            SyncInvStock.Dispose();
+            CloseTool(sender, SyncInvStock);
         }
 
         private UserControls.ucSyncToMaster ucSyncToMaster = new UserControls.ucSyncToMaster();
@@ -608,7 +620,7 @@ namespace WM_Group_Orders
 
         private void btnCloseSyncToMaster_Click(object sender, EventArgs e)
         {
-            ucSyncToMaster.Dispose();
+            CloseTool(sender, ucSyncToMaster);
         }
 
         private UserControls.ucSyncGiftCards SyncGiftCards = new UserControls.ucSyncGiftCards();
@@ -624,7 +636,7 @@ namespace WM_Group_Orders
 
         private void btnCloseSyncGiftcards_Click(object sender, EventArgs e)
         {
-            SyncGiftCards.Dispose();
+            CloseTool(sender, SyncGiftCards);
         }
 
         private UserControls.ucSyncAllBranches SyncAllBranches = new UserControls.ucSyncAllBranches();
@@ -640,7 +652,7 @@ namespace WM_Group_Orders
 
         private void btnCloseSyncAllInventory_Click(object sender, EventArgs e)
         {
-            SyncAllBranches.Dispose();
+            CloseTool(sender, SyncAllBranches);
         }
         #endregion
 
@@ -882,14 +894,14 @@ namespace WM_Group_Orders
 
         private void btnCloseSalesByCust_Click(object sender, EventArgs e)
         {
-            salesByCustomer.Dispose();
+            CloseTool(sender, salesByCustomer);
         }
         private UserControls.ucSalesStats SalesStats = new UserControls.ucSalesStats();
         private UserControls.ucSalesByCustomer salesByCustomer = new UserControls.ucSalesByCustomer();
 
         private void btnCloseSalesStats_Click(object sender, EventArgs e)
         {
-            SalesStats.Dispose();
+            CloseTool(sender, SalesStats);
         }
 
         private UserControls.ucSalesByUsers salesByUsers = new UserControls.ucSalesByUsers();
@@ -905,7 +917,7 @@ namespace WM_Group_Orders
 
         private void btnCloseSalesByUser_Click(object sender, EventArgs e)
         {
-            salesByUsers.Dispose();
+            CloseTool(sender, salesByUsers);
         }
 
         private UserControls.ucSalesByStock salesByStock = new UserControls.ucSalesByStock();
@@ -921,7 +933,7 @@ namespace WM_Group_Orders
 
         private void btnCloseSalesByStock_Click(object sender, EventArgs e)
         {
-            salesByStock.Dispose();
+            CloseTool(sender, salesByStock);
         }
         #endregion
     }
