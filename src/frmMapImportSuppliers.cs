@@ -76,7 +76,7 @@ namespace WM_Group_Orders
         /// </summary>
         private void gvSuppliers_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            ((clsInventoryProcessing.SupplierMappingResult)bsSupplierMappingResult.Current).SupplierNumber = NewSuppList.Where(x => (object)x.SupplierName == e.Value).Select(x => x.SupplierNumber).FirstOrDefault();
+            ((clsInventoryProcessing.SupplierMappingResult)bsSupplierMappingResult.Current).SupplierNumber = NewSuppList.Where(x => object.Equals(x.SupplierName, e.Value)).Select(x => x.SupplierNumber).FirstOrDefault();
         }
 
         /// <summary>
