@@ -75,7 +75,7 @@ namespace WM_Group_Orders.UserControls
             // The default range is the first day of this month a year back through the last day of
             // the previous month. A run in mid-June gives 1 June last year to 31 May.
             deFrom.DateTime = clsGeneral.GetFirstDayOfMonth(DateTime.Now).AddYears(-1);
-            deTo.DateTime = clsGeneral.GetTheLastDayOfMonth(DateTime.Now).AddMonths(-1);
+            deTo.DateTime = clsGeneral.GetTheLastDayOfMonth(DateTime.Now.AddMonths(-1));
 
             this.DateFrom = Convert.ToDateTime(deFrom.EditValue.ToString()).Date;
             this.DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;

@@ -252,7 +252,7 @@ namespace WM_Group_Orders.UserControls
             // of last month. Run in June, it covers 1 June of the previous year to 31 May, which
             // is twelve whole months.
             this.deFrom.DateTime = clsGeneral.GetFirstDayOfMonth(DateTime.Now).AddYears(-1);
-            this.deTo.DateTime = clsGeneral.GetTheLastDayOfMonth(DateTime.Now).AddMonths(-1);
+            this.deTo.DateTime = clsGeneral.GetTheLastDayOfMonth(DateTime.Now.AddMonths(-1));
             this.DateFrom = Convert.ToDateTime(this.deFrom.EditValue.ToString()).Date;
             this.DateTo = Convert.ToDateTime(this.deTo.EditValue.ToString()).Date;
             // DateTo is held as midnight after the chosen end day, so the whole last day sits
