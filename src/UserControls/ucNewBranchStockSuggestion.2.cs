@@ -273,10 +273,10 @@ namespace WM_Group_Orders.UserControls
                                 //Then get previous processed record
                                 ProcStoredData procStoredDataFlorderDetails = new ProcStoredData();
                                 // The second lookup matches StockCover against the selected
-                                // record's Id, not Id itself. Whatever row it finds is read as a
+                                // record's Id, not Id itself. The to-order row it finds is read as a
                                 // List<OrderProcess>, and that row's Id becomes
                                 // SelectedSavedToOrderDataID.
-                                procStoredDataFlorderDetails = db.ProcStoredDatas.Where(x => x.StockCover == frm.selectedRecord).FirstOrDefault();
+                                procStoredDataFlorderDetails = db.ProcStoredDatas.Where(x => x.StockCover == frm.selectedRecord && x.TType == "ToOrderList").FirstOrDefault();
                                 if (procStoredDataFlorderDetails != null)
                                 {
                                     string json2 = string.Empty;

@@ -74,9 +74,9 @@ namespace WM_Group_Orders.UserControls
                     using (WMGMainDataContext wmsdx = new WMGMainDataContext())
                     {
                         var rec = new ProcStoredData();
-                        // Only the first record with this StockCover is updated; if none exists,
+                        // Only the first to-order record with this StockCover is updated; if none exists,
                         // nothing is saved and no message is shown.
-                        rec = wmsdx.ProcStoredDatas.Where(x => x.StockCover == SelectedSavedDataID).FirstOrDefault();
+                        rec = wmsdx.ProcStoredDatas.Where(x => x.StockCover == SelectedSavedDataID && x.TType == "ToOrderList").FirstOrDefault();
 
 
                         if (rec != null)
