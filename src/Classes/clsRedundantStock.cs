@@ -457,9 +457,9 @@ namespace WM_Group_Orders.Classes
                 {
                     var BranchInventpredicatecurrent = PredicateBuilder.True<BranchInventory>();
                     // The bands are built from the chosen cut-off date, not from today. Each later
-                    // band ends one day before the previous band's lower bound, so a date falls in
-                    // exactly one band. With a cut-off of 30 Jun, band 0 covers 31 Mar to 30 Jun
-                    // and band 1 covers 31 Dec to 30 Mar.
+                    // band ends just before the previous band's lower bound, so a date falls in
+                    // exactly one band. With a cut-off of 30 Jun, band 0 covers 30 Mar to 30 Jun
+                    // and band 1 covers 30 Dec up to 30 Mar.
                     BranchInventpredicatecurrent = BranchInventpredicatecurrent.And(x => x.OnHandQty > 0 && ((x.LastSellingDate <= LastSellingDate) && (x.LastSellingDate >= LastSellingDate.AddMonths(-3))));
                     BranchInventpredicatecurrent = BranchInventpredicatecurrent.And(x => x.BranchID == selectedBranch);
 
@@ -472,7 +472,7 @@ namespace WM_Group_Orders.Classes
 
 
                     var BranchInventpredicateCurrentStock = PredicateBuilder.True<BranchInventory>();
-                    BranchInventpredicateCurrentStock = BranchInventpredicateCurrentStock.And(x => x.OnHandQty > 0 && ((x.LastSellingDate <= LastSellingDate.AddMonths(-3).AddDays(-1)) && (x.LastSellingDate >= LastSellingDate.AddMonths(-6))));
+                    BranchInventpredicateCurrentStock = BranchInventpredicateCurrentStock.And(x => x.OnHandQty > 0 && ((x.LastSellingDate < LastSellingDate.AddMonths(-3)) && (x.LastSellingDate >= LastSellingDate.AddMonths(-6))));
                     BranchInventpredicateCurrentStock = BranchInventpredicateCurrentStock.And(x => x.BranchID == selectedBranch);
 
                     if (!AllSuppliers)
@@ -488,7 +488,7 @@ namespace WM_Group_Orders.Classes
 
                     // Get Slowing Stock
                     var BranchInventpredicateSlowinglStock = PredicateBuilder.True<BranchInventory>();
-                    BranchInventpredicateSlowinglStock = BranchInventpredicateSlowinglStock.And(x => x.OnHandQty > 0 && ((x.LastSellingDate <= LastSellingDate.AddMonths(-6).AddDays(-1)) && (x.LastSellingDate >= LastSellingDate.AddMonths(-12))));
+                    BranchInventpredicateSlowinglStock = BranchInventpredicateSlowinglStock.And(x => x.OnHandQty > 0 && ((x.LastSellingDate < LastSellingDate.AddMonths(-6)) && (x.LastSellingDate >= LastSellingDate.AddMonths(-12))));
                     BranchInventpredicateSlowinglStock = BranchInventpredicateSlowinglStock.And(x => x.BranchID == selectedBranch);
 
                     if (!AllSuppliers)
@@ -502,7 +502,7 @@ namespace WM_Group_Orders.Classes
 
                     // GetRedundant
                     var BranchInventpredicateRedundant = PredicateBuilder.True<BranchInventory>();
-                    BranchInventpredicateRedundant = BranchInventpredicateRedundant.And(x => x.OnHandQty > 0 && ((x.LastSellingDate <= LastSellingDate.AddMonths(-12).AddDays(-1)) && (x.LastSellingDate >= LastSellingDate.AddMonths(-24))));
+                    BranchInventpredicateRedundant = BranchInventpredicateRedundant.And(x => x.OnHandQty > 0 && ((x.LastSellingDate < LastSellingDate.AddMonths(-12)) && (x.LastSellingDate >= LastSellingDate.AddMonths(-24))));
                     BranchInventpredicateRedundant = BranchInventpredicateRedundant.And(x => x.BranchID == selectedBranch);
 
                     if (!AllSuppliers)
@@ -513,9 +513,9 @@ namespace WM_Group_Orders.Classes
 
                     // Get Redundant24
                     var BranchInventpredicateRedundant24 = PredicateBuilder.True<BranchInventory>();
-                    // The oldest band has no lower bound, so every stocked item up to 24 months
-                    // and a day before the cut-off falls here.
-                    BranchInventpredicateRedundant24 = BranchInventpredicateRedundant24.And(x => x.OnHandQty > 0 && (x.LastSellingDate <= LastSellingDate.AddMonths(-24).AddDays(-1)));
+                    // The oldest band has no lower bound, so every stocked item last sold more than
+                    // 24 months before the cut-off falls here.
+                    BranchInventpredicateRedundant24 = BranchInventpredicateRedundant24.And(x => x.OnHandQty > 0 && (x.LastSellingDate < LastSellingDate.AddMonths(-24)));
                     BranchInventpredicateRedundant24 = BranchInventpredicateRedundant24.And(x => x.BranchID == selectedBranch);
 
                     if (!AllSuppliers)
