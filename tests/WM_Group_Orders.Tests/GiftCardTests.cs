@@ -27,12 +27,18 @@ namespace WM_Group_Orders.Tests
                 bdb.SubmitChanges();
             }
 
+            var down = Db.AddBranch("J13D", set: b => b.ConnectionString = b.ConnectionStringLocal = "Data Source=127.0.0.1,1;Initial Catalog=Gone;User ID=wmg;Password=wmg;");
+
             var control = Ui.Show(new ucSyncGiftCards());
             Ui.Pick(Ui.Field<LookUpEdit>(control, "leBranch"), branch.ID);
             Ui.Answer(DialogResult.Yes);
             Ui.Run(control, "btnSync", "bgwSyncCards");
             Ui.Run(control, "btnSync", "bgwSyncCards");
+            // A branch whose server is down keeps its last sync date, so its cards are read on the next run.
+            Ui.Pick(Ui.Field<LookUpEdit>(control, "leBranch"), down.ID);
+            Ui.Run(control, "btnSync", "bgwSyncCards");
             control.FindForm().Close();
+            Assert.Equal(down.LastGCSync, clsBranches.GetLastGCActionDate(down.ID));
 
             using (var db = new WMGMainDataContext())
             {

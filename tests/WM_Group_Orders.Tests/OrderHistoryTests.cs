@@ -44,6 +44,8 @@ namespace WM_Group_Orders.Tests
                 db.ProcessedOrderHeaders.InsertOnSubmit(order);
                 db.SubmitChanges();
             }
+            // Another order's line for the same item and branches keeps its own request to make.
+            Rows.Insert(Rows.Central, "ProcessedOrderLines", new { OrderHeaderID = 0, BranchID = branch.ID, ItemCode = "ITEM1", TransferOtherBranch = true, TransferOtherBranchID = master.ID });
 
             var uc = Ui.Show(new ucOrderHistory());
             var orders = Ui.Field<BindingSource>(uc, "bsProcessedOrderHeader");
@@ -57,6 +59,7 @@ namespace WM_Group_Orders.Tests
             var requests = Ui.Field<BindingSource>(uc, "bsTransferRequestHeader");
             var request = (TransferRequestHeader)requests.Cast<object>().Single();
             Assert.Equal(new object[] { master.ID, branch.ID, 3.0, 150.0 }, new object[] { request.FromBranchID, request.RequestingBranchID, request.TransferRequestLines.Single().ROQ, request.SubTotal });
+            Assert.False(Rows.Value<bool>(Rows.Central, "SELECT TransferReqCreated FROM ProcessedOrderLines WHERE OrderHeaderID = 0"));
 
             Ui.Answer(DialogResult.Yes);
             Ui.Field<DevExpress.XtraEditors.TextEdit>(uc, "txtCancelReason").Text = "Supplier out of stock";

@@ -209,6 +209,8 @@ namespace WM_Group_Orders.Tests
             {
                 var header = bdb.OrderHeaderMs.Single();
                 number = header.OrderNumber;
+                // The first number of the branch's pool: the prefix and the start in its Parameters.
+                Assert.Equal("PO100", number);
                 // Each unit costs 10, as sold.
                 Assert.Equal(new object[] { "S1", "Supplier One", Math.Round(roq * 10, 2) }, new object[] { header.SupplierNumber, header.SupplierName, header.SubTotal });
                 var line = bdb.OrderLineMs.Single();

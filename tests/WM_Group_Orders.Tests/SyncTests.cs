@@ -138,6 +138,11 @@ namespace WM_Group_Orders.Tests
             OnlyNewBranchesSyncBack();
             var branch = Db.AddBranch("J10", set: b => b.SyncBackAllowed = true);
             FillBranch(branch.ConnectionString, "J10");
+            // J10-R was re-coded at the branch from J10-R-OLD: every central sales row of the old code follows it.
+            Insert(branch.ConnectionString, "Inventory", new { PartNumber = "J10-R", Description = "ITEM R", Barcode = "J10R", InventoryGroup = "G", InventoryType = "T", InventoryCategory = "B", UnitPrice = 10.0, LotSize = false, Deleted = false, LastActionDate = Recent, ItemcodeChanged = true, ItemcodeFrom = "J10-R-OLD" });
+            Rows.Insert(Rows.Central, "BranchInventory", new { BranchID = branch.ID, ItemCode = "J10-R-OLD" });
+            foreach (string invoice in new[] { "J10OLD1", "J10OLD2" })
+                Rows.Insert(Rows.Central, "BranchSales", new { BranchID = branch.ID, ItemCode = "J10-R-OLD", InvoiceNumber = invoice });
             // Listed by name: the master, then a branch whose server is down.
             Db.AddBranch("J10A", isMaster: true, set: b => b.SyncBackAllowed = true);
             var down = Db.AddBranch("J10B", set: b => { b.SyncBackAllowed = true; b.ConnectionString = b.ConnectionStringLocal = ClosedPort; });
@@ -172,6 +177,7 @@ namespace WM_Group_Orders.Tests
                     ["BranchUsers"] = db.BranchUsers.Count(x => x.BranchID == id && x.Username == "J10USER"),
                 };
                 Assert.Equal("", string.Join(", ", counts.Where(x => x.Value != 1).Select(x => x.Key + "=" + x.Value)));
+                Assert.Equal(2, db.BranchSales.Count(x => x.BranchID == id && x.ItemCode == "J10-R"));
                 Assert.True(db.BranchConnections.Single(x => x.ID == id).LastStockActionDate > DateTime.Now.AddHours(-1));
                 var skipped = db.BranchConnections.Single(x => x.ID == down.ID);
                 Assert.Equal(new[] { down.LastStockActionDate, down.LastGCSync }, new[] { skipped.LastStockActionDate, skipped.LastGCSync });
@@ -406,12 +412,18 @@ namespace WM_Group_Orders.Tests
             NoMasterYet();
             using (var db = new WMGMainDataContext()) db.ExecuteCommand("UPDATE BranchConnections SET SyncNotAllowed = 1");
             var master = Db.AddBranch("J07M", isMaster: true);
-            var branch = Db.AddBranch("J07R", set: b => { b.SyncCostSelling = true; b.SyncDescription = false; });
+            var branch = Db.AddBranch("J07R", set: b => { b.SyncCostSelling = true; b.SyncDescription = false; b.SyncMergeItems = true; });
             string m = master.ConnectionString, r = branch.ConnectionString;
             Insert(m, "Inventory", new { PartNumber = "J07-NEW", Description = "NEW ITEM", Barcode = "7001", UnitPrice = 15.0, LotSize = false, Deleted = false, LastActionDate = Recent });
             Insert(m, "Inventory", new { PartNumber = "J07-CHG", Description = "MASTER TEXT", Barcode = "7002", UnitPrice = 30.0, SellingChanged = true, LotSize = false, Deleted = false, LastActionDate = Recent });
             Insert(r, "Inventory", new { PartNumber = "J07-CHG", Description = "BRANCH TEXT", Barcode = "7002", UnitPrice = 25.0, LotSize = false, Deleted = false, LastActionDate = new DateTime(2020, 1, 1) });
             Insert(r, "Users", new { Username = "J07USER", Active = true });
+            // J07-OLD was re-coded J07-MRG at the master, and the branch holds both: its stock moves onto J07-MRG.
+            Insert(m, "Inventory", new { PartNumber = "J07-MRG", Description = "MERGED", Barcode = "7003", ItemcodeChanged = true, ItemcodeFrom = "J07-OLD", LotSize = false, Deleted = false, LastActionDate = Recent });
+            Insert(r, "Inventory", new { PartNumber = "J07-MRG", Description = "MERGED", Barcode = "7003", LotSize = false, Deleted = false, LastActionDate = new DateTime(2020, 1, 1) });
+            Insert(r, "Inventory", new { PartNumber = "J07-OLD", Description = "OLD CODE", Barcode = "7004", LotSize = false, Deleted = false, LastActionDate = new DateTime(2020, 1, 1) });
+            foreach (var (item, warehouse, qty) in new[] { ("J07-MRG", "HUNTING", 5.0), ("J07-OLD", "HUNTING", 2.0), ("J07-OLD", "SHOP", 3.0) })
+                Insert(r, "InventoryWarehouse", new { PartNumber = item, WareHouse = warehouse, OnHandQty = qty });
 
             Config();
             var control = Ui.Show(new ucSynBranches());
@@ -424,6 +436,8 @@ namespace WM_Group_Orders.Tests
             Assert.Equal("NEW ITEM", Scalar<string>(r, "SELECT Description FROM Inventory WHERE PartNumber = 'J07-NEW'"));
             Assert.Equal(30.0, Scalar<double>(r, "SELECT UnitPrice FROM Inventory WHERE PartNumber = 'J07-CHG'"));
             Assert.Equal("BRANCH TEXT", Scalar<string>(r, "SELECT Description FROM Inventory WHERE PartNumber = 'J07-CHG'"));
+            Assert.Equal(10.0, Scalar<double>(r, "SELECT OnHandQty FROM InventoryWarehouse WHERE PartNumber = 'J07-MRG'"));
+            Assert.Equal(0, Scalar<int>(r, "SELECT COUNT(*) FROM Inventory WHERE PartNumber = 'J07-OLD'"));
             // The price change is told to the branch's users once, and then cleared at the master.
             Assert.Equal("J07USER", Scalar<string>(r, "SELECT ForUser FROM Notifications WHERE Itemcode = 'J07-CHG' AND NotificationType = 'SellingChanged'"));
             Assert.False(Scalar<bool>(m, "SELECT SellingChanged FROM Inventory WHERE PartNumber = 'J07-CHG'"));
@@ -452,6 +466,12 @@ namespace WM_Group_Orders.Tests
         {
             var master = Db.AddBranch("J14M");
             var receiving = Db.AddBranch("J14R");
+            // Process before the receiving branch's drop-down is used asks for the receiving branch.
+            var unchosen = Ui.Show(new ucSyncToMaster());
+            Ui.Pick(Ui.Field<LookUpEdit>(unchosen, "leBranch"), master.ID);
+            Ui.Answer(DialogResult.OK);
+            Assert.Empty(RunSyncToMaster(unchosen));
+            unchosen.FindForm().Close();
             string r = receiving.ConnectionString;
             Insert(r, "Inventory", new { PartNumber = "J14-OLD", Description = "OLD ITEM", LotSize = true, Deleted = false, LastActionDate = new DateTime(2020, 1, 1) });
             Insert(r, "InventoryAlias", new { Itemcode = "J14-OLD", Alias = "J14-OLD-RED" });
