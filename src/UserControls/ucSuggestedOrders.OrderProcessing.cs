@@ -159,10 +159,9 @@ namespace WM_Group_Orders.UserControls
                     al.Add(view.GetRow(mRowhandle));
                 }
 
-                List<clsSuggestedOrders.OrderProcess> erpl = new List<clsSuggestedOrders.OrderProcess>(al.Count);
                 // Casting requires every collected row to be an OrderProcess. A single data row
                 // produces a one-element list.
-                erpl = (from order in al.Cast<clsSuggestedOrders.OrderProcess>()
+                List<clsSuggestedOrders.OrderProcess> selectedOrders = (from order in al.Cast<clsSuggestedOrders.OrderProcess>()
                         select order).ToList();
 
                 // Both lists are cleared and replaced here, so any reports or grids still bound to
@@ -171,7 +170,7 @@ namespace WM_Group_Orders.UserControls
                 FromBranch.Clear();
                 FromSupplier = new List<clsSuggestedOrders.OrderFromSupplier>();
                 FromBranch = new List<clsSuggestedOrders.TransferFromBranch>();
-                FromSupplier = clsSuggestedOrders.GetOrdersAndTransfers(erpl, out FromBranch);
+                FromSupplier = clsSuggestedOrders.GetOrdersAndTransfers(selectedOrders, out FromBranch);
                 bsOrderFromSupplier.DataSource = FromSupplier;
                 bsTransferFromBranch.DataSource = FromBranch;
                 gvPO.RefreshData();
