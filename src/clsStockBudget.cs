@@ -70,7 +70,7 @@ namespace WM_Group_Orders
                                 // On-hand quantity is read from the first row for the item and
                                 // treated as 0 when negative. A null OnHandQty throws here and is
                                 // swallowed by the catch below.
-                                double InventoryQty = (double)lstrecs[0].OnHandQty.Value < 0 ? 0 : (double)lstrecs[0].OnHandQty.Value;
+                                double InventoryQty = lstrecs[0].OnHandQty.Value < 0 ? 0 : lstrecs[0].OnHandQty.Value;
                                 double SalesQty = lstrecs.Sum(x => x.SalesQty);
                                 double Cost = lstrecs.Sum(x => x.Cost);
                                 // With no sales quantity the summed cost is used as the unit cost.

@@ -110,8 +110,8 @@ namespace WM_Group_Orders.Classes
 
                                 // Cost information
                                 TotalCost = bItem.IsAlias
-                                    ? (double)clsSuggestedOrders.GetBranchAliasItemLRC(branchID, bItem.ItemCode, bItem.AliasItemCode)
-                                    : (double)clsSuggestedOrders.GetBranchItemLRC(branchID, bItem.ItemCode),
+                                    ? clsSuggestedOrders.GetBranchAliasItemLRC(branchID, bItem.ItemCode, bItem.AliasItemCode)
+                                    : clsSuggestedOrders.GetBranchItemLRC(branchID, bItem.ItemCode),
 
                                 // Ratio information
                                 InvDaysRatio = bItem.InventoryDaysRatio,
@@ -136,8 +136,8 @@ namespace WM_Group_Orders.Classes
 								InvGroup = item.InvGroup,
                                 InvType = item.InvType,
                                 InvBrand = item.InvBrand,
-                                InvColour = bItem.IsAlias ? (string)clsSuggestedOrders.GetBranchAliasItemColour(branchID, bItem.ItemCode, bItem.AliasItemCode) : "NA",
-                                InvSize = bItem.IsAlias ? (string)clsSuggestedOrders.GetBranchAliasItemSize(branchID, bItem.ItemCode, bItem.AliasItemCode) : "NA",
+                                InvColour = bItem.IsAlias ? clsSuggestedOrders.GetBranchAliasItemColour(branchID, bItem.ItemCode, bItem.AliasItemCode) : "NA",
+                                InvSize = bItem.IsAlias ? clsSuggestedOrders.GetBranchAliasItemSize(branchID, bItem.ItemCode, bItem.AliasItemCode) : "NA",
 
                                 // Supplier information
                                 SupplierNumber = item.Supplier,

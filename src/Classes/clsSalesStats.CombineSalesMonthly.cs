@@ -66,7 +66,7 @@ namespace WM_Group_Orders.Classes
                         x1.OnHand += sml2.OnHand;
                     }
                     if (SML.Count > 0)
-                        x1.ItemCost /= (double)SML.Count;
+                        x1.ItemCost /= SML.Count;
                     // The row is added after the loop, so the summary list always holds one
                     // element.
                     SML1.Add(x1);
@@ -82,7 +82,7 @@ namespace WM_Group_Orders.Classes
                         // This reselects the group's rows from the whole input with the same test
                         // as the key. It gives the same rows as gk, at the cost of a full scan of
                         // SML for each group.
-                        List<clsSalesStats.SalesMonthly> list = SML.Where<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, bool>)(x => x.InvGroup == gk.Key.InvGroup)).ToList<clsSalesStats.SalesMonthly>();
+                        List<clsSalesStats.SalesMonthly> list = SML.Where(x => x.InvGroup == gk.Key.InvGroup).ToList();
                         x11.BranchID = 0;
                         x11.BranchCode = "ALL";
                         // DateTime.Now is read separately for each row, so result rows can differ
@@ -97,33 +97,33 @@ namespace WM_Group_Orders.Classes
                         x11.InvColour = "NA";
                         x11.InvSize = "NA";
                         x11.Calibre = "NA";
-                        x11.AmountM1 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM1));
-                        x11.AmountM2 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM2));
-                        x11.AmountM3 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM3));
-                        x11.AmountM4 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM4));
-                        x11.AmountM5 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM5));
-                        x11.AmountM6 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM6));
-                        x11.AmountM7 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM7));
-                        x11.AmountM8 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM8));
-                        x11.AmountM9 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM9));
-                        x11.AmountM10 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM10));
-                        x11.AmountM11 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM11));
-                        x11.AmountM12 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM12));
-                        x11.AmountMTotal = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountMTotal));
+                        x11.AmountM1 = list.Sum(x => x.AmountM1);
+                        x11.AmountM2 = list.Sum(x => x.AmountM2);
+                        x11.AmountM3 = list.Sum(x => x.AmountM3);
+                        x11.AmountM4 = list.Sum(x => x.AmountM4);
+                        x11.AmountM5 = list.Sum(x => x.AmountM5);
+                        x11.AmountM6 = list.Sum(x => x.AmountM6);
+                        x11.AmountM7 = list.Sum(x => x.AmountM7);
+                        x11.AmountM8 = list.Sum(x => x.AmountM8);
+                        x11.AmountM9 = list.Sum(x => x.AmountM9);
+                        x11.AmountM10 = list.Sum(x => x.AmountM10);
+                        x11.AmountM11 = list.Sum(x => x.AmountM11);
+                        x11.AmountM12 = list.Sum(x => x.AmountM12);
+                        x11.AmountMTotal = list.Sum(x => x.AmountMTotal);
                         // ItemCost is a plain mean over the group's rows and is not weighted by
                         // sales or stock. For example, costs of 10 and 20 average to 15 whatever
                         // quantities lie behind them. list.Count is at least 1 because every group
                         // comes from an existing row, so the division cannot be by zero.
-                        x11.ItemCost = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.ItemCost)) / (double)list.Count;
+                        x11.ItemCost = list.Sum(x => x.ItemCost) / list.Count;
                         // OnHand is summed across the group, unlike ItemCost, so stock quantities
                         // add up while cost stays per unit.
-                        x11.OnHand = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.OnHand));
+                        x11.OnHand = list.Sum(x => x.OnHand);
                         SML1.Add(x11);
                     }
                     // OrderBy is a stable sort, so groups with equal keys keep their first-seen
                     // order. Under the default string comparer a null InvGroup sorts before any
                     // text.
-                    SML1 = SML1.OrderBy<clsSalesStats.SalesMonthly, string>((Func<clsSalesStats.SalesMonthly, string>)(x => x.InvGroup)).ToList<clsSalesStats.SalesMonthly>();
+                    SML1 = SML1.OrderBy(x => x.InvGroup).ToList();
                     break;
                 case clsSalesStats.SGDOptions.Types:
                     
@@ -134,7 +134,7 @@ namespace WM_Group_Orders.Classes
                         clsSalesStats.SalesMonthly x12 = new clsSalesStats.SalesMonthly();
                         // The match must test both key fields. Testing only InvType would pull in
                         // rows from other groups and inflate the sums.
-                        List<clsSalesStats.SalesMonthly> list = SML.Where<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, bool>)(x => x.InvGroup == mk.Key.InvGroup && x.InvType == mk.Key.InvType)).ToList<clsSalesStats.SalesMonthly>();
+                        List<clsSalesStats.SalesMonthly> list = SML.Where(x => x.InvGroup == mk.Key.InvGroup && x.InvType == mk.Key.InvType).ToList();
                         x12.BranchID = 0;
                         x12.BranchCode = "ALL";
                         x12.InvDate = DateTime.Now;
@@ -147,26 +147,26 @@ namespace WM_Group_Orders.Classes
                         x12.InvColour = "NA";
                         x12.InvSize = "NA";
                         x12.Calibre = "NA";
-                        x12.AmountM1 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM1));
-                        x12.AmountM2 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM2));
-                        x12.AmountM3 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM3));
-                        x12.AmountM4 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM4));
-                        x12.AmountM5 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM5));
-                        x12.AmountM6 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM6));
-                        x12.AmountM7 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM7));
-                        x12.AmountM8 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM8));
-                        x12.AmountM9 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM9));
-                        x12.AmountM10 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM10));
-                        x12.AmountM11 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM11));
-                        x12.AmountM12 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM12));
-                        x12.AmountMTotal = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountMTotal));
-                        x12.ItemCost = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.ItemCost)) / (double)list.Count;
-                        x12.OnHand = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.OnHand));
+                        x12.AmountM1 = list.Sum(x => x.AmountM1);
+                        x12.AmountM2 = list.Sum(x => x.AmountM2);
+                        x12.AmountM3 = list.Sum(x => x.AmountM3);
+                        x12.AmountM4 = list.Sum(x => x.AmountM4);
+                        x12.AmountM5 = list.Sum(x => x.AmountM5);
+                        x12.AmountM6 = list.Sum(x => x.AmountM6);
+                        x12.AmountM7 = list.Sum(x => x.AmountM7);
+                        x12.AmountM8 = list.Sum(x => x.AmountM8);
+                        x12.AmountM9 = list.Sum(x => x.AmountM9);
+                        x12.AmountM10 = list.Sum(x => x.AmountM10);
+                        x12.AmountM11 = list.Sum(x => x.AmountM11);
+                        x12.AmountM12 = list.Sum(x => x.AmountM12);
+                        x12.AmountMTotal = list.Sum(x => x.AmountMTotal);
+                        x12.ItemCost = list.Sum(x => x.ItemCost) / list.Count;
+                        x12.OnHand = list.Sum(x => x.OnHand);
                         SML1.Add(x12);
                     }
                     // The sort is by group and then by type, matching the two-part key, so the
                     // rows of each group stay together.
-                    SML1 = SML1.OrderBy<clsSalesStats.SalesMonthly, string>((Func<clsSalesStats.SalesMonthly, string>)(x => x.InvGroup)).ThenBy<clsSalesStats.SalesMonthly, string>((Func<clsSalesStats.SalesMonthly, string>)(x => x.InvType)).ToList<clsSalesStats.SalesMonthly>();
+                    SML1 = SML1.OrderBy(x => x.InvGroup).ThenBy<clsSalesStats.SalesMonthly, string>(x => x.InvType).ToList();
                     break;
                 case clsSalesStats.SGDOptions.TypesOnly:
                     
@@ -175,7 +175,7 @@ namespace WM_Group_Orders.Classes
                     foreach (var tk in SML.GroupBy(x => new { x.InvType }).ToList())
                     {
                         clsSalesStats.SalesMonthly x13 = new clsSalesStats.SalesMonthly();
-                        List<clsSalesStats.SalesMonthly> list = SML.Where<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, bool>)(x => x.InvType == tk.Key.InvType)).ToList<clsSalesStats.SalesMonthly>();
+                        List<clsSalesStats.SalesMonthly> list = SML.Where(x => x.InvType == tk.Key.InvType).ToList();
                         x13.BranchID = 0;
                         x13.BranchCode = "ALL";
                         x13.InvDate = DateTime.Now;
@@ -188,24 +188,24 @@ namespace WM_Group_Orders.Classes
                         x13.InvColour = "NA";
                         x13.InvSize = "NA";
                         x13.Calibre = "NA";
-                        x13.AmountM1 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM1));
-                        x13.AmountM2 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM2));
-                        x13.AmountM3 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM3));
-                        x13.AmountM4 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM4));
-                        x13.AmountM5 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM5));
-                        x13.AmountM6 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM6));
-                        x13.AmountM7 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM7));
-                        x13.AmountM8 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM8));
-                        x13.AmountM9 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM9));
-                        x13.AmountM10 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM10));
-                        x13.AmountM11 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM11));
-                        x13.AmountM12 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM12));
-                        x13.AmountMTotal = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountMTotal));
-                        x13.ItemCost = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.ItemCost)) / (double)list.Count;
-                        x13.OnHand = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.OnHand));
+                        x13.AmountM1 = list.Sum(x => x.AmountM1);
+                        x13.AmountM2 = list.Sum(x => x.AmountM2);
+                        x13.AmountM3 = list.Sum(x => x.AmountM3);
+                        x13.AmountM4 = list.Sum(x => x.AmountM4);
+                        x13.AmountM5 = list.Sum(x => x.AmountM5);
+                        x13.AmountM6 = list.Sum(x => x.AmountM6);
+                        x13.AmountM7 = list.Sum(x => x.AmountM7);
+                        x13.AmountM8 = list.Sum(x => x.AmountM8);
+                        x13.AmountM9 = list.Sum(x => x.AmountM9);
+                        x13.AmountM10 = list.Sum(x => x.AmountM10);
+                        x13.AmountM11 = list.Sum(x => x.AmountM11);
+                        x13.AmountM12 = list.Sum(x => x.AmountM12);
+                        x13.AmountMTotal = list.Sum(x => x.AmountMTotal);
+                        x13.ItemCost = list.Sum(x => x.ItemCost) / list.Count;
+                        x13.OnHand = list.Sum(x => x.OnHand);
                         SML1.Add(x13);
                     }
-                    SML1 = SML1.OrderBy<clsSalesStats.SalesMonthly, string>((Func<clsSalesStats.SalesMonthly, string>)(x => x.InvType)).ToList<clsSalesStats.SalesMonthly>();
+                    SML1 = SML1.OrderBy(x => x.InvType).ToList();
                     break;
                 case clsSalesStats.SGDOptions.Brands:
                     
@@ -216,7 +216,7 @@ namespace WM_Group_Orders.Classes
                         clsSalesStats.SalesMonthly x14 = new clsSalesStats.SalesMonthly();
                         // All three key fields must match here, or rows from other groups or types
                         // would be added into this brand's totals.
-                        List<clsSalesStats.SalesMonthly> list = SML.Where<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, bool>)(x => x.InvGroup == bk.Key.InvGroup && x.InvType == bk.Key.InvType && x.InvBrand == bk.Key.InvBrand)).ToList<clsSalesStats.SalesMonthly>();
+                        List<clsSalesStats.SalesMonthly> list = SML.Where(x => x.InvGroup == bk.Key.InvGroup && x.InvType == bk.Key.InvType && x.InvBrand == bk.Key.InvBrand).ToList();
                         x14.BranchID = 0;
                         x14.BranchCode = "ALL";
                         x14.InvDate = DateTime.Now;
@@ -229,26 +229,26 @@ namespace WM_Group_Orders.Classes
                         x14.InvColour = "NA";
                         x14.InvSize = "NA";
                         x14.Calibre = "NA";
-                        x14.AmountM1 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM1));
-                        x14.AmountM2 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM2));
-                        x14.AmountM3 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM3));
-                        x14.AmountM4 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM4));
-                        x14.AmountM5 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM5));
-                        x14.AmountM6 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM6));
-                        x14.AmountM7 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM7));
-                        x14.AmountM8 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM8));
-                        x14.AmountM9 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM9));
-                        x14.AmountM10 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM10));
-                        x14.AmountM11 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM11));
-                        x14.AmountM12 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM12));
-                        x14.AmountMTotal = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountMTotal));
-                        x14.ItemCost = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.ItemCost)) / (double)list.Count;
-                        x14.OnHand = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.OnHand));
+                        x14.AmountM1 = list.Sum(x => x.AmountM1);
+                        x14.AmountM2 = list.Sum(x => x.AmountM2);
+                        x14.AmountM3 = list.Sum(x => x.AmountM3);
+                        x14.AmountM4 = list.Sum(x => x.AmountM4);
+                        x14.AmountM5 = list.Sum(x => x.AmountM5);
+                        x14.AmountM6 = list.Sum(x => x.AmountM6);
+                        x14.AmountM7 = list.Sum(x => x.AmountM7);
+                        x14.AmountM8 = list.Sum(x => x.AmountM8);
+                        x14.AmountM9 = list.Sum(x => x.AmountM9);
+                        x14.AmountM10 = list.Sum(x => x.AmountM10);
+                        x14.AmountM11 = list.Sum(x => x.AmountM11);
+                        x14.AmountM12 = list.Sum(x => x.AmountM12);
+                        x14.AmountMTotal = list.Sum(x => x.AmountMTotal);
+                        x14.ItemCost = list.Sum(x => x.ItemCost) / list.Count;
+                        x14.OnHand = list.Sum(x => x.OnHand);
                         SML1.Add(x14);
                     }
                     // The three-level sort keeps each group's types, and each type's brands, next
                     // to one another.
-                    SML1 = SML1.OrderBy<clsSalesStats.SalesMonthly, string>((Func<clsSalesStats.SalesMonthly, string>)(x => x.InvGroup)).ThenBy<clsSalesStats.SalesMonthly, string>((Func<clsSalesStats.SalesMonthly, string>)(x => x.InvType)).ThenBy<clsSalesStats.SalesMonthly, string>((Func<clsSalesStats.SalesMonthly, string>)(x => x.InvBrand)).ToList<clsSalesStats.SalesMonthly>();
+                    SML1 = SML1.OrderBy(x => x.InvGroup).ThenBy<clsSalesStats.SalesMonthly, string>(x => x.InvType).ThenBy<clsSalesStats.SalesMonthly, string>(x => x.InvBrand).ToList();
                     break;
                 case clsSalesStats.SGDOptions.BrandsOnly:
                     
@@ -258,7 +258,7 @@ namespace WM_Group_Orders.Classes
                     {
                         clsSalesStats.SalesMonthly x15 = new clsSalesStats.SalesMonthly();
                         // The test checks type and brand only, matching the two-field key above.
-                        List<clsSalesStats.SalesMonthly> list = SML.Where<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, bool>)(x => x.InvType == bk.Key.InvType && x.InvBrand == bk.Key.InvBrand)).ToList<clsSalesStats.SalesMonthly>();
+                        List<clsSalesStats.SalesMonthly> list = SML.Where(x => x.InvType == bk.Key.InvType && x.InvBrand == bk.Key.InvBrand).ToList();
                         x15.BranchID = 0;
                         x15.BranchCode = "ALL";
                         x15.InvDate = DateTime.Now;
@@ -271,24 +271,24 @@ namespace WM_Group_Orders.Classes
                         x15.InvColour = "NA";
                         x15.InvSize = "NA";
                         x15.Calibre = "NA";
-                        x15.AmountM1 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM1));
-                        x15.AmountM2 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM2));
-                        x15.AmountM3 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM3));
-                        x15.AmountM4 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM4));
-                        x15.AmountM5 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM5));
-                        x15.AmountM6 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM6));
-                        x15.AmountM7 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM7));
-                        x15.AmountM8 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM8));
-                        x15.AmountM9 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM9));
-                        x15.AmountM10 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM10));
-                        x15.AmountM11 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM11));
-                        x15.AmountM12 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM12));
-                        x15.AmountMTotal = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountMTotal));
-                        x15.ItemCost = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.ItemCost)) / (double)list.Count;
-                        x15.OnHand = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.OnHand));
+                        x15.AmountM1 = list.Sum(x => x.AmountM1);
+                        x15.AmountM2 = list.Sum(x => x.AmountM2);
+                        x15.AmountM3 = list.Sum(x => x.AmountM3);
+                        x15.AmountM4 = list.Sum(x => x.AmountM4);
+                        x15.AmountM5 = list.Sum(x => x.AmountM5);
+                        x15.AmountM6 = list.Sum(x => x.AmountM6);
+                        x15.AmountM7 = list.Sum(x => x.AmountM7);
+                        x15.AmountM8 = list.Sum(x => x.AmountM8);
+                        x15.AmountM9 = list.Sum(x => x.AmountM9);
+                        x15.AmountM10 = list.Sum(x => x.AmountM10);
+                        x15.AmountM11 = list.Sum(x => x.AmountM11);
+                        x15.AmountM12 = list.Sum(x => x.AmountM12);
+                        x15.AmountMTotal = list.Sum(x => x.AmountMTotal);
+                        x15.ItemCost = list.Sum(x => x.ItemCost) / list.Count;
+                        x15.OnHand = list.Sum(x => x.OnHand);
                         SML1.Add(x15);
                     }
-                    SML1 = SML1.OrderBy<clsSalesStats.SalesMonthly, string>((Func<clsSalesStats.SalesMonthly, string>)(x => x.InvType)).ThenBy<clsSalesStats.SalesMonthly, string>((Func<clsSalesStats.SalesMonthly, string>)(x => x.InvBrand)).ToList<clsSalesStats.SalesMonthly>();
+                    SML1 = SML1.OrderBy(x => x.InvType).ThenBy<clsSalesStats.SalesMonthly, string>(x => x.InvBrand).ToList();
                     break;
                 case clsSalesStats.SGDOptions.Detail:
                     
@@ -299,7 +299,7 @@ namespace WM_Group_Orders.Classes
                         clsSalesStats.SalesMonthly x16 = new clsSalesStats.SalesMonthly();
                         // The same four fields as the key must be compared here, so each list
                         // holds exactly the rows of its group.
-                        List<clsSalesStats.SalesMonthly> list = SML.Where<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, bool>)(x => x.InvGroup == dk.Key.InvGroup && x.InvType == dk.Key.InvType && x.Itemcode == dk.Key.Itemcode && x.Description == dk.Key.Description)).ToList<clsSalesStats.SalesMonthly>();
+                        List<clsSalesStats.SalesMonthly> list = SML.Where(x => x.InvGroup == dk.Key.InvGroup && x.InvType == dk.Key.InvType && x.Itemcode == dk.Key.Itemcode && x.Description == dk.Key.Description).ToList();
                         x16.BranchID = 0;
                         x16.BranchCode = "ALL";
                         x16.InvDate = DateTime.Now;
@@ -316,28 +316,28 @@ namespace WM_Group_Orders.Classes
                         x16.InvColour = "NA";
                         x16.InvSize = "NA";
                         x16.Calibre = "NA";
-                        x16.AmountM1 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM1));
-                        x16.AmountM2 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM2));
-                        x16.AmountM3 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM3));
-                        x16.AmountM4 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM4));
-                        x16.AmountM5 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM5));
-                        x16.AmountM6 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM6));
-                        x16.AmountM7 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM7));
-                        x16.AmountM8 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM8));
-                        x16.AmountM9 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM9));
-                        x16.AmountM10 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM10));
-                        x16.AmountM11 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM11));
-                        x16.AmountM12 = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountM12));
-                        x16.AmountMTotal = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.AmountMTotal));
+                        x16.AmountM1 = list.Sum(x => x.AmountM1);
+                        x16.AmountM2 = list.Sum(x => x.AmountM2);
+                        x16.AmountM3 = list.Sum(x => x.AmountM3);
+                        x16.AmountM4 = list.Sum(x => x.AmountM4);
+                        x16.AmountM5 = list.Sum(x => x.AmountM5);
+                        x16.AmountM6 = list.Sum(x => x.AmountM6);
+                        x16.AmountM7 = list.Sum(x => x.AmountM7);
+                        x16.AmountM8 = list.Sum(x => x.AmountM8);
+                        x16.AmountM9 = list.Sum(x => x.AmountM9);
+                        x16.AmountM10 = list.Sum(x => x.AmountM10);
+                        x16.AmountM11 = list.Sum(x => x.AmountM11);
+                        x16.AmountM12 = list.Sum(x => x.AmountM12);
+                        x16.AmountMTotal = list.Sum(x => x.AmountMTotal);
                         // This is the same unweighted mean as in the other cases. When an item
                         // appears once, its ItemCost passes through unchanged.
-                        x16.ItemCost = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.ItemCost)) / (double)list.Count;
-                        x16.OnHand = list.Sum<clsSalesStats.SalesMonthly>((Func<clsSalesStats.SalesMonthly, double>)(x => x.OnHand));
+                        x16.ItemCost = list.Sum(x => x.ItemCost) / list.Count;
+                        x16.OnHand = list.Sum(x => x.OnHand);
                         SML1.Add(x16);
                     }
                     // Description is part of the key but not the sort, so rows that share group,
                     // type and Itemcode keep their first-seen order.
-                    SML1 = SML1.OrderBy<clsSalesStats.SalesMonthly, string>((Func<clsSalesStats.SalesMonthly, string>)(x => x.InvGroup)).ThenBy<clsSalesStats.SalesMonthly, string>((Func<clsSalesStats.SalesMonthly, string>)(x => x.InvType)).ThenBy<clsSalesStats.SalesMonthly, string>((Func<clsSalesStats.SalesMonthly, string>)(x => x.Itemcode)).ToList<clsSalesStats.SalesMonthly>();
+                    SML1 = SML1.OrderBy(x => x.InvGroup).ThenBy<clsSalesStats.SalesMonthly, string>(x => x.InvType).ThenBy<clsSalesStats.SalesMonthly, string>(x => x.Itemcode).ToList();
                     break;
             }
             

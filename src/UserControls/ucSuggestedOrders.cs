@@ -301,7 +301,7 @@ namespace WM_Group_Orders.UserControls
                     // Rows are deduplicated by supplier name, so a supplier linked to several
                     // allowed branches shows once. The row kept, with its BranchID, is whichever
                     // DistinctBy meets first after the branch filter.
-                    this.SuppList = this.WMDB.BranchSuppliers.Where<BranchSupplier>(x => this.BranchIDsAllowed.Contains(x.BranchID)).DistinctBy<BranchSupplier, string>(x => x.SupplierName).OrderBy<BranchSupplier, string>((Func<BranchSupplier, string>)(x => x.SupplierName)).ToList<BranchSupplier>();
+                    this.SuppList = this.WMDB.BranchSuppliers.Where(x => this.BranchIDsAllowed.Contains(x.BranchID)).DistinctBy(x => x.SupplierName).OrderBy(x => x.SupplierName).ToList();
                 }
                 catch (Exception ex)
                 {
@@ -314,7 +314,7 @@ namespace WM_Group_Orders.UserControls
         {
             // This runs on the UI thread after the worker has filled SuppList, so the lookup is
             // bound only here and never from DoWork.
-            this.bsBranchSupplier.DataSource = (object)this.SuppList;
+            this.bsBranchSupplier.DataSource = this.SuppList;
         }
 
         private void deFrom_DateTimeChanged(object sender, EventArgs e)
@@ -435,7 +435,7 @@ namespace WM_Group_Orders.UserControls
             this.pgpProcessSalesByStoc.Visible = false;
             if (e.Error != null)
                 XtraMessageBox.Show(e.Error.Message, "Process", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            this.bsAnnualSalesByMonth.DataSource = (object)this.BList;
+            this.bsAnnualSalesByMonth.DataSource = this.BList;
             // Updating reorder levels and saving are only enabled after a processing run has
             // filled BList.
             this.btnUpdateReorderLevels.Enabled = true;
@@ -462,17 +462,16 @@ namespace WM_Group_Orders.UserControls
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            List<clsSuggestedOrders.AnnualSalesByMonth> list = new List<clsSuggestedOrders.AnnualSalesByMonth>();
             rptSOProcList rptSoProcList = new rptSOProcList()
             {
                 bsData = {
-          DataSource = (object) (list = this.BList.Where<clsSuggestedOrders.AnnualSalesByMonth>((Func<clsSuggestedOrders.AnnualSalesByMonth, bool>) (x => x.ROQ > 0.0)).ToList<clsSuggestedOrders.AnnualSalesByMonth>())
+          DataSource = this.BList.Where(x => x.ROQ > 0.0).ToList()
         }
             };
             // Report parameters are set by position, so the order of parameters in rptSOProcList
             // has to stay the same.
-            rptSoProcList.Parameters[0].Value = (object)this.DateFrom;
-            rptSoProcList.Parameters[1].Value = (object)true;
+            rptSoProcList.Parameters[0].Value = this.DateFrom;
+            rptSoProcList.Parameters[1].Value = true;
             // One flag switches every group band and the detail band together. When it is false,
             // only the bands not listed here print, which gives a summary.
             rptSoProcList.GroupHeaderInvGroup.Visible = this.DetailSOReport;
@@ -485,7 +484,7 @@ namespace WM_Group_Orders.UserControls
             rptSoProcList.GroupFooterSupplier.Visible = this.DetailSOReport;
             rptSoProcList.Detail.Visible = this.DetailSOReport;
             rptSoProcList.GroupFooterDetail.Visible = this.DetailSOReport;
-            ReportPrintTool reportPrintTool = new ReportPrintTool((IReport)rptSoProcList, false);
+            ReportPrintTool reportPrintTool = new ReportPrintTool(rptSoProcList, false);
             // ShowPreviewDialog is modal, so the tool is disposed only after the preview window
             // closes.
             reportPrintTool.ShowPreviewDialog();
@@ -546,7 +545,7 @@ namespace WM_Group_Orders.UserControls
             this.btnProcessOrders.Enabled = true;
             this.pgpProcessingOrders.Visible = false;
             // Binding happens on the UI thread once the worker finishes, never from inside DoWork.
-            this.bsOrderProcess.DataSource = (object)this.ToOrder;
+            this.bsOrderProcess.DataSource = this.ToOrder;
         }
 
         private void gvListProc_MouseEnter(object sender, EventArgs e)

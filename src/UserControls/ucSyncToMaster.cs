@@ -545,13 +545,13 @@ namespace WM_Group_Orders.UserControls
             }
             BranchToConnectionString = clsBranches.GetConnectionString(BranchTo.ID);
 
-            // The sync flags are nullable columns cast to bool. They belong to the receiving
-            // branch and decide which updates the second pass applies.
-            DoCostAndPrice = (bool)BranchTo.SyncCostSelling;
-            UpdateDescription = (bool)BranchTo.SyncDescription;
-            UpdateGTB = (bool)BranchTo.SyncGTB;
-            UpdateBarcodes = (bool)BranchTo.SyncBarcodes;
-            SyncWebPrice = (bool)BranchTo.SyncWebPrice;
+            // The sync flags belong to the receiving branch and decide which updates the second
+            // pass applies.
+            DoCostAndPrice = BranchTo.SyncCostSelling;
+            UpdateDescription = BranchTo.SyncDescription;
+            UpdateGTB = BranchTo.SyncGTB;
+            UpdateBarcodes = BranchTo.SyncBarcodes;
+            SyncWebPrice = BranchTo.SyncWebPrice;
 
             // A click while a run is in progress is ignored before any branch field is changed.
             if (bgwPrepare.IsBusy != true)
