@@ -335,7 +335,7 @@ namespace WM_Group_Orders
                     Runningdays = Runningdays + 7;
                 }
                 // The extra step taken by the loop is removed unless the span ends on a Sunday.
-                if (CurrentWeekNo > 1 && (int)eddate.DayOfWeek != 0)
+                if (CurrentWeekNo > 1 && eddate.DayOfWeek != DayOfWeek.Sunday)
                 {
                     CurrentWeekNo = CurrentWeekNo - 1;
                 }

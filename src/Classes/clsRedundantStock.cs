@@ -213,7 +213,7 @@ namespace WM_Group_Orders.Classes
                         // its age. This keeps it apart from the five age bands, which use indexes
                         // 0 to 4.
                         Ritem.StockClass = RedundantStockClass.Selection.ToString();
-                        Ritem.Index = 5;
+                        Ritem.Index = (int)RedundantStockClass.Selection;
                         Ritem.StockClassDescr = "Redundant";
                         stocklist.Add(Ritem);
 
@@ -468,7 +468,7 @@ namespace WM_Group_Orders.Classes
                         BranchInventpredicatecurrent = BranchInventpredicatecurrent.And(x => x.MasterSupplier == MasterSupplier);
                     }
 
-                    stocklist.AddRange(GetStock(Inventpredicate, BranchInventpredicatecurrent, RedundantStockClass.CurrentStock, 0, "0 to 3 mths"));
+                    stocklist.AddRange(GetStock(Inventpredicate, BranchInventpredicatecurrent, RedundantStockClass.CurrentStock, (int)RedundantStockClass.CurrentStock, "0 to 3 mths"));
 
 
                     var BranchInventpredicateCurrentStock = PredicateBuilder.True<BranchInventory>();
@@ -481,7 +481,7 @@ namespace WM_Group_Orders.Classes
                     }
 
 
-                    stocklist.AddRange(GetStock(Inventpredicate, BranchInventpredicateCurrentStock, RedundantStockClass.SlowMowing, 1, "3 to 6 mths"));
+                    stocklist.AddRange(GetStock(Inventpredicate, BranchInventpredicateCurrentStock, RedundantStockClass.SlowMowing, (int)RedundantStockClass.SlowMowing, "3 to 6 mths"));
 
 
 
@@ -495,7 +495,7 @@ namespace WM_Group_Orders.Classes
                     {
                         BranchInventpredicateSlowinglStock = BranchInventpredicateSlowinglStock.And(x => x.MasterSupplier == MasterSupplier);
                     }
-                    stocklist.AddRange(GetStock(Inventpredicate, BranchInventpredicateSlowinglStock, RedundantStockClass.SlowerStock, 2, "6 to 12 mths"));
+                    stocklist.AddRange(GetStock(Inventpredicate, BranchInventpredicateSlowinglStock, RedundantStockClass.SlowerStock, (int)RedundantStockClass.SlowerStock, "6 to 12 mths"));
 
 
 
@@ -509,7 +509,7 @@ namespace WM_Group_Orders.Classes
                     {
                         BranchInventpredicateRedundant = BranchInventpredicateRedundant.And(x => x.MasterSupplier == MasterSupplier);
                     }
-                    stocklist.AddRange(GetStock(Inventpredicate, BranchInventpredicateRedundant, RedundantStockClass.Redundant, 3, "12 to 24 mths"));
+                    stocklist.AddRange(GetStock(Inventpredicate, BranchInventpredicateRedundant, RedundantStockClass.Redundant, (int)RedundantStockClass.Redundant, "12 to 24 mths"));
 
                     // Get Redundant24
                     var BranchInventpredicateRedundant24 = PredicateBuilder.True<BranchInventory>();
@@ -523,7 +523,7 @@ namespace WM_Group_Orders.Classes
                         BranchInventpredicateRedundant24 = BranchInventpredicateRedundant24.And(x => x.MasterSupplier == MasterSupplier);
                     }
 
-                    stocklist.AddRange(GetStock(Inventpredicate, BranchInventpredicateRedundant24, RedundantStockClass.Redundant24, 4, "> 24 mths"));
+                    stocklist.AddRange(GetStock(Inventpredicate, BranchInventpredicateRedundant24, RedundantStockClass.Redundant24, (int)RedundantStockClass.Redundant24, "> 24 mths"));
 
                 }
 
@@ -749,7 +749,7 @@ namespace WM_Group_Orders.Classes
                         Ritem.LastSellingDate = st.BRINV.LastSellingDate;
                         Ritem.LastOrderDate = st.BRINV.LastReceivedDate;
                         Ritem.StockClass = RedundantStockClass.Selection.ToString();
-                        Ritem.Index = 5;
+                        Ritem.Index = (int)RedundantStockClass.Selection;
                         Ritem.StockClassDescr = "Redundant";
 
                         stocklist.Add(Ritem);
