@@ -1698,8 +1698,7 @@ namespace WM_Group_Orders
                         return;
                     }
 
-                    InventoryM InventoryM = new InventoryM();
-                    InventoryM = dataContext.InventoryMs.Where(x => x.PartNumber == PartNumber).FirstOrDefault();
+                    InventoryM InventoryM = dataContext.InventoryMs.Where(x => x.PartNumber == PartNumber).FirstOrDefault();
 
                     if (InventoryM == null)
                     {
@@ -1707,8 +1706,7 @@ namespace WM_Group_Orders
                     }
 
 
-                    List<InventoryWarehouseM> InventoryWarehouseM = new List<InventoryWarehouseM>();
-                    InventoryWarehouseM = dataContext.InventoryWarehouseMs.Where(x => x.PartNumber == PartNumber).ToList();
+                    List<InventoryWarehouseM> InventoryWarehouseM = dataContext.InventoryWarehouseMs.Where(x => x.PartNumber == PartNumber).ToList();
 
                     // If the merged item has no warehouse rows, nothing is added, but the
                     // repointing and deletes below still run.

@@ -533,8 +533,7 @@ namespace WM_Group_Orders
             {
                 // This new instance is replaced straight away by the query result and is never
                 // attached to the context.
-                BranchPromotion _InvItem = new BranchPromotion();
-                _InvItem = dc.BranchPromotions.Where(x => x.BranchID == BranchID && x.RecordId == promotion.Id).FirstOrDefault();
+                BranchPromotion _InvItem = dc.BranchPromotions.Where(x => x.BranchID == BranchID && x.RecordId == promotion.Id).FirstOrDefault();
 
                 _InvItem.CalcMethod = promotion.CalcMethod;
                 _InvItem.BonusFactor = promotion.BonusFactor;

@@ -142,8 +142,7 @@ namespace WM_Group_Orders
         {
             //Replace DNS name With IP Address
             string _ConnectionString = "";
-            BranchConnection BranchConnections = new BranchConnection();
-            BranchConnections = GetBranchConnections(BranchID);
+            BranchConnection BranchConnections = GetBranchConnections(BranchID);
             string _LocalMachineIP = NETDNS.GetLocalIP();
             if (BranchConnections != null)
             {
@@ -198,8 +197,7 @@ namespace WM_Group_Orders
         {
             //The local server address is kept as stored
             string _ConnectionString = "";
-            BranchConnection BranchConnections = new BranchConnection();
-            BranchConnections = GetBranchConnections(BranchID);
+            BranchConnection BranchConnections = GetBranchConnections(BranchID);
             if (BranchConnections != null)
             {
                 string _Connection = (BranchConnections == null) ? "" : BranchConnections.ConnectionStringLocal;
@@ -221,8 +219,7 @@ namespace WM_Group_Orders
         {
             //Replace DNS name With IP Address
             string _ConnectionString = "";
-            BranchConnection BranchConnections = new BranchConnection();
-            BranchConnections = GetBranchConnections(BranchID);
+            BranchConnection BranchConnections = GetBranchConnections(BranchID);
             if (BranchConnections != null)
             {
                 string _Connection = (BranchConnections == null) ? "" : BranchConnections.ConnectionString;
@@ -243,8 +240,7 @@ namespace WM_Group_Orders
         public static string GetConnectionStringLocalOnServer(int BranchID)
         {
             string _ConnectionString = "";
-            BranchConnection BranchConnections = new BranchConnection();
-            BranchConnections = GetBranchConnections(BranchID);
+            BranchConnection BranchConnections = GetBranchConnections(BranchID);
             if (BranchConnections != null)
             {
                 string _Connection = (BranchConnections == null) ? "" : BranchConnections.ConnectionStringLocal;
@@ -349,8 +345,7 @@ namespace WM_Group_Orders
                 using (WMGMainDataContext BS = new WMGMainDataContext())
                 {
                     //Get branches
-                    List<BranchList> _Branches = new List<BranchList>();
-                    _Branches = GetBranchNotMasterList(MasterBranchID);
+                    List<BranchList> _Branches = GetBranchNotMasterList(MasterBranchID);
                     foreach (var item in _Branches)
                     {
                         BranchNotSetup _BranchNotSetup = new BranchNotSetup();

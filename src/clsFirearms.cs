@@ -130,8 +130,7 @@ namespace WM_Group_Orders
 
             using (WMGMainDataContext dc = new WMGMainDataContext())
             {
-                BranchFirearm BFirearm = new BranchFirearm();
-                BFirearm = dc.BranchFirearms.Where(x => x.RecordID == BranchFA.ID && x.BranchID == BranchID).FirstOrDefault();
+                BranchFirearm BFirearm = dc.BranchFirearms.Where(x => x.RecordID == BranchFA.ID && x.BranchID == BranchID).FirstOrDefault();
 
                 BFirearm.ReceivedDate = BranchFA.ReceivedDate;
                 BFirearm.RegNumber = BranchFA.REG.Trim();
@@ -241,8 +240,7 @@ namespace WM_Group_Orders
         {
             using (WMGMainDataContext dc = new WMGMainDataContext())
             {
-                CustFALicense BFirearm = new CustFALicense();
-                BFirearm = dc.CustFALicenses.Where(FA => FA.IDNumber==custFALicense.IDNumber&&FA.LicenseNumber==custFALicense.LicenseNumber&&FA.SerialNumber==custFALicense.SerialNumber).FirstOrDefault();
+                CustFALicense BFirearm = dc.CustFALicenses.Where(FA => FA.IDNumber==custFALicense.IDNumber&&FA.LicenseNumber==custFALicense.LicenseNumber&&FA.SerialNumber==custFALicense.SerialNumber).FirstOrDefault();
                 BFirearm.BarrelMake = custFALicense.BarrelMake;
                 BFirearm.BarrelSerialNumber = custFALicense.BarrelSerialNumber;
                 BFirearm.ExpiryDate = custFALicense.ExpiryDate;

@@ -23,8 +23,7 @@ namespace WM_Group_Orders
             List<GCAccountB> retList = new List<GCAccountB>();
             try
             {
-                List<BranchCodesToInclude> bc = new List<BranchCodesToInclude>();
-                bc = GetGCBranchCodes(BranchID);
+                List<BranchCodesToInclude> bc = GetGCBranchCodes(BranchID);
 
                 using (BranchDataContext BranchDC = new BranchDataContext(ConnectionString))
                 {
@@ -166,8 +165,7 @@ namespace WM_Group_Orders
             {
                 using (WMGMainDataContext WMGMainDC = new WMGMainDataContext())
                 {
-                    GCAccount gCAccount = new GCAccount();
-                    gCAccount = WMGMainDC.GCAccounts.Where(x => x.AccountNumber == BAccount.AccountNumber).FirstOrDefault();
+                    GCAccount gCAccount = WMGMainDC.GCAccounts.Where(x => x.AccountNumber == BAccount.AccountNumber).FirstOrDefault();
                     gCAccount.Balance = BAccount.Balance;
                     gCAccount.Barcode = BAccount.Barcode;
                     gCAccount.DeductValue = BAccount.DeductValue;

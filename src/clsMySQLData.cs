@@ -211,8 +211,7 @@ namespace WM_Group_Orders
         {
             try
             {
-                ProductAssetData PAData = new ProductAssetData();
-                PAData = await CallAssetProcedureAsync(ItemCode);
+                ProductAssetData PAData = await CallAssetProcedureAsync(ItemCode);
 
                 // key stays null only when the procedure returned no rows or failed with a
                 // MySqlException, so an item without assets leaves the stored pictures untouched.
@@ -329,8 +328,7 @@ namespace WM_Group_Orders
         {
             try
             {
-                ProductAssetData PAData = new ProductAssetData();
-                PAData = await CallAssetProcedureAsync(ItemCode);
+                ProductAssetData PAData = await CallAssetProcedureAsync(ItemCode);
 
                 if (PAData.key != null)
                 {

@@ -757,8 +757,7 @@ namespace WM_Group_Orders
             {
                 using (WMGMainDataContext dc = new WMGMainDataContext())
                 {
-                    List<BranchCredit> cc = new List<BranchCredit>();
-                    cc = GetCreditsByDate(DateFrom, DateTo, BranchID, AllBranches);
+                    List<BranchCredit> cc = GetCreditsByDate(DateFrom, DateTo, BranchID, AllBranches);
                     foreach (BranchCredit x in cc)
                     {
                         TodayCredits x1 = new TodayCredits();

@@ -59,8 +59,7 @@ namespace WM_Group_Orders
             List<BranchSupplierLookup> suppliers = new List<BranchSupplierLookup>();
             using (WMGMainDataContext db = new WMGMainDataContext())
             {
-                List<BranchSupplier> data = new List<BranchSupplier>();
-                data = db.BranchSuppliers.AsEnumerable().Where(r => r.BranchID == BranchID && (SupplierLike.Any(s => r.SupplierName.ToUpper().Contains(s)))).OrderBy(x => x.SupplierName).ToList();
+                List<BranchSupplier> data = db.BranchSuppliers.AsEnumerable().Where(r => r.BranchID == BranchID && (SupplierLike.Any(s => r.SupplierName.ToUpper().Contains(s)))).OrderBy(x => x.SupplierName).ToList();
                 foreach (BranchSupplier item in data)
                 {
                     BranchSupplierLookup supplier = new BranchSupplierLookup();
@@ -77,8 +76,7 @@ namespace WM_Group_Orders
             List<BranchSupplierLookup> suppliers = new List<BranchSupplierLookup>();
             using (WMGMainDataContext db = new WMGMainDataContext())
             {
-                List<BranchSupplier> data = new List<BranchSupplier>();
-                data = db.BranchSuppliers.Where(r => r.BranchID == BranchID).OrderBy(x => x.SupplierName).ToList();
+                List<BranchSupplier> data = db.BranchSuppliers.Where(r => r.BranchID == BranchID).OrderBy(x => x.SupplierName).ToList();
                 foreach (BranchSupplier item in data)
                 {
                     BranchSupplierLookup supplier = new BranchSupplierLookup();
@@ -95,8 +93,7 @@ namespace WM_Group_Orders
             List<BranchSupplierLookup> suppliers = new List<BranchSupplierLookup>();
             using (WMGMainDataContext db = new WMGMainDataContext())
             {
-                List<SuppLookup> data = new List<SuppLookup>();
-                data = db.SuppLookups.Where(r => r.MainBranchID == MasterBranchID && r.MainSuppNumber == MasterSuppNumber).OrderBy(x => x.BranchID).ToList();
+                List<SuppLookup> data = db.SuppLookups.Where(r => r.MainBranchID == MasterBranchID && r.MainSuppNumber == MasterSuppNumber).OrderBy(x => x.BranchID).ToList();
                 foreach (SuppLookup item in data)
                 {
                     BranchSupplierLookup supplier = new BranchSupplierLookup();

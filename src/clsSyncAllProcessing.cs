@@ -208,8 +208,7 @@ namespace WM_Group_Orders
             {
                 try
                 {
-                    Inventory inventory = new Inventory();
-                    inventory = context.Inventories.Where(x => x.ItemCode == ItemCode).FirstOrDefault();
+                    Inventory inventory = context.Inventories.Where(x => x.ItemCode == ItemCode).FirstOrDefault();
 
                     if (inventory != null)
                     {
@@ -284,8 +283,7 @@ namespace WM_Group_Orders
             {
                 try
                 {
-                    BranchInventory BranchInventory = new BranchInventory();
-                    BranchInventory = context.BranchInventories.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
+                    BranchInventory BranchInventory = context.BranchInventories.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
 
                     if (BranchInventory != null)
                     {
@@ -348,8 +346,7 @@ namespace WM_Group_Orders
             {
                 try
                 {
-                    BranchInventory BranchInventory = new BranchInventory();
-                    BranchInventory = context.BranchInventories.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
+                    BranchInventory BranchInventory = context.BranchInventories.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
 
                     if (BranchInventory != null)
                     {
@@ -359,8 +356,7 @@ namespace WM_Group_Orders
                     }
 
                     // The stats row is renamed only by ItemCode. AliasItemCode is left as it was.
-                    BranchInvROQ BranchInvroq = new BranchInvROQ();
-                    BranchInvroq = context.BranchInvROQs.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
+                    BranchInvROQ BranchInvroq = context.BranchInvROQs.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
 
                     if (BranchInvroq != null)
                     {
@@ -373,8 +369,7 @@ namespace WM_Group_Orders
                         context.SubmitChanges();
                     }
 
-                    BranchGRV BranchGRV = new BranchGRV();
-                    BranchGRV = context.BranchGRVs.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
+                    BranchGRV BranchGRV = context.BranchGRVs.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
 
                     if (BranchGRV != null)
                     {
@@ -387,8 +382,7 @@ namespace WM_Group_Orders
                         context.SubmitChanges();
                     }
 
-                    BranchCCV BranchCCV = new BranchCCV();
-                    BranchCCV = context.BranchCCVs.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
+                    BranchCCV BranchCCV = context.BranchCCVs.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
                     
                     if (BranchCCV != null)
                     {
@@ -401,8 +395,7 @@ namespace WM_Group_Orders
                         context.SubmitChanges();
                     }
 
-                    BranchCredit BranchCredit = new BranchCredit();
-                    BranchCredit = context.BranchCredits.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
+                    BranchCredit BranchCredit = context.BranchCredits.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
 
                     if (BranchCredit != null)
                     {
@@ -415,8 +408,7 @@ namespace WM_Group_Orders
                         context.SubmitChanges();
                     }
 
-                    BranchSale BranchSale = new BranchSale();
-                    BranchSale = context.BranchSales.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
+                    BranchSale BranchSale = context.BranchSales.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
 
                     if (BranchSale != null)
                     {
@@ -431,8 +423,7 @@ namespace WM_Group_Orders
 
                     // ProcessedOrderLines and TransferRequestLines are also scoped by BranchID, so
                     // lines for the same code at other branches keep the old code.
-                    ProcessedOrderLine POL = new ProcessedOrderLine();
-                    POL = context.ProcessedOrderLines.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
+                    ProcessedOrderLine POL = context.ProcessedOrderLines.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
 
                     if (POL != null)
                     {
@@ -445,8 +436,7 @@ namespace WM_Group_Orders
                         context.SubmitChanges();
                     }
 
-                    TransferRequestLine TFL = new TransferRequestLine();
-                    TFL = context.TransferRequestLines.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
+                    TransferRequestLine TFL = context.TransferRequestLines.Where(x => x.ItemCode == ItemCode && x.BranchID == BranchID).FirstOrDefault();
 
                     if (TFL != null)
                     {
@@ -519,8 +509,7 @@ namespace WM_Group_Orders
             {
                 try
                 {
-                    BranchInventoryAlia alia = new BranchInventoryAlia();
-                    alia = context.BranchInventoryAlias.Where(x => x.Alias == Aitem.Alias && x.BranchID == BranchID).FirstOrDefault();
+                    BranchInventoryAlia alia = context.BranchInventoryAlias.Where(x => x.Alias == Aitem.Alias && x.BranchID == BranchID).FirstOrDefault();
 
                     alia.Colour = Aitem.Colour;
                     alia.Size = Aitem.Size;
@@ -607,8 +596,7 @@ namespace WM_Group_Orders
             {
                 try
                 {
-                    BranchInvROQ invroq = new BranchInvROQ();
-                    invroq = context.BranchInvROQs.Where(x => x.ItemCode == stats.ItemCode && x.AliasItemCode == stats.AliasItemCode && x.BranchID == BranchID).FirstOrDefault();
+                    BranchInvROQ invroq = context.BranchInvROQs.Where(x => x.ItemCode == stats.ItemCode && x.AliasItemCode == stats.AliasItemCode && x.BranchID == BranchID).FirstOrDefault();
                     invroq.LastDateProcessed = stats.LastDateProcessed;
                     invroq.OverStock = Convert.ToInt32(stats.OverStock);
                     invroq.ROL = Convert.ToInt32(stats.ROL);

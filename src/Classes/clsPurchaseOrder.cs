@@ -318,8 +318,7 @@ namespace WM_Group_Orders.Classes
 
             using (MasterDataContext cs = new MasterDataContext(ConnectionString))
             {
-                OrderHeaderM POH = new OrderHeaderM();
-                POH = cs.OrderHeaderMs.Where(x => x.OrderNumber == PONumber).FirstOrDefault();
+                OrderHeaderM POH = cs.OrderHeaderMs.Where(x => x.OrderNumber == PONumber).FirstOrDefault();
                 try
                 {
                     if (POH.Completed == false)
@@ -370,8 +369,7 @@ namespace WM_Group_Orders.Classes
 
             using (MasterDataContext cs = new MasterDataContext(ConnectionString))
             {
-                OrderHeaderM OH = new OrderHeaderM();
-                OH = cs.OrderHeaderMs.Where(X => X.OrderNumber == OrderNumber).FirstOrDefault();
+                OrderHeaderM OH = cs.OrderHeaderMs.Where(X => X.OrderNumber == OrderNumber).FirstOrDefault();
 
                 // Cancelled wins first, then Closed without a GRV, then GRVed. Everything else
                 // reports Completed, so New and Ordered are never returned.
@@ -519,8 +517,7 @@ namespace WM_Group_Orders.Classes
         /// </summary>
         public static void CreateTransferRequests(ProcessedOrderHeader POH, bool IsGRVTransfers)
         {
-            List<clsBranches.BranchList> BranchList = new List<clsBranches.BranchList>();
-            BranchList = clsBranches.GetBranchList();
+            List<clsBranches.BranchList> BranchList = clsBranches.GetBranchList();
 
             //Get the master ID
             int MasterID = BranchList.Where(x => x.Master == true).Select(x => x.ID).First();
@@ -533,8 +530,7 @@ namespace WM_Group_Orders.Classes
             {
                 foreach (var item in BranchList)
                 {
-                    BranchConnection BC = new BranchConnection();
-                    BC = wmg.BranchConnections.Where(x => x.ID == item.ID).FirstOrDefault();
+                    BranchConnection BC = wmg.BranchConnections.Where(x => x.ID == item.ID).FirstOrDefault();
 
                     // Lines where the source and requesting branch are the same are left out.
                     // Grouping by requesting branch gives one request per requesting branch from
@@ -631,16 +627,14 @@ namespace WM_Group_Orders.Classes
             }
             else// This is a GRV Transfer process
             {
-                BranchConnection BC = new BranchConnection();
-                BC = wmg.BranchConnections.Where(x => x.ID == MasterID).FirstOrDefault();
+                BranchConnection BC = wmg.BranchConnections.Where(x => x.ID == MasterID).FirstOrDefault();
 
                 var TransferRequestLinesByBranch = POH.ProcessedOrderLines
                         .Where(x => x.TransferOtherBranchID == MasterID && x.TransferReqCreated == false && x.OrderHeaderID == POH.Id && x.TransferOtherBranch == false && x.BranchID != MasterID)
                         .GroupBy(x => x.BranchID)
                         .ToList();
 
-                List<BranchCreditor> BCR = new List<BranchCreditor>();
-                BCR = BC.BranchCreditors.ToList();
+                List<BranchCreditor> BCR = BC.BranchCreditors.ToList();
 
                 // Process or insert the grouped lines by branchID
                 foreach (var group in TransferRequestLinesByBranch)
@@ -728,8 +722,7 @@ namespace WM_Group_Orders.Classes
         /// </summary>
         public static void CreateTransferRequestsNewBranchFromPO(ProcessedOrderHeader POH)
         {
-            List<clsBranches.BranchList> BranchList = new List<clsBranches.BranchList>();
-            BranchList = clsBranches.GetBranchList();
+            List<clsBranches.BranchList> BranchList = clsBranches.GetBranchList();
 
             //Insert into the database
             WMGMainDataContext wmg = new WMGMainDataContext();
@@ -739,8 +732,7 @@ namespace WM_Group_Orders.Classes
             {
                 while (group.MoveNext())
                 {
-                    BranchConnection BC = new BranchConnection();
-                    BC = wmg.BranchConnections.Where(x => x.ID == group.Current.Key.BranchID).FirstOrDefault();
+                    BranchConnection BC = wmg.BranchConnections.Where(x => x.ID == group.Current.Key.BranchID).FirstOrDefault();
                     // Throws when the requesting branch has no BranchConnection row.
                     List<BranchCreditor> BCR = BC.BranchCreditors.ToList();
 
@@ -825,17 +817,14 @@ namespace WM_Group_Orders.Classes
 
             foreach (var item in FromBranchIDs)
             {
-                List<clsSuggestedOrders.TransferFromBranch> ToBranch = new List<clsSuggestedOrders.TransferFromBranch>();
-                ToBranch = FromBranch.Where(x => x.RequestFromBranchID == item).ToList();
+                List<clsSuggestedOrders.TransferFromBranch> ToBranch = FromBranch.Where(x => x.RequestFromBranchID == item).ToList();
 
                 string connectionString = clsBranches.GetConnectionString(item);
 
-                BranchConnection BC = new BranchConnection();
-                BC = wmg.BranchConnections.Where(x => x.ID == item).FirstOrDefault();
+                BranchConnection BC = wmg.BranchConnections.Where(x => x.ID == item).FirstOrDefault();
                 
 
-                List<BranchCreditor> BCR = new List<BranchCreditor>();
-                BCR = BC.BranchCreditors.ToList();
+                List<BranchCreditor> BCR = BC.BranchCreditors.ToList();
 
                 var TransferRequestLinesByBranch = ToBranch
                         .GroupBy(x => x.BranchID)
@@ -931,8 +920,7 @@ namespace WM_Group_Orders.Classes
             //Lets get the debtors account number
             WMGMainDataContext wmg = new WMGMainDataContext();
 
-            BranchConnection BC = new BranchConnection();
-            BC = wmg.BranchConnections.Where(x => x.ID == TRH.FromBranchID).FirstOrDefault();
+            BranchConnection BC = wmg.BranchConnections.Where(x => x.ID == TRH.FromBranchID).FirstOrDefault();
 
             // The first line's branch code is used for the whole document. This throws if the
             // request has no lines.
@@ -1061,8 +1049,7 @@ namespace WM_Group_Orders.Classes
 
             using (MasterDataContext cs = new MasterDataContext(ConnectionString))
             {
-                TransfersIBTHeader TIH = new TransfersIBTHeader();
-                TIH = cs.TransfersIBTHeaders.Where(x => x.IBTNumber == IBTNumber).FirstOrDefault();
+                TransfersIBTHeader TIH = cs.TransfersIBTHeaders.Where(x => x.IBTNumber == IBTNumber).FirstOrDefault();
                 try
                 {
                     if (TIH.Processed == true)
@@ -1170,8 +1157,7 @@ namespace WM_Group_Orders.Classes
 
             using (MasterDataContext cs = new MasterDataContext(ConnectionString))
             {
-                TransfersIBTHeader IBT = new TransfersIBTHeader();
-                IBT = cs.TransfersIBTHeaders.Where(X => X.IBTNumber == IBTNumber).FirstOrDefault();
+                TransfersIBTHeader IBT = cs.TransfersIBTHeaders.Where(X => X.IBTNumber == IBTNumber).FirstOrDefault();
 
                 _Status = IBT.TransactionCancelled ? IBTStatus.Cancelled : IBT.TransactionClosed ? IBTStatus.Closed : IBT.Processed ? IBTStatus.Processed : IBTStatus.New;
             }

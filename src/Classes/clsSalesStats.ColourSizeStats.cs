@@ -85,8 +85,7 @@ namespace WM_Group_Orders.Classes
                     prdSale = prdSale.And(I => I.BranchID.Equals(selectedBranch));
                     prdCredit = prdCredit.And(I => I.BranchID.Equals(selectedBranch));
 
-                    List<SalesLine> sLines = new List<SalesLine>();
-                    sLines = (from Sales in dc.BranchSales.Where(prdSale)
+                    List<SalesLine> sLines = (from Sales in dc.BranchSales.Where(prdSale)
                               join Inv in dc.Inventories.Where(prdGroup) on Sales.ItemCode equals Inv.ItemCode
                               select new SalesLine()
                               {
@@ -274,8 +273,7 @@ namespace WM_Group_Orders.Classes
 
             // The branch list is loaded once per call. A BranchID missing from it leaves
             // BranchCode null, and those rows then group under a null branch name.
-            List<clsBranches.BranchList> BL = new List<clsBranches.BranchList>();
-            BL = clsBranches.GetBranchList();
+            List<clsBranches.BranchList> BL = clsBranches.GetBranchList();
 
 
             List<SCColourSize> SCS = new List<SCColourSize>();
@@ -316,8 +314,7 @@ namespace WM_Group_Orders.Classes
         {
 
 
-            List<clsBranches.BranchList> BL = new List<clsBranches.BranchList>();
-            BL = clsBranches.GetBranchList();
+            List<clsBranches.BranchList> BL = clsBranches.GetBranchList();
 
             List<SCColourSize> SCS = new List<SCColourSize>();
             foreach (CreditLine cl in CL)

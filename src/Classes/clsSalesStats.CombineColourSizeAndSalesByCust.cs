@@ -312,8 +312,7 @@ namespace WM_Group_Orders.Classes
                             recSalsByCust.BranchID = record.Key.BranchID;
                             recSalsByCust.CustomerNumber = record.Key.CustomerNumber;
                             recSalsByCust.BranchCode = clsBranches.GetBranchCode(record.Key.BranchID);
-                            BranchClient brClient = new BranchClient();
-                            brClient = clsBranchCustomers.GetBranchClient(record.Key.BranchID, record.Key.CustomerNumber);
+                            BranchClient brClient = clsBranchCustomers.GetBranchClient(record.Key.BranchID, record.Key.CustomerNumber);
                             // brClient's fields are dereferenced directly. If GetBranchClient
                             // returns null, the exception lands in the catch and the customer is
                             // left out.

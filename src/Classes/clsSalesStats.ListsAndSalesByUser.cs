@@ -362,8 +362,7 @@ namespace WM_Group_Orders.Classes
             using (WMGMainDataContext dx = new WMGMainDataContext())
             {
 
-                List<clsBranches.BranchList> branches = new List<clsBranches.BranchList>();
-                branches = clsBranches.GetBranchList();
+                List<clsBranches.BranchList> branches = clsBranches.GetBranchList();
 
                 // Group, type and brand are tested on the inventory side of the join, and colour
                 // and size on the sale side, because the result takes colour and size from the

@@ -42,8 +42,7 @@ namespace WM_Group_Orders.Classes
         #region QCS
         private static List<SalesQCS> GetQCSList(List<SalesLine> SL, QCSOptions QCS)
         {
-            List<clsBranches.BranchList> BranchList = new List<clsBranches.BranchList>();
-            BranchList = clsBranches.GetBranchList();
+            List<clsBranches.BranchList> BranchList = clsBranches.GetBranchList();
 
             double TotalSelling = 0;
             double TotalSellingTotal = 0;
@@ -92,8 +91,7 @@ namespace WM_Group_Orders.Classes
 
         private static List<SalesQCS> GetCreditQCSList(List<CreditLine> CL, QCSOptions QCS)
         {
-            List<clsBranches.BranchList> BranchList = new List<clsBranches.BranchList>();
-            BranchList = clsBranches.GetBranchList();
+            List<clsBranches.BranchList> BranchList = clsBranches.GetBranchList();
 
             double TotalSelling = 0;
             double TotalSellingTotal = 0;

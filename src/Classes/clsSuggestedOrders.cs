@@ -1700,8 +1700,7 @@ namespace WM_Group_Orders.Classes
             //==================================== Set average by the Number of Branches
             foreach (var item in compiledStockList.GroupBy(x => new { x.Itemcode, x.Alias }).ToList())
             {
-                List<AnnualSalesByMonth> TempList = new List<AnnualSalesByMonth>();
-                TempList = compiledStockList.Where(x => x.Alias == item.Key.Alias && x.Itemcode == item.Key.Itemcode).ToList();
+                List<AnnualSalesByMonth> TempList = compiledStockList.Where(x => x.Alias == item.Key.Alias && x.Itemcode == item.Key.Itemcode).ToList();
                 AnnualSalesByMonth NewI = new AnnualSalesByMonth();
                 NewI.BranchID = 0;
                 NewI.BranchCode = "NA";
@@ -1761,8 +1760,7 @@ namespace WM_Group_Orders.Classes
                 // trimmed on both sides.
                 for (int i = 0; i < SelectedGroupsForDivs.Count; i++)
                 {
-                    List<BranchSale> DS = new List<BranchSale>();
-                    DS = DBC.BranchSales.Where(x => x.InvoiceDate >= FromDate && x.InvoiceDate <= ToDate && x.BranchID == BranchID)
+                    List<BranchSale> DS = DBC.BranchSales.Where(x => x.InvoiceDate >= FromDate && x.InvoiceDate <= ToDate && x.BranchID == BranchID)
                                           .Join(DBC.Inventories.Where(x => x.InvGroup.ToUpper().Trim() == SelectedGroupsForDivs[i].Group.ToUpper().Trim()),
                                                   BS => BS.ItemCode,
                                                   Inv => Inv.ItemCode,

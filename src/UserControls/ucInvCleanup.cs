@@ -180,8 +180,7 @@ namespace WM_Group_Orders.UserControls
                             
                             // This local BC hides the field BC, so SetHeader, which reads the
                             // field, never sees the branch being processed.
-                            BranchConnection BC = new BranchConnection();
-                            BC = clsBranches.GetBranchConnections(branch.ID);
+                            BranchConnection BC = clsBranches.GetBranchConnections(branch.ID);
                             IsMasterBranch = BC.IsMaster;
                             string MyIP = NETDNS.GetLocalIP();
                             string MIP = NETDNS.GetIPFromConnectionString(clsBranches.GetConnectionStringLocal(BranchID));

@@ -164,8 +164,7 @@ namespace WM_Group_Orders.UserControls
                 {
                     using (SYMENEXMainDataContext db = new SYMENEXMainDataContext())
                     {
-                        ProcStoredData procStoredData = new ProcStoredData();
-                        procStoredData = db.ProcStoredDatas.Where(x => x.Id == SelectedSavedDataID).FirstOrDefault();
+                        ProcStoredData procStoredData = db.ProcStoredDatas.Where(x => x.Id == SelectedSavedDataID).FirstOrDefault();
                         if (procStoredData != null)
                         {
                             try
@@ -212,8 +211,7 @@ namespace WM_Group_Orders.UserControls
                     using (SYMENEXMainDataContext db = new SYMENEXMainDataContext())
                     {
                         SelectedSavedDataID = frm.selectedRecord;
-                        ProcStoredData procStoredData = new ProcStoredData();
-                        procStoredData = db.ProcStoredDatas.Where(x => x.Id == frm.selectedRecord).FirstOrDefault();
+                        ProcStoredData procStoredData = db.ProcStoredDatas.Where(x => x.Id == frm.selectedRecord).FirstOrDefault();
                         // BList is reset before the lookup, so if the chosen record no longer
                         // exists the grid source ends up empty.
                         BList = new List<AnnualSalesByMonth>();

@@ -436,8 +436,7 @@ namespace WM_Group_Orders.UserControls
             branchDivs = new List<BranchDiv>();
             foreach (int BranchIDitem in BranchIDs)
             {
-                List<BranchDiv> TempDiv = new List<BranchDiv>();
-                TempDiv = WMDB.BranchDivs.Where(x => x.BranchID == BranchIDitem).OrderBy(x => x.InvDiv).ToList();
+                List<BranchDiv> TempDiv = WMDB.BranchDivs.Where(x => x.BranchID == BranchIDitem).OrderBy(x => x.InvDiv).ToList();
                 branchDivs.AddRange(TempDiv);
             }
             // The combined divisions of all ticked branches are sorted again, because each

@@ -76,8 +76,7 @@ namespace WM_Group_Orders.UserControls
                 {
                     using (WMGMainDataContext _db = new WMGMainDataContext())
                     {
-                        ProcStoredData pdata = new ProcStoredData();
-                        pdata = _db.ProcStoredDatas.Where(x => x.Id == SelectedSavedDataID).FirstOrDefault();
+                        ProcStoredData pdata = _db.ProcStoredDatas.Where(x => x.Id == SelectedSavedDataID).FirstOrDefault();
                         if (pdata != null)
                         {
                             try
