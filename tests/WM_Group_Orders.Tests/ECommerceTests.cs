@@ -36,7 +36,7 @@ namespace WM_Group_Orders.Tests
         static bool IsPng(System.Data.Linq.Binary picture) => picture != null && picture.Length > 8 && picture.ToArray().Take(4).SequenceEqual(new byte[] { 0x89, 0x50, 0x4E, 0x47 });
 
         [Fact]
-        public void J46_ShopProductsReachInventoryAndFromOctoWithTheirPictures()
+        public void ShopProductsReachInventoryAndFromOctoWithTheirPictures()
         {
             Db.Clear("FromOcto");
             using (var db = new WMGMainDataContext())

@@ -10,7 +10,7 @@ namespace WM_Group_Orders.Tests
     public class GiftCardTests
     {
         [Fact]
-        public void J13_GiftCardsOfTheChosenBranchAreCopiedToTheCentralDatabaseOnce()
+        public void GiftCardsOfTheChosenBranchAreCopiedToTheCentralDatabaseOnce()
         {
             Db.Clear("GCAccounts", "GCTransactions");
             var branch = Db.AddBranch("J13");

@@ -24,7 +24,7 @@ namespace WM_Group_Orders.Tests
             Db.Row<BranchInventory>(x => { x.BranchID = branchId; x.ItemCode = code; x.Barcode = barcode; x.LRCost = cost; x.Selling = selling; x.OnHandQty = onHand; x.SupplierNumber = supplier; });
 
         [Fact]
-        public void J22_LookupTablesAreRebuiltFromTheCodesInUse()
+        public void LookupTablesAreRebuiltFromTheCodesInUse()
         {
             Db.Clear("Inventory", "LookupGT", "LookupTB");
             Db.Insert(Item("A1", "1", "FIREARMS", "RIFLES", "HOWA"), Item("A2", "2", "FIREARMS", "PISTOLS", "GLOCK"), Item("A3", "3", "AMMO", "RIFLES", "PMP"));
@@ -42,7 +42,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J23_AnItemReCodedCentrallyIsReCodedInTheBranchDatabase()
+        public void AnItemReCodedCentrallyIsReCodedInTheBranchDatabase()
         {
             Db.Clear("Inventory", "BranchInventory", "BranchConnections");
             var branch = Db.AddBranch("J23");
@@ -75,7 +75,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J24_AnItemsFiguresAreShownPerBranchBesideTheBranchDatabase()
+        public void AnItemsFiguresAreShownPerBranchBesideTheBranchDatabase()
         {
             Db.Clear("Inventory", "BranchInventory", "BranchConnections");
             var stocked = Db.AddBranch("J24A");
@@ -102,7 +102,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J25_CentralRowsOfItemsTheBranchNoLongerHoldsAreRemoved()
+        public void CentralRowsOfItemsTheBranchNoLongerHoldsAreRemoved()
         {
             Db.Clear("BranchInventory", "BranchInventoryAlias", "BranchInvROQ", "BranchConnections");
             var branch = Db.AddBranch("J25");
@@ -130,7 +130,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J26_StockIsValuedPerBranchWithTotals()
+        public void StockIsValuedPerBranchWithTotals()
         {
             Db.Clear("Inventory", "BranchInventory", "BranchInventoryAlias", "BranchSuppliers");
             var north = Db.AddBranch("J26N");
@@ -155,7 +155,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J27_FirearmsAreFoundBySerialNumberAndByTheIdOfTheSellerOrTheRecipient()
+        public void FirearmsAreFoundBySerialNumberAndByTheIdOfTheSellerOrTheRecipient()
         {
             Db.Clear("BranchFirearms");
             Db.Insert(Db.Row<BranchFirearm>(x => { x.BranchID = 1; x.RecordID = 1; x.SerNumber = "SN-100"; x.FromID = "7001015800081"; x.RecIDNo = "NA"; x.ReceivedDate = new DateTime(2024, 2, 1); }),
@@ -177,7 +177,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J28_NewItemsFromASpreadsheetAreInsertedInTheBranchWithTheMappedSupplier()
+        public void NewItemsFromASpreadsheetAreInsertedInTheBranchWithTheMappedSupplier()
         {
             Db.Clear("BranchSuppliers");
             var branch = Db.AddBranch("J28");

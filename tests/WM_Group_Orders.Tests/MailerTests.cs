@@ -19,7 +19,7 @@ namespace WM_Group_Orders.Tests
             string.Concat(cells.Select(x => x is double ? "<td align=\"right\">" + ((double)x).ToString("N2") + "</td>" : "<td>" + x + "</td>"));
 
         [Fact]
-        public void J04_TheMonthsFiguresOfEachBranchAndOfTheGroupAreMailedToThePickupFolder()
+        public void TheMonthsFiguresOfEachBranchAndOfTheGroupAreMailedToThePickupFolder()
         {
             Db.Clear("BranchSales", "BranchCredits", "BranchConnections");
             var office = Db.AddBranch("J04M", true, b => { b.eMail = "office@wmg.test"; b.eMailCC = "manager@wmg.test"; });

@@ -10,7 +10,7 @@ namespace WM_Group_Orders.Tests
             "select column_name from INFORMATION_SCHEMA.COLUMNS where TABLE_NAME='BranchConnections' and COLUMN_NAME in ('SyncWebPrice', 'ProcessConsignment')").Count();
 
         [Fact]
-        public void J02_UpdateTablesAddsTheSyncColumnsOnceOnly()
+        public void UpdateTablesAddsTheSyncColumnsOnceOnly()
         {
             using (var db = new WMGMainDataContext())
             {

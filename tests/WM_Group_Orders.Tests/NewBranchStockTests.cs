@@ -80,7 +80,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J38_TheOpeningStockOfANewBranchIsLastYearsSalesOfItsSourceBranchesAndIsPrintedSavedAndLoadedBack()
+        public void TheOpeningStockOfANewBranchIsLastYearsSalesOfItsSourceBranchesAndIsPrintedSavedAndLoadedBack()
         {
             var b = Setup();
             var control = Processed(b);
@@ -122,7 +122,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J39_WhatOtherBranchesCanSpareIsTransferredAndTheRestOrderedOnATemporaryPurchaseOrder()
+        public void WhatOtherBranchesCanSpareIsTransferredAndTheRestOrderedOnATemporaryPurchaseOrder()
         {
             var b = Setup();
             var control = Processed(b);

@@ -9,7 +9,7 @@ namespace WM_Group_Orders.Tests
     public class OrderHistoryTests
     {
         [Fact]
-        public void J36_ReadAndCancelAnOrderThenCreateAndCancelItsTransfer()
+        public void ReadAndCancelAnOrderThenCreateAndCancelItsTransfer()
         {
             Db.Clear("BranchConnections", "BranchDebtors", "BranchCreditors", "ProcessedOrderHeader", "ProcessedOrderLines", "TransferRequestHeader", "TransferRequestLines");
             var master = Db.AddBranch("J36M", true);

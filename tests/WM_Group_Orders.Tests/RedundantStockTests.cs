@@ -10,7 +10,7 @@ namespace WM_Group_Orders.Tests
     public class RedundantStockTests
     {
         [Fact]
-        public void J41_ListTheRedundantItemsOfABranchWithTheirAgeBandsAndTotals()
+        public void ListTheRedundantItemsOfABranchWithTheirAgeBandsAndTotals()
         {
             Db.Clear("BranchConnections", "Inventory", "BranchInventory", "BranchInventoryAlias");
             var branch = Db.AddBranch("J41B");

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace WM_Group_Orders.Tests
 {
-    /// <summary>The Sales menu's tools (J17-J21) on sales and credits written into the central database.</summary>
+    /// <summary>The Sales menu's tools on sales and credits written into the central database.</summary>
     public class SalesTests
     {
         static readonly DateTime Jan = new DateTime(2024, 1, 1);
@@ -82,7 +82,7 @@ namespace WM_Group_Orders.Tests
         static List<R> Rows<R>(Control control, string bindingSource) => ((IEnumerable<R>)Ui.Field<BindingSource>(control, bindingSource).DataSource).ToList();
 
         [Fact]
-        public void J17_SalesStatsGiveMonthlyQuantitiesAndValuesPerBranchAndGroupLessCreditsAndCombined()
+        public void SalesStatsGiveMonthlyQuantitiesAndValuesPerBranchAndGroupLessCreditsAndCombined()
         {
             Db.Clear("BranchSales", "BranchCredits");
             var a = Db.AddBranch("J17A");
@@ -128,7 +128,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J18_SalesByCustomerListsEachBuyerOfTheSelectionOnceWithContactDetails()
+        public void SalesByCustomerListsEachBuyerOfTheSelectionOnceWithContactDetails()
         {
             Db.Clear("BranchSales", "BranchCredits", "BranchClients");
             var a = Db.AddBranch("J18");
@@ -156,7 +156,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J19_SalesByUsersTotalsEachSalesPersonAndShowsTheChosenUsersLines()
+        public void SalesByUsersTotalsEachSalesPersonAndShowsTheChosenUsersLines()
         {
             Db.Clear("BranchSales", "BranchCredits");
             var a = Db.AddBranch("J19");
@@ -187,7 +187,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J20_SalesByStockGivesQuantityAndValuePerItemLessCredits()
+        public void SalesByStockGivesQuantityAndValuePerItemLessCredits()
         {
             Db.Clear("BranchSales", "BranchCredits");
             var a = Db.AddBranch("J20");
@@ -242,7 +242,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J21_ColourSizeStatsGiveColourAndSizeFiguresPerBranchAndCombinedAndPrintEachReport()
+        public void ColourSizeStatsGiveColourAndSizeFiguresPerBranchAndCombinedAndPrintEachReport()
         {
             Db.Clear("BranchSales", "BranchCredits");
             var a = Db.AddBranch("J21A");

@@ -77,7 +77,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J01_StagedUpdatesStopTheStartBeforeTheWindowAppears()
+        public void StagedUpdatesStopTheStartBeforeTheWindowAppears()
         {
             Directory.CreateDirectory(Staging);
             File.WriteAllText(Path.Combine(Staging, "updates.ready"), "");
@@ -98,7 +98,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J01_WithoutStagedUpdatesTheFolderIsMadeAndTheWindowOpens()
+        public void WithoutStagedUpdatesTheFolderIsMadeAndTheWindowOpens()
         {
             if (Directory.Exists(Path.Combine(Dir, "Temp"))) Directory.Delete(Path.Combine(Dir, "Temp"), true);
             Start(program =>
@@ -128,7 +128,7 @@ namespace WM_Group_Orders.Tests
         [InlineData(true, true, true)]
         [InlineData(true, false, false)]
         [InlineData(false, true, false)]
-        public void J03_OnlyAMasterWithMailByTimeArmsTheMailTimer(bool isMaster, bool sendMailByTime, bool armed)
+        public void OnlyAMasterWithMailByTimeArmsTheMailTimer(bool isMaster, bool sendMailByTime, bool armed)
         {
             bool before;
             using (var db = new WMGMainDataContext())
@@ -159,7 +159,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J05_ExitClosesTheWindow()
+        public void ExitClosesTheWindow()
         {
             var main = new frmMain();
             main.Show();

@@ -12,7 +12,7 @@ using Xunit;
 namespace WM_Group_Orders.Tests
 {
     /// <summary>
-    /// The Suggested Orders tool (J30-J35): branch A sells SO1 and SO2 every month and has none left, branch C
+    /// The Suggested Orders tool: branch A sells SO1 and SO2 every month and has none left, branch C
     /// holds 200 of SO1 it does not sell, the master branch M orders from supplier S1.
     /// </summary>
     public class SuggestedOrdersTests
@@ -114,7 +114,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J30_ProcessingABranchGivesItsReorderLevelAndQuantityFromTwelveMonthsOfSales()
+        public void ProcessingABranchGivesItsReorderLevelAndQuantityFromTwelveMonthsOfSales()
         {
             var control = Open();
             var rows = Process(control, A);
@@ -135,7 +135,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J31_ASavedSessionLoadsBackIntoTheGrid()
+        public void ASavedSessionLoadsBackIntoTheGrid()
         {
             var control = Open();
             var processed = Process(control, A);
@@ -165,7 +165,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J32_TheReorderLevelIsWrittenToTheBranchInventory()
+        public void TheReorderLevelIsWrittenToTheBranchInventory()
         {
             var control = Open();
             var row = Process(control, A).First(x => x.Itemcode == "SO1");
@@ -180,7 +180,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J33_ABranchNeedIsTakenFromAnotherBranchsStockBeforeTheSupplier()
+        public void ABranchNeedIsTakenFromAnotherBranchsStockBeforeTheSupplier()
         {
             var control = Split();
             var orders = (List<clsSuggestedOrders.OrderFromSupplier>)Field<BindingSource>(control, "bsOrderFromSupplier").DataSource;
@@ -195,7 +195,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J34_ThePurchaseOrderIsCreatedAtTheMasterBranchAndRecordedCentrally()
+        public void ThePurchaseOrderIsCreatedAtTheMasterBranchAndRecordedCentrally()
         {
             var control = Split();
             var order = ((List<clsSuggestedOrders.OrderFromSupplier>)Field<BindingSource>(control, "bsOrderFromSupplier").DataSource).Single();
@@ -229,7 +229,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J35_EachSourceAndRequestingBranchPairGetsATransferRequestAndAnIBT()
+        public void EachSourceAndRequestingBranchPairGetsATransferRequestAndAnIBT()
         {
             var control = Split();
             double qty = ((List<clsSuggestedOrders.TransferFromBranch>)Field<BindingSource>(control, "bsTransferFromBranch").DataSource).Single().RequestQuantity;

@@ -7,7 +7,7 @@ namespace WM_Group_Orders.Tests
     public class SupplierLookupTests
     {
         [Fact]
-        public void J29_LinkABranchSupplierAndRenameTheSupplierGroupWide()
+        public void LinkABranchSupplierAndRenameTheSupplierGroupWide()
         {
             Db.Clear("BranchConnections", "BranchSuppliers", "SuppLookup");
             var master = Db.AddBranch("J29M", true);

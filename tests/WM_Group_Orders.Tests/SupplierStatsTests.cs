@@ -14,7 +14,7 @@ using Xunit;
 namespace WM_Group_Orders.Tests
 {
     /// <summary>
-    /// Supplier Stats (J42-J44), Stock Order Budget (J40), Quick Suggested Orders (J45) and Stock Replenishment (J37),
+    /// Supplier Stats, Stock Order Budget, Quick Suggested Orders and Stock Replenishment,
     /// each through its control on a master branch "SM" with supplier S1 "Acme" linked to supplier B1 of branch "SB".
     /// </summary>
     public class SupplierStatsTests
@@ -106,7 +106,7 @@ namespace WM_Group_Orders.Tests
         static string N(double value) => value.ToString("n2");
 
         [Fact]
-        public void J42_SupplierPurchasesPerMonthForOneSupplierAllSuppliersAndItemDetail()
+        public void SupplierPurchasesPerMonthForOneSupplierAllSuppliersAndItemDetail()
         {
             Insert(new BranchGRV { BranchID = master.ID, SupplierNumber = "S1", ItemCode = "ITEM1", GRVDate = new DateTime(2024, 2, 10), Qty = 10, Price = 10, Total = 100 },
                 new BranchGRV { BranchID = branch.ID, SupplierNumber = "B1", ItemCode = "ITEM1", GRVDate = new DateTime(2024, 3, 5), Qty = 5, Price = 10, Total = 50 },
@@ -156,7 +156,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J43_SupplierSalesPerMonthCountTheItemsEachBranchReceivedFromTheSupplier()
+        public void SupplierSalesPerMonthCountTheItemsEachBranchReceivedFromTheSupplier()
         {
             Insert(new BranchGRV { BranchID = master.ID, SupplierNumber = "S1", ItemCode = "ITEM1", GRVDate = new DateTime(2024, 1, 10), Qty = 10, Price = 10, Total = 100 },
                 new BranchGRV { BranchID = branch.ID, SupplierNumber = "B1", ItemCode = "ITEM1", GRVDate = new DateTime(2024, 1, 12), Qty = 5, Price = 10, Total = 50 },
@@ -182,7 +182,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J44_SupplierStockAgeingAndTheMasterSupplierRemap()
+        public void SupplierStockAgeingAndTheMasterSupplierRemap()
         {
             DateTime now = DateTime.Now;
             Insert(new BranchInventory { BranchID = branch.ID, ItemCode = "ITEM1", SupplierNumber = "B1", OnHandQty = 5, TotalCost = 50, LastSellingDate = now.AddMonths(-1) },
@@ -212,7 +212,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J40_StockBudgetValuesEachMonthsShortfallAtAverageCostForTheChosenGroupTypeAndBrand()
+        public void StockBudgetValuesEachMonthsShortfallAtAverageCostForTheChosenGroupTypeAndBrand()
         {
             using (var db = new WMGMainDataContext())
                 foreach (var (item, group, onHand, qty, cost, day) in new[] {
@@ -251,7 +251,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J45_QuickReorderListFromBranchInvROQAndChangeOfSupplierFromThePopup()
+        public void QuickReorderListFromBranchInvROQAndChangeOfSupplierFromThePopup()
         {
             Insert(new BranchInvROQ { BranchID = branch.ID, ItemCode = "ITEM1", ROL = 3, ROQ1 = 5, ROQ12 = 40, OnHand = 1, SellingQtyYM1 = 4, SellingQtyYM2 = 6 },
                 new BranchInvROQ { BranchID = master.ID, ItemCode = "ITEM1", ROL = 9, ROQ1 = 9 },
@@ -298,7 +298,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J37_ReplenishmentRowsForTheChosenBranches()
+        public void ReplenishmentRowsForTheChosenBranches()
         {
             DateTime month = clsGeneral.GetFirstDayOfMonth(DateTime.Now).AddMonths(-3);
             Insert(new BranchInventory { BranchID = branch.ID, ItemCode = "ITEM1", SupplierNumber = "B1", OnHandQty = 1 },

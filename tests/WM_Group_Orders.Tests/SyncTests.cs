@@ -133,7 +133,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J10_TheFullPullBringsEveryKindOfBranchRecordIntoTheCentralDatabase()
+        public void TheFullPullBringsEveryKindOfBranchRecordIntoTheCentralDatabase()
         {
             OnlyNewBranchesSyncBack();
             var branch = Db.AddBranch("J10", set: b => b.SyncBackAllowed = true);
@@ -218,7 +218,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J11_EachPartialPullBringsOnlyItsOwnRecords()
+        public void EachPartialPullBringsOnlyItsOwnRecords()
         {
             OnlyNewBranchesSyncBack();
             // As if fully pulled a moment ago: an incremental pull would find nothing old.
@@ -285,7 +285,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J08_TheMasterCatalogueRunRefreshesTheBranchStockLevelsCentrally()
+        public void TheMasterCatalogueRunRefreshesTheBranchStockLevelsCentrally()
         {
             OnlyNewBranchesSyncBack();
             NoMasterYet();
@@ -323,7 +323,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J47_ABranchConnectionIsAddedEditedAndRemoved()
+        public void ABranchConnectionIsAddedEditedAndRemoved()
         {
             var control = Ui.Show(new ctrlBranchConnections());
             Ui.Answer(DialogResult.Yes);
@@ -356,7 +356,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J48_TheSyncOptionsAreSavedAndReadBack()
+        public void TheSyncOptionsAreSavedAndReadBack()
         {
             Config();
             var control = Ui.Show(new ctrlSyncOptions());
@@ -407,7 +407,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J07_ANewAndAChangedMasterItemReachABranchUnderItsSwitches()
+        public void ANewAndAChangedMasterItemReachABranchUnderItsSwitches()
         {
             NoMasterYet();
             using (var db = new WMGMainDataContext()) db.ExecuteCommand("UPDATE BranchConnections SET SyncNotAllowed = 1");
@@ -462,7 +462,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J14_StaleItemsAreListedWithCheckOnlyAndThenCleanedFromTheReceivingBranch()
+        public void StaleItemsAreListedWithCheckOnlyAndThenCleanedFromTheReceivingBranch()
         {
             var master = Db.AddBranch("J14M");
             var receiving = Db.AddBranch("J14R");
@@ -495,7 +495,7 @@ namespace WM_Group_Orders.Tests
         }
 
         [Fact]
-        public void J15_GroupTypeBrandAndDescriptionsArePushedToTheReceivingBranch_J16_AndTheLogIsExported()
+        public void GroupTypeBrandAndDescriptionsArePushedToTheReceivingBranch_AndTheLogIsExported()
         {
             var master = Db.AddBranch("J15M");
             var receiving = Db.AddBranch("J15R", set: b => { b.SyncGTB = true; b.SyncDescription = true; });
@@ -508,7 +508,7 @@ namespace WM_Group_Orders.Tests
             string r = receiving.ConnectionString;
             Assert.Equal("NEW TEXT|G2|T2|B2", Scalar<string>(r, "SELECT Description + '|' + InventoryGroup + '|' + InventoryType + '|' + InventoryCategory FROM Inventory WHERE PartNumber = 'J15-A'"));
 
-            // J16: the log to .xlsx through the save dialog.
+            // The log to .xlsx through the save dialog.
             string file = Path.Combine(Path.GetTempPath(), $"j16-{Guid.NewGuid():N}.xlsx");
             Ui.Answer(null);
             var answerer = new Timer { Interval = 100 };
@@ -537,7 +537,7 @@ namespace WM_Group_Orders.Tests
             Enumerable.Range(0, c.gvBranches.RowCount).Select(h => c.gvBranches.GetRow(h) as clsBranches.BranchList).FirstOrDefault(b => b?.ID == id);
 
         [Fact]
-        public void J06_BranchesAreListedAndAStoppedBranchShowsOffline()
+        public void BranchesAreListedAndAStoppedBranchShowsOffline()
         {
             var up = Db.AddBranch("J06UP");
             var down = Db.AddBranch("J06DN", set: b => b.ConnectionString = b.ConnectionStringLocal = ClosedPort);
