@@ -229,6 +229,10 @@ namespace WM_Group_Orders.Tests
             Ui.Field<LookUpEdit>(gtb, "cmbGroups").EditValue = "G1";
             Ui.Field<LookUpEdit>(gtb, "cmbTypes").EditValue = "T1";
             Ui.Field<LookUpEdit>(gtb, "cmbBrands").EditValue = "BR1";
+            // A six-month term from 1 February ends on the last day of July.
+            Ui.Field<DateEdit>(control, "deFrom").DateTime = new DateTime(2024, 2, 1);
+            Ui.Field<RadioGroup>(control, "rgTerms").SelectedIndex = 1;
+            Assert.Equal(new DateTime(2024, 7, 31), Ui.Field<DateEdit>(control, "deTo").DateTime);
             Ui.Field<DateEdit>(control, "deFrom").DateTime = new DateTime(2024, 1, 1);
             Ui.Field<DateEdit>(control, "deTo").DateTime = new DateTime(2024, 3, 31);
             Ui.Field<LookUpEdit>(control, "leBranch").EditValue = branch.ID;

@@ -151,6 +151,7 @@ namespace WM_Group_Orders.Tests
             Process(control);
             var run = (ucSyncAll)Ui.Field<XtraScrollableControl>(control, "scSync").Controls[0];
             Assert.EndsWith(" of " + run.BranchList.Count, Ui.Field<LabelControl>(run, "lblBranchCount").Text);
+            Assert.False(Ui.Field<Timer>(control, "tmrAutoSync").Enabled);
             control.FindForm().Close();
 
             int id = branch.ID;
@@ -319,6 +320,8 @@ namespace WM_Group_Orders.Tests
             }
             Run();
             Assert.Equal(8.0, OnHand());
+            // Automatic syncing is off in the settings, so a manual run does not switch it on.
+            Assert.False(Ui.Field<Timer>(control, "tmrAutoSync").Enabled);
             control.FindForm().Close();
         }
 
@@ -499,6 +502,8 @@ namespace WM_Group_Orders.Tests
         {
             var master = Db.AddBranch("J15M");
             var receiving = Db.AddBranch("J15R", set: b => { b.SyncGTB = true; b.SyncDescription = true; });
+            var descriptionOnly = Db.AddBranch("J15D", set: b => { b.SyncGTB = false; b.SyncDescription = true; });
+            Insert(descriptionOnly.ConnectionString, "Inventory", new { PartNumber = "J15-A", Description = "OLD TEXT", Barcode = "1501", InventoryGroup = "G1", InventoryType = "T1", InventoryCategory = "B1", LotSize = false, Deleted = false, LastActionDate = Recent });
             Insert(master.ConnectionString, "Inventory", new { PartNumber = "J15-A", Description = "NEW TEXT", Barcode = "1501", InventoryGroup = "G2", InventoryType = "T2", InventoryCategory = "B2", LotSize = false, Deleted = false, LastActionDate = Recent });
             Insert(receiving.ConnectionString, "Inventory", new { PartNumber = "J15-A", Description = "OLD TEXT", Barcode = "1501", InventoryGroup = "G1", InventoryType = "T1", InventoryCategory = "B1", LotSize = false, Deleted = false, LastActionDate = Recent });
 
@@ -531,6 +536,13 @@ namespace WM_Group_Orders.Tests
             control.FindForm().Close();
             var rows = MiniExcelLibs.MiniExcel.Query(file, useHeaderRow: true).Cast<IDictionary<string, object>>().ToList();
             Assert.Equal(new[] { "UPDATE GTB", "UPDATE Description" }, rows.Select(x => x.Values.Select(v => v?.ToString()).First(v => v != null && v.StartsWith("UPDATE"))).ToArray());
+
+            // A branch that takes descriptions but not group, type and brand keeps its own.
+            control = OpenSyncToMaster(master, descriptionOnly);
+            Ui.Field<CheckEdit>(control, "chkkUpdateGTBDescr").Checked = true;
+            Assert.Equal(new[] { "UPDATE Description J15-A" }, RunSyncToMaster(control));
+            control.FindForm().Close();
+            Assert.Equal("NEW TEXT|G1|T1|B1", Scalar<string>(descriptionOnly.ConnectionString, "SELECT Description + '|' + InventoryGroup + '|' + InventoryType + '|' + InventoryCategory FROM Inventory WHERE PartNumber = 'J15-A'"));
         }
 
         static clsBranches.BranchList Listed(ctrlCurrentConnections c, int id) =>
