@@ -165,6 +165,15 @@ namespace WM_Group_Orders.Tests
             main.Show();
             Application.DoEvents();
 
+            // A tool opened twice: the Close button of the first tab closes that tab.
+            Ui.Raise(main, "aceRedundantStock_Click");
+            var first = Ui.Field<UserControls.ctrlRedundantStock>(main, "redundantStock");
+            Ui.Raise(main, "aceRedundantStock_Click");
+            var second = Ui.Field<UserControls.ctrlRedundantStock>(main, "redundantStock");
+            ((TabControl)first.Parent.Parent).SelectedTab = (TabPage)first.Parent;
+            Ui.Click(Ui.Field<DevExpress.XtraEditors.SimpleButton>(first, "btnClose"));
+            Assert.Equal(new[] { true, false }, new[] { first.IsDisposed, second.IsDisposed });
+
             // What a click on the ribbon's Exit button raises.
             typeof(BarItem).GetMethod("OnItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Ui.Field<BarButtonItem>(main, "bbtnExit"), null);
             Application.DoEvents();
