@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using WM_Group_Orders.Classes;
@@ -141,8 +142,18 @@ namespace WM_Group_Orders.Tests
             var processed = Process(control, A);
             Press(control, "btnSaveProcessedData", null);
             control.FindForm().Close();
+            int older;
             using (var db = new WMGMainDataContext())
-                Assert.Equal("SuggestedOrderList", db.ProcStoredDatas.Single().TType);
+            {
+                var saved = db.ProcStoredDatas.Single();
+                Assert.Equal("SuggestedOrderList", saved.TType);
+                // An older saved list whose stock cover happens to equal the new list's id.
+                var other = new ProcStoredData { TType = "SuggestedOrderList", StockCover = saved.Id, FromBranchID = A.ID, ProcessedDate = Jan, DateFrom = Jan, DateTo = Jan,
+                    Division = "*", InvGroup = "*", InvType = "*", InvBrand = "*", StoredData = Encoding.UTF8.GetBytes("[{\"Itemcode\":\"OLD\"}]") };
+                db.ProcStoredDatas.InsertOnSubmit(other);
+                db.SubmitChanges();
+                older = other.Id;
+            }
 
             control = Open();
             // Message boxes get Yes; the saved-data list gets its newest row chosen.
@@ -159,7 +170,11 @@ namespace WM_Group_Orders.Tests
             answerer.Stop();
             var loaded = (List<clsSuggestedOrders.AnnualSalesByMonth>)Field<BindingSource>(control, "bsAnnualSalesByMonth").DataSource;
             Assert.Equal(A.ID, Field<LookUpEdit>(control, "leBranch").EditValue);
+            // Saving the to-order list leaves the other saved list as it was.
+            Press(control, "btnSaveToOrderData", null);
             control.FindForm().Close();
+            using (var db = new WMGMainDataContext())
+                Assert.Equal("[{\"Itemcode\":\"OLD\"}]", Encoding.UTF8.GetString(db.ProcStoredDatas.Single(x => x.Id == older).StoredData.ToArray()));
 
             Assert.Equal(processed.Select(x => (x.Itemcode, x.ROL, x.ROQ)), loaded.Select(x => (x.Itemcode, x.ROL, x.ROQ)));
         }
