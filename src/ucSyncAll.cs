@@ -863,9 +863,10 @@ namespace WM_Group_Orders
                 {
                     if (SyncInventory.IsItemInMasterInventory(itemCode) == false)
                     {
-                        // When a branch renamed an item, the existing master row under the old code is
-                        // renamed rather than a second row being inserted. Example: ABC1 renamed to
-                        // ABC2 while ABC1 is in master and ABC2 is not, so ABC1 becomes ABC2.
+                        // When a branch renamed an item, the existing master row under the old
+                        // code is renamed rather than a second row being inserted. Example: ABC1
+                        // renamed to ABC2 while ABC1 is in master and ABC2 is not, so ABC1
+                        // becomes ABC2.
                         if (item.ItemcodeChanged == true && SyncInventory.IsItemInMasterInventory(item.ItemcodeFrom) == true)
                         {
                             lblMessage2.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate ()
