@@ -74,8 +74,8 @@ namespace WM_Group_Orders.UserControls
                     using (WMGMainDataContext wmsdx = new WMGMainDataContext())
                     {
                         var rec = new ProcStoredData();
-                        // Only the first to-order record with this StockCover is updated; if none exists,
-                        // nothing is saved and no message is shown.
+                        // Only the first to-order record with this StockCover is updated; if none
+                        // exists, nothing is saved and no message is shown.
                         rec = wmsdx.ProcStoredDatas.Where(x => x.StockCover == SelectedSavedDataID && x.TType == "ToOrderList").FirstOrDefault();
 
 

@@ -633,9 +633,9 @@ namespace WM_Group_Orders.UserControls
                                 // TO ORDER
                                 ProcStoredData oStorDataToOrder = new ProcStoredData();
                                 // Looks up the companion to-order record by its TType and by
-                                // matching its StockCover column against the selected record's Id, so this
-                                // pairing depends on how that record was saved alongside the
-                                // analysis. When no match is found, ToOrder and the order grid
+                                // matching its StockCover column against the selected record's
+                                // Id, so this pairing depends on how that record was saved
+                                // alongside the analysis. When no match is found, ToOrder and the order grid
                                 // keep whatever they held before.
                                 oStorDataToOrder = dc.ProcStoredDatas.Where(x => x.StockCover == fss.selectedRecord && x.TType == "ToOrderList").FirstOrDefault();
 
