@@ -48,8 +48,12 @@ namespace WM_Group_Orders.Classes
             {
                 using (var dc = new MasterDataContext(ConnectionString))
                 {
-                    // Read in its own context, separate from GetNumber's; the pool row is loaded
-                    // twice and nothing locks it between the read and SubmitChanges.
+                    // Read in its own context, separate from GetNumber's. The pool row stays locked
+                    // by this context's transaction until the commit below, so a second request
+                    // waits here and then reads the slot this one marks.
+                    dc.Connection.Open();
+                    dc.Transaction = dc.Connection.BeginTransaction();
+                    dc.ExecuteCommand("SELECT NUMBERTYPE FROM NumberPool WITH (UPDLOCK) WHERE NUMBERTYPE = {0}", ThisNumberType.ToString());
                     numberPool = dc.NumberPools.Where(NUMP => NUMP.NUMBERTYPE == ThisNumberType.ToString()).FirstOrDefault();
                     strNum = GetNumber(ConnectionString, ThisNumberType, out X);
 
@@ -184,6 +188,7 @@ namespace WM_Group_Orders.Classes
                     }
 
                     dc.SubmitChanges();
+                    dc.Transaction.Commit();
                     if (X > 0)
                         inv_Num = strNum + "," + X.ToString();
                 }

@@ -241,6 +241,15 @@ namespace WM_Group_Orders.Tests
                 var lines = db.ProcessedOrderLines.Where(x => x.OrderHeaderID == processed.Id).OrderBy(x => x.ItemCode).ToList();
                 Assert.Equal(new object[] { "SO1", true, C.ID, "SO2", false, roq }, new object[] { lines[0].ItemCode, lines[0].TransferOtherBranch, lines[0].TransferOtherBranchID, lines[1].ItemCode, lines[1].TransferOtherBranch, lines[1].ROQ });
             }
+
+            // Two users ask the master branch for an order number at the same moment: each gets one of its own.
+            var numbers = new string[2];
+            var together = new System.Threading.Barrier(2);
+            var users = new[] { 0, 1 }.Select(n => new System.Threading.Thread(() => { together.SignalAndWait(); numbers[n] = clsNumberPool.GetNextItemNumber(M.ConnectionString, clsNumberPool.NumberType.PORDER).Split(',')[0]; })).ToList();
+            users.ForEach(u => u.Start());
+            users.ForEach(u => u.Join());
+            Assert.DoesNotContain("", numbers);
+            Assert.NotEqual(numbers[0], numbers[1]);
         }
 
         [Fact]
