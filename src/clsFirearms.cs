@@ -93,9 +93,9 @@ namespace WM_Group_Orders
                 BFirearm.TransferEstate = BranchFA.TransferEstate;
                 BFirearm.StorageOnly = BranchFA.StorageOnly;
                 BFirearm.Dispatched = BranchFA.Dispatched;
-                // DispatchDate.Value throws when the branch has no dispatch date. The exception
-                // leaves this method, which has no catch, so the caller must handle it.
-                BFirearm.DispatchDate = BranchFA.DispatchDate.Value;
+                // A firearm still on hand has no dispatch date, which the central column also
+                // allows.
+                BFirearm.DispatchDate = BranchFA.DispatchDate;
                 BFirearm.RecName = BranchFA.RecName == null ? "NA" : BranchFA.RecName;
                 BFirearm.RecAddress = BranchFA.RecAddress == null ? "NA" : BranchFA.RecAddress;
                 BFirearm.RecIDNo = BranchFA.RecIDNo == null ? "NA" : BranchFA.RecIDNo;
@@ -147,7 +147,7 @@ namespace WM_Group_Orders
                 BFirearm.TransferEstate = BranchFA.TransferEstate;
                 BFirearm.StorageOnly = BranchFA.StorageOnly;
                 BFirearm.Dispatched = BranchFA.Dispatched;
-                BFirearm.DispatchDate = BranchFA.DispatchDate.Value;
+                BFirearm.DispatchDate = BranchFA.DispatchDate;
                 BFirearm.RecName = BranchFA.RecName == null ? "NA" : BranchFA.RecName;
                 BFirearm.RecAddress = BranchFA.RecAddress == null ? "NA" : BranchFA.RecAddress;
                 BFirearm.RecIDNo = BranchFA.RecIDNo == null ? "NA" : BranchFA.RecIDNo;

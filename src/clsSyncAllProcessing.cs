@@ -7,8 +7,8 @@ namespace WM_Group_Orders
     /// <summary>
     /// Writes branch records into the central database. Every method opens its own data context.
     /// Most methods catch any exception and return quietly, so callers get no sign of whether a
-    /// row was written. The master inventory insert and update pass the exception on to the
-    /// caller.
+    /// row was written. The master inventory insert and update, and the sales and credit note
+    /// line inserts, pass the exception on to the caller.
     /// </summary>
     public static class clsSyncAllProcessing
     {
@@ -740,7 +740,7 @@ namespace WM_Group_Orders
         /// <summary>
         /// Copies one sales invoice line. Identity is ILineID plus BranchID as sent, and nothing
         /// here checks for an existing line, so a resend is inserted again unless the database
-        /// rejects it.
+        /// rejects it. A rejected line is passed on to the caller.
         /// </summary>
         public static void InsertBranchInvoice(int BranchID, SyncInventory.BranchInvoice Litem)
         {
@@ -781,14 +781,14 @@ namespace WM_Group_Orders
                 }
                 catch (Exception exc)
                 {
-                    return;
+                    throw;
                 }
             }
         }
 
         /// <summary>
         /// Copies one credit note line. As with sales, a repeated send is inserted again unless a
-        /// constraint stops it.
+        /// constraint stops it, and a rejected line is passed on to the caller.
         /// </summary>
         public static void InsertBranchCreditNote(int BranchID, SyncInventory.BranchCredit Litem)
         {
@@ -823,7 +823,7 @@ namespace WM_Group_Orders
                 }
                 catch (Exception exc)
                 {
-                    return;
+                    throw;
                 }
             }
         }

@@ -1717,7 +1717,11 @@ namespace WM_Group_Orders
                 }
                 catch (Exception ex)
                 {
-                    // A failed line skips the counter and goes to the next line.
+                    // A failed line is shown, skips the counter and goes to the next line.
+                    lblError.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate ()
+                    {
+                        Error("Error adding invoice line " + Litem._ILineID + " of " + Litem._InvoiceNumber + ": " + ex.Message);
+                    });
                     continue;
                 }
 
@@ -1795,6 +1799,10 @@ namespace WM_Group_Orders
                 }
                 catch (Exception ex)
                 {
+                    lblError.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate ()
+                    {
+                        Error("Error adding credit note line " + Litem._CNLineID + " of " + Litem._CreditNoteNumber + ": " + ex.Message);
+                    });
                     continue;
                 }
 

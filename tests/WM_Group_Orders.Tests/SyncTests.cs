@@ -141,6 +141,12 @@ namespace WM_Group_Orders.Tests
             // J10-R was re-coded at the branch from J10-R-OLD: every central sales row of the old code follows it.
             Insert(branch.ConnectionString, "Inventory", new { PartNumber = "J10-R", Description = "ITEM R", Barcode = "J10R", InventoryGroup = "G", InventoryType = "T", InventoryCategory = "B", UnitPrice = 10.0, LotSize = false, Deleted = false, LastActionDate = Recent, ItemcodeChanged = true, ItemcodeFrom = "J10-R-OLD" });
             Rows.Insert(Rows.Central, "BranchInventory", new { BranchID = branch.ID, ItemCode = "J10-R-OLD" });
+            // A firearm pulled before and changed since; both are still on hand. And a sale from a warehouse whose name is too long for the central Division.
+            Insert(branch.ConnectionString, "FirearmsALL", new { SERNUM = "J10SN2", LastActionDate = Recent });
+            Rows.Exec(branch.ConnectionString, "UPDATE FirearmsALL SET DispatchDate = NULL");
+            Rows.Insert(Rows.Central, "BranchFirearms", new { BranchID = branch.ID, RecordID = 2, SerNumber = "J10SN2-OLD" });
+            Insert(branch.ConnectionString, "InvoiceHeader", new { InvoiceNumber = "J10LONG", TransactionClosed = true, Cancelled = false, ClosedDate = Recent, CustomerNumber = "J10C" });
+            Insert(branch.ConnectionString, "InvoiceLine", new Dictionary<string, object> { ["InvoiceNumber"] = "J10LONG", ["PartNumber"] = "J10-A", ["Quantity"] = 1.0, ["Discounted Total"] = 10.0, ["Warehouse"] = new string('W', 60) });
             foreach (string invoice in new[] { "J10OLD1", "J10OLD2" })
                 Rows.Insert(Rows.Central, "BranchSales", new { BranchID = branch.ID, ItemCode = "J10-R-OLD", InvoiceNumber = invoice });
             // Listed by name: the master, then a branch whose server is down.
@@ -148,8 +154,11 @@ namespace WM_Group_Orders.Tests
             var down = Db.AddBranch("J10B", set: b => { b.SyncBackAllowed = true; b.ConnectionString = b.ConnectionStringLocal = ClosedPort; });
 
             var control = OpenSyncAll();
-            Process(control);
             var run = (ucSyncAll)Ui.Field<XtraScrollableControl>(control, "scSync").Controls[0];
+            var errors = new List<string>();
+            Ui.Field<LabelControl>(run, "lblError").TextChanged += (s, e) => errors.Add(((Control)s).Text);
+            Process(control);
+            Assert.Contains(errors, x => x.StartsWith("Error adding invoice line") && x.Contains("J10LONG"));
             Assert.EndsWith(" of " + run.BranchList.Count, Ui.Field<LabelControl>(run, "lblBranchCount").Text);
             Assert.False(Ui.Field<Timer>(control, "tmrAutoSync").Enabled);
             control.FindForm().Close();
@@ -172,13 +181,14 @@ namespace WM_Group_Orders.Tests
                     ["BranchCustJournals"] = db.BranchCustJournals.Count(x => x.BranchID == id),
                     ["BranchSales"] = db.BranchSales.Count(x => x.BranchID == id && x.InvoiceNumber == "J10INV"),
                     ["BranchCredits"] = db.BranchCredits.Count(x => x.BranchID == id),
-                    ["BranchFirearms"] = db.BranchFirearms.Count(x => x.BranchID == id),
+                    ["BranchFirearms"] = db.BranchFirearms.Count(x => x.BranchID == id && x.SerNumber == "J10SN"),
                     ["CustFALicenses"] = db.CustFALicenses.Count(x => x.LicenseNumber == "J10LIC"),
                     ["MBTransactions"] = db.MBTransactions.Count(x => x.BranchID == id),
                     ["BranchUsers"] = db.BranchUsers.Count(x => x.BranchID == id && x.Username == "J10USER"),
                 };
                 Assert.Equal("", string.Join(", ", counts.Where(x => x.Value != 1).Select(x => x.Key + "=" + x.Value)));
                 Assert.Equal(2, db.BranchSales.Count(x => x.BranchID == id && x.ItemCode == "J10-R"));
+                Assert.Equal("J10SN2", db.BranchFirearms.Single(x => x.BranchID == id && x.RecordID == 2).SerNumber);
                 Assert.True(db.BranchConnections.Single(x => x.ID == id).LastStockActionDate > DateTime.Now.AddHours(-1));
                 var skipped = db.BranchConnections.Single(x => x.ID == down.ID);
                 Assert.Equal(new[] { down.LastStockActionDate, down.LastGCSync }, new[] { skipped.LastStockActionDate, skipped.LastGCSync });
