@@ -367,10 +367,9 @@ namespace WM_Group_Orders.Classes
                                 // month's amount when it was created.
                                 continue;
                             }
-                            // This lookup matches on branch, group, type, item code and
-                            // description only. If rows differ only by alias, the first one in the
-                            // list receives the amount.
-                            SM = returnList.Where(x => x.BranchID == GItem.Key.BranchID && x.InvGroup == GItem.Key.InvGroup && x.InvType == GItem.Key.InvType && x.Itemcode == GItem.Key.Itemcode && x.Description == GItem.Key.Description).FirstOrDefault();
+                            // This lookup matches on the same fields as the check above, alias
+                            // included, so rows that differ only by alias each get their own amount.
+                            SM = returnList.Where(x => x.BranchID == GItem.Key.BranchID && x.InvGroup == GItem.Key.InvGroup && x.InvType == GItem.Key.InvType && x.Itemcode == GItem.Key.Itemcode && x.Description == GItem.Key.Description && x.Alias == GItem.Key.Alias).FirstOrDefault();
                             UpdateMonthly(SM, i, IQCSL.Sum(x => x.Number));
                         }
                         // Detail rows are sorted by group, then type, then item code.

@@ -38,7 +38,7 @@ namespace WM_Group_Orders.Tests
             }
         }
 
-        static void Sale(int branch, string item, DateTime date, double qty, double unitCost, double totalIncl, string user = "ANNA", string customer = "C1", string invoice = null, string colour = "", string size = "")
+        static void Sale(int branch, string item, DateTime date, double qty, double unitCost, double totalIncl, string user = "ANNA", string customer = "C1", string invoice = null, string colour = "", string size = "", string alias = null)
         {
             using (var db = new WMGMainDataContext())
             {
@@ -46,7 +46,7 @@ namespace WM_Group_Orders.Tests
                 {
                     BranchID = branch, ItemCode = item, InvoiceNumber = invoice ?? "INV" + date.Ticks, InvoiceDate = date, SalesQty = qty, Cost = unitCost,
                     Selling = totalIncl / qty, TotalSelling = totalIncl, TotalCost = Math.Round(totalIncl / 1.15, 2), TAX = 15, ByUser = user,
-                    CustNumber = customer, Division = "RETAIL", Colour = colour, Size = size, AliasItemcode = item, IsAlias = colour != ""
+                    CustNumber = customer, Division = "RETAIL", Colour = colour, Size = size, AliasItemcode = alias ?? item, IsAlias = colour != ""
                 }));
                 db.SubmitChanges();
             }
@@ -124,6 +124,18 @@ namespace WM_Group_Orders.Tests
             aAmmo = rows.Single(x => x.BranchID == a.ID && x.InvGroup == "AMMO");
             Assert.Equal(new double[] { 0, 300, 300 }, new[] { aAmmo.AmountM1, aAmmo.AmountM2, aAmmo.AmountMTotal });
             Assert.Equal(400, rows.Single(x => x.BranchID == b.ID && x.InvGroup == "AMMO").AmountM2);
+
+            // Detail: two colours of one item are two rows, each with its own months.
+            Item("J17-3", "CLOTHES");
+            Sale(a.ID, "J17-3", new DateTime(2024, 1, 12), 1, 50, 115, colour: "RED", alias: "J17-3-RED");
+            Sale(a.ID, "J17-3", new DateTime(2024, 1, 13), 2, 50, 230, colour: "BLUE", alias: "J17-3-BLUE");
+            Sale(a.ID, "J17-3", new DateTime(2024, 2, 12), 3, 50, 345, colour: "BLUE", alias: "J17-3-BLUE");
+            Ui.Field<RadioGroup>(control, "rgSGDOption").EditValue = clsSalesStats.SGDOptions.Detail;
+            Ui.Field<RadioGroup>(control, "rgQCSOption").EditValue = clsSalesStats.QCSOptions.Quantity;
+            Ui.Field<ctrDTPicker>(control, "DTP").DateFrom = Jan;
+            Ui.Run(control, "btnProcess", "bgwProcess");
+            rows = Rows<clsSalesStats.SalesMonthly>(control, "bsSalesMonthly").Where(x => x.Itemcode == "J17-3").ToList();
+            Assert.Equal(new[] { "J17-3-RED:1,0", "J17-3-BLUE:2,3" }, rows.OrderByDescending(x => x.Alias).Select(x => x.Alias + ":" + x.AmountM1 + "," + x.AmountM2));
             control.FindForm().Close();
         }
 
