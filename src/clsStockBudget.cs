@@ -68,9 +68,8 @@ namespace WM_Group_Orders
                                 // only from this group.
                                 lstrecs = lstStockBudget.Where(x => x.ItemCode == items.Key.ItemCode).ToList();
                                 // On-hand quantity is read from the first row for the item and
-                                // treated as 0 when negative. A null OnHandQty throws here and is
-                                // swallowed by the catch below.
-                                double InventoryQty = lstrecs[0].OnHandQty.Value < 0 ? 0 : lstrecs[0].OnHandQty.Value;
+                                // treated as 0 when negative or null.
+                                double InventoryQty = lstrecs[0].OnHandQty.GetValueOrDefault() < 0 ? 0 : lstrecs[0].OnHandQty.GetValueOrDefault();
                                 double SalesQty = lstrecs.Sum(x => x.SalesQty);
                                 double Cost = lstrecs.Sum(x => x.Cost);
                                 // With no sales quantity the summed cost is used as the unit cost.

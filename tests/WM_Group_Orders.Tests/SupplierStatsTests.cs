@@ -217,9 +217,10 @@ namespace WM_Group_Orders.Tests
             using (var db = new WMGMainDataContext())
                 foreach (var (item, group, onHand, qty, cost, day) in new[] {
                     ("ITEM1", "G1", 2.0, 5.0, 50.0, new DateTime(2024, 1, 10)), ("ITEM1", "G1", 2.0, 3.0, 30.0, new DateTime(2024, 2, 10)),
-                    ("ITEM2", "G2", 0.0, 1.0, 20.0, new DateTime(2024, 1, 15)) })
+                    ("ITEM2", "G2", 0.0, 1.0, 20.0, new DateTime(2024, 1, 15)), ("ITEM3", "G1", 0.0, 2.0, 20.0, new DateTime(2024, 1, 20)) })
                     db.ExecuteCommand("INSERT INTO StockBudget1 (ItemCode, Description, OnHandQty, InvGroup, InvType, InvBrand, SalesQty, Cost, InvoiceDate, BranchID, Supplier, SupplierAlt) " +
                         "VALUES ({0}, {0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, 'S1', '')", item, onHand, group, "T" + group.Substring(1), "BR" + group.Substring(1), qty, cost, day, branch.ID);
+            Tests.Rows.Exec(Tests.Rows.Central, "UPDATE StockBudget1 SET OnHandQty = NULL WHERE ItemCode = 'ITEM3'");
 
             var control = Ui.Show(new ucStockBudget());
             WaitForSuppliers(control);
@@ -240,8 +241,9 @@ namespace WM_Group_Orders.Tests
             Ui.Run(control, "btnProcessStock", "bgwProcessStock");
 
             // ITEM1: 2 on hand, average cost 80 / 8 = 10; January sells 5 (order 3), February 3 (order 3).
+            // ITEM3: no stock figure, so none on hand; January sells 2 at 10 (order 2).
             var rows = Rows<clsStockBudget.AnnualBudgetByMonth>(control, "bsAnnualBudgetByMonth");
-            Assert.Equal(new[] { ("G1", 30.0, 30.0, 0.0, 60.0) },
+            Assert.Equal(new[] { ("G1", 50.0, 30.0, 0.0, 80.0) },
                 rows.Select(x => (x.InvGroup, x.BudgetYM1, x.BudgetYM2, x.BudgetYM3, x.BudgetTotal)).ToArray());
 
             List<string> printed = null;
@@ -250,7 +252,7 @@ namespace WM_Group_Orders.Tests
             Ui.Click(Ui.Field<SimpleButton>(control, "btnPrint"));
             Assert.Contains("Branch SB   01/01/2025 - 01/04/2025", printed);
             Assert.Contains("01/25", printed);
-            Assert.Contains(N(60), printed);
+            Assert.Contains(N(80), printed);
             control.FindForm().Close();
         }
 
