@@ -156,7 +156,7 @@ namespace WM_Group_Orders.UserControls
                 {
 
                     // A rethrown exception ends DoWork and reaches RunWorkerCompleted in e.Error,
-                    // which is not examined, so failures pass silently.
+                    // which shows it to the user.
                     throw;
                 }
             }
@@ -172,6 +172,10 @@ namespace WM_Group_Orders.UserControls
         {
             btnCtreateOrderAtMaster.Enabled = true;
             pgpCreatingPO.Visible = false;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("The order could not be created at the Master Branch: " + e.Error.Message, "Create", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void btnCreateTransferRequests_Click(object sender, EventArgs e)
@@ -224,6 +228,10 @@ namespace WM_Group_Orders.UserControls
         private void bgwCreateBranchTransfers_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             pgpCreatingBTs.Visible = false;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("The transfer requests could not be created: " + e.Error.Message, "Create", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         private void flyoutPanel1_Load(object sender, EventArgs e)
         {

@@ -178,8 +178,9 @@ namespace WM_Group_Orders.UserControls
                                 db.SubmitChanges();
                                 gvListProc.RefreshData();
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
+                                XtraMessageBox.Show("Could not save data- " + ex.Message, "Save Data", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                         }
                     }

@@ -141,9 +141,12 @@ namespace WM_Group_Orders.Tests
             Ui.Field<DevExpress.XtraTab.XtraTabControl>(control, "xtraTabControl2").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(control, "xtraTabPage4");
             Ui.Click(Ui.Field<SimpleButton>(control, "btnCombineOrder"));
             Ui.Run(control, "btnCtreateOrderAtMaster", "bgwCreateOrderMaster");
+            int answered = Ui.Answered;
             Ui.Click(Ui.Field<SimpleButton>(control, "btnCreateTransferRequests"));
             var transfers = Ui.Field<BackgroundWorker>(control, "bgwCreateBranchTransfers");
             Ui.WaitUntil(() => !transfers.IsBusy && !Ui.Field<DevExpress.XtraWaitForm.ProgressPanel>(control, "pgpCreatingBTs").Visible);
+            // The donor branch has no debtor account for the new branch, so its IBT can't be made: after the question, the user is told.
+            Assert.Equal(answered + 2, Ui.Answered);
             control.FindForm().Close();
 
             using (var db = new WMGMainDataContext())
