@@ -602,7 +602,7 @@ namespace WM_Group_Orders.Classes
                     item.InvDaysRatio = invMetrics.InvDaysRatio;
                     item.QtyAvailableForTransfer = invMetrics.QtyAvailableForTransfer;
                 }
-                catch (Exception) { }
+                catch (Exception) { throw; }
             }
             return StockList;
         }
@@ -679,8 +679,7 @@ namespace WM_Group_Orders.Classes
                 int x = thisPeriod - 1;
                 // This walks back from x to at most forecastPeriod months earlier and never below
                 // index 0. A thisPeriod above 12 indexes past the 12-value forecast and throws
-                // IndexOutOfRangeException. The caller's per-item catch then leaves that item's
-                // ROL and ROQ at 0.
+                // IndexOutOfRangeException, which the caller's per-item catch passes on.
                 for (int i = x; i >= 0 && i >= x - forecastPeriod; i--)
                     totalForecastBegining += forecast[i];
 
